@@ -1,0 +1,1312 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using System.Security;
+using boost;
+using boost.detail;
+using boost.signals2;
+using boost.signals2.detail;
+using std;
+using unnamed.file;
+
+internal partial class Module1
+{
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void delete(void* p0, ulong p1);
+
+    [DllImport("kernel32.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "DeleteCriticalSection", SetLastError = true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void DeleteCriticalSection(_RTL_CRITICAL_SECTION* p0);
+
+    internal static unsafe Block56Layout15* AllocateBlocks56([In] awr* self, ulong _Count)
+    {
+        if (_Count > 329406144173384850L)
+        {
+            ker();
+        }
+        ulong num = _Count * 56;
+        void* result;
+        if (num >= 4096)
+        {
+            result = kfw(num);
+        }
+        else if (num != 0L)
+        {
+            result = @new(num);
+        }
+        else
+        {
+            result = null;
+        }
+        return (Block56Layout15*)result;
+    }
+
+    internal static unsafe void DestroyHandle1([In] Block16Layout72* self)
+    {
+        okb((NativeBlock16N18*)self);
+    }
+
+    internal static unsafe void DestroyHandle2([In] Block16Layout58* self)
+    {
+        okc((NativeBlock16N04*)self);
+    }
+
+    internal static unsafe void DestroyHandle3([In] Block16Layout61* self)
+    {
+        okd((NativeBlock16N07*)self);
+    }
+
+    internal static unsafe void DestroyHandle4([In] Block16Layout44* self)
+    {
+        oke((StdBlock16_40*)self);
+    }
+
+    internal static unsafe void DestroyHandle5([In] Block16Layout67* self)
+    {
+        okf((NativeBlock16N13*)self);
+    }
+
+    internal static unsafe void DestroyHandle6([In] Block16Layout59* self)
+    {
+        okg((NativeBlock16N05*)self);
+    }
+
+    internal static unsafe void DestroyHandle7([In] Block16Layout47* self)
+    {
+        okh((StdBlock16_43*)self);
+    }
+
+    internal static unsafe void DestroyHandle8([In] Block16Layout57* self)
+    {
+        oki((NativeBlock16N03*)self);
+    }
+
+    internal static unsafe void DestroyHandle9([In] Block16Layout51* self)
+    {
+        okj((StdBlock16_48*)self);
+    }
+
+    internal static unsafe void DestroyHandle10([In] Block16Layout52* self)
+    {
+        okk((StdBlock16_49*)self);
+    }
+
+    internal static unsafe void DestroyHandle11([In] Block16Layout55* self)
+    {
+        okl((NativeBlock16N01*)self);
+    }
+
+    internal static unsafe void DestroyHandle12([In] Block16Layout48* self)
+    {
+        okm((StdBlock16_44*)self);
+    }
+
+    internal static unsafe void DestroyHandle13([In] Block16Layout68* self)
+    {
+        okn((NativeBlock16N14*)self);
+    }
+
+    internal static unsafe void DestroyHandle14([In] Block16Layout49* self)
+    {
+        oko((StdBlock16_45*)self);
+    }
+
+    internal static unsafe void DestroyHandle15([In] Block16Layout43* self)
+    {
+        okp((StdBlock16_39*)self);
+    }
+
+    internal static unsafe void DestroyHandle16([In] Block16Layout53* self)
+    {
+        okq((StdBlock16_51*)self);
+    }
+
+    internal static unsafe void DestroyHandle17([In] Block16Layout60* self)
+    {
+        okr((NativeBlock16N06*)self);
+    }
+
+    internal static unsafe void DestroyHandle18([In] Block16Layout50* self)
+    {
+        oks((StdBlock16_47*)self);
+    }
+
+    internal static unsafe void DestroyHandle19([In] Block16Layout63* self)
+    {
+        okt((NativeBlock16N09*)self);
+    }
+
+    internal static unsafe void DestroyHandle20([In] Block16Layout70* self)
+    {
+        oku((NativeBlock16N16*)self);
+    }
+
+    internal static unsafe void DestroyHandle21([In] Block16Layout69* self)
+    {
+        okv((NativeBlock16N15*)self);
+    }
+
+    internal static unsafe void DestroyHandle22([In] Block16Layout65* self)
+    {
+        okw((NativeBlock16N11*)self);
+    }
+
+    internal static unsafe void DestroyHandle23([In] Block16Layout64* self)
+    {
+        okx((NativeBlock16N10*)self);
+    }
+
+    internal static unsafe void DestroyHandle24([In] Block16Layout46* self)
+    {
+        oky((StdBlock16_42*)self);
+    }
+
+    internal static unsafe void DestroyHandle25([In] Block16Layout71* self)
+    {
+        okz((NativeBlock16N17*)self);
+    }
+
+    internal static unsafe void DestroyHandle26([In] Block16Layout45* self)
+    {
+        ola((StdBlock16_41*)self);
+    }
+
+    internal static unsafe void DestroyHandle27([In] Block16Layout62* self)
+    {
+        olb((NativeBlock16N08*)self);
+    }
+
+    internal static unsafe void DestroyHandle28([In] Block16Layout56* self)
+    {
+        olc((NativeBlock16N02*)self);
+    }
+
+    internal static unsafe void DestroyHandle29([In] Block16Layout54* self)
+    {
+        old((StdBlock16_52*)self);
+    }
+
+    internal static unsafe void DestroyHandle30([In] Block16Layout66* self)
+    {
+        ole((NativeBlock16N12*)self);
+    }
+
+    internal static unsafe void ReleaseEmptyHandle([In] bmn* self)
+    {
+    }
+
+    internal static unsafe SydaLia.VacuumChargeReduction* AllocateVacuumChargeReductions([In] aoz* self, ulong _Count)
+    {
+        if (_Count > 4611686018427387903L)
+        {
+            ker();
+        }
+        ulong num = _Count * 4;
+        void* result;
+        if (num >= 4096)
+        {
+            result = kfw(num);
+        }
+        else if (num != 0L)
+        {
+            result = @new(num);
+        }
+        else
+        {
+            result = null;
+        }
+        return (SydaLia.VacuumChargeReduction*)result;
+    }
+
+    internal static unsafe SydaLia.SampleHolderCapability* AllocateSampleHolderCapabilities([In] apa* self, ulong _Count)
+    {
+        if (_Count > 164703072086692425L)
+        {
+            ker();
+        }
+        ulong num = _Count * 112;
+        void* result;
+        if (num >= 4096)
+        {
+            result = kfw(num);
+        }
+        else if (num != 0L)
+        {
+            result = @new(num);
+        }
+        else
+        {
+            result = null;
+        }
+        return (SydaLia.SampleHolderCapability*)result;
+    }
+
+    internal static unsafe SydaLia.MultiStageAxisCapability* AllocateMultiStageAxisCapabilities([In] apb* self, ulong _Count)
+    {
+        if (_Count > 768614336404564650L)
+        {
+            ker();
+        }
+        ulong num = _Count * 24;
+        void* result;
+        if (num >= 4096)
+        {
+            result = kfw(num);
+        }
+        else if (num != 0L)
+        {
+            result = @new(num);
+        }
+        else
+        {
+            result = null;
+        }
+        return (SydaLia.MultiStageAxisCapability*)result;
+    }
+
+    internal static unsafe InlineBlock16_105* AllocateBlocks16([In] ars* self, ulong _Count)
+    {
+        if (_Count > 1152921504606846975L)
+        {
+            ker();
+        }
+        ulong num = _Count * 16;
+        void* result;
+        if (num >= 4096)
+        {
+            result = kfw(num);
+        }
+        else if (num != 0L)
+        {
+            result = @new(num);
+        }
+        else
+        {
+            result = null;
+        }
+        return (InlineBlock16_105*)result;
+    }
+
+    internal static unsafe InlineBlock24_01* AllocateBlocks24([In] ahp* self, ulong _Count)
+    {
+        if (_Count > 768614336404564650L)
+        {
+            ker();
+        }
+        ulong num = _Count * 24;
+        void* result;
+        if (num >= 4096)
+        {
+            result = kfw(num);
+        }
+        else if (num != 0L)
+        {
+            result = @new(num);
+        }
+        else
+        {
+            result = null;
+        }
+        return (InlineBlock24_01*)result;
+    }
+
+    internal static unsafe Block8Item16* BindInstrumentMode([In] Block8Item16* self, _Exact_args_t exactArgs, SydaLia.InstrumentMode* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item18* BindOperationalMode([In] Block8Item18* self, _Exact_args_t exactArgs, SydaLia.OperationalMode* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item02* BindInstrumentHealth([In] Block8Item02* self, _Exact_args_t exactArgs, SydaLia.InstrumentHealth* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item24* BindSemMode([In] Block8Item24* self, _Exact_args_t exactArgs, SydaLia.SemMode* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item05* BindDv([In] Block8Item05* self, _Exact_args_t exactArgs, SydaLia.SpectralSettings* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item15* BindDoorStatus([In] Block8Item15* self, _Exact_args_t exactArgs, SydaLia.DoorStatus* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item09* BindStageModeAndPosition([In] Block8Item09* self, _Exact_args_t exactArgs, SydaLia.StageModeAndPosition* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item10* BindStageStroke([In] Block8Item10* self, _Exact_args_t exactArgs, SydaLia.StageStroke* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item12* BindDouble([In] Block8Item12* self, _Exact_args_t exactArgs, double* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item06* BindFb([In] Block8Item06* self, _Exact_args_t exactArgs, SydaLia.ScanSettings* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item07* BindSemViewingMode([In] Block8Item07* self, _Exact_args_t exactArgs, SydaLia.SemViewingMode* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item01* BindDetectorMixFactors([In] Block8Item01* self, _Exact_args_t exactArgs, SydaLia.DetectorMixFactors* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item11* BindBool([In] Block8Item11* self, _Exact_args_t exactArgs, bool* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item17* BindNavCamMode([In] Block8Item17* self, _Exact_args_t exactArgs, SydaLia.NavCamMode* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item08* BindFe([In] Block8Item08* self, _Exact_args_t exactArgs, SydaLia.ScanOptions* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item20* BindSampleHolderStatus([In] Block8Item20* self, _Exact_args_t exactArgs, SydaLia.SampleHolderStatus* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item25* BindVacuumChargeReduction([In] Block8Item25* self, _Exact_args_t exactArgs, SydaLia.VacuumChargeReduction* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item22* BindSedState([In] Block8Item22* self, _Exact_args_t exactArgs, SydaLia.SedState* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item21* BindSedFailure([In] Block8Item21* self, _Exact_args_t exactArgs, SydaLia.SedFailure* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item04* BindMultiStageActuals([In] Block8Item04* self, _Exact_args_t exactArgs, SydaLia.MultiStageActuals* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item29* BindAdh([In] Block8Item29* self, _Exact_args_t exactArgs, Block24Item16* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item03* BindLoginEvent([In] Block8Item03* self, _Exact_args_t exactArgs, SydaLia.LoginEvent* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item19* BindPowerManagementStatus([In] Block8Item19* self, _Exact_args_t exactArgs, SydaLia.PowerManagementStatus* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item14* BindBackupSupplyStatus([In] Block8Item14* self, _Exact_args_t exactArgs, SydaLia.BackupSupplyStatus* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe Block8Item23* BindSemBlankState([In] Block8Item23* self, _Exact_args_t exactArgs, SydaLia.SemBlankState* _This_arg)
+    {
+        *(long*)self = (long)_This_arg;
+        return self;
+    }
+
+    internal static unsafe SydaLia.LoginEvent* AllocateLoginEvents([In] agf* self, ulong _Count)
+    {
+        if (_Count > 384307168202282325L)
+        {
+            ker();
+        }
+        ulong num = _Count * 48;
+        void* result;
+        if (num >= 4096)
+        {
+            result = kfw(num);
+        }
+        else if (num != 0L)
+        {
+            result = @new(num);
+        }
+        else
+        {
+            result = null;
+        }
+        return (SydaLia.LoginEvent*)result;
+    }
+
+    internal static unsafe void ResetInvocationState1([In] InlineBlock16_61* ppx, [In] agg.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState2([In] InlineBlock16_89* ppx, [In] agh.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState3([In] InlineBlock16_65* ppx, [In] agi.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState4([In] InlineBlock16_69* ppx, [In] agj.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState5([In] InlineBlock16_81* ppx, [In] agk.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState6([In] InlineBlock16_43* ppx, [In] agl.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState7([In] InlineBlock16_99* ppx, [In] agm.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState8([In] InlineBlock16_45* ppx, [In] agn.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState9([In] InlineBlock16_85* ppx, [In] ago.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState10([In] InlineBlock16_87* ppx, [In] agp.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState11([In] InlineBlock16_95* ppx, [In] agq.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState12([In] InlineBlock16_97* ppx, [In] agr.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState13([In] InlineBlock16_83* ppx, [In] ags.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState14([In] InlineBlock16_55* ppx, [In] agt.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState15([In] InlineBlock16_77* ppx, [In] agu.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState16([In] InlineBlock16_63* ppx, [In] agv.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState17([In] InlineBlock16_39* ppx, [In] agw.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState18([In] InlineBlock16_53* ppx, [In] agx.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState19([In] InlineBlock16_51* ppx, [In] agy.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState20([In] InlineBlock16_93* ppx, [In] agz.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState21([In] InlineBlock16_49* ppx, [In] aha.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState22([In] InlineBlock16_67* ppx, [In] ahb.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState23([In] InlineBlock16_59* ppx, [In] ahc.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState24([In] InlineBlock16_57* ppx, [In] ahd.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState25([In] InlineBlock16_71* ppx, [In] ahe.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState26([In] InlineBlock16_47* ppx, [In] ahf.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState27([In] InlineBlock16_75* ppx, [In] ahg.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState28([In] InlineBlock16_91* ppx, [In] ahh.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState29([In] InlineBlock16_41* ppx, [In] ahi.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState30([In] InlineBlock16_79* ppx, [In] ahj.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState31([In] InlineBlock16_73* ppx, [In] ahk.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void ResetInvocationState32([In] InlineBlock16_101* ppx, [In] ahn.invocation_state* p)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState1([In] ahn.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState2([In] ahk.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState3([In] ahj.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState4([In] ahi.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState5([In] ahh.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState6([In] ahg.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState7([In] ahf.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState8([In] ahe.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState9([In] ahd.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState10([In] ahc.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState11([In] ahb.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState12([In] aha.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState13([In] agz.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState14([In] agy.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState15([In] agx.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState16([In] agw.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState17([In] agv.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState18([In] agu.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState19([In] agt.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState20([In] ags.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState21([In] agr.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState22([In] agq.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState23([In] agp.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState24([In] ago.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState25([In] agn.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState26([In] agm.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState27([In] agl.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState28([In] agk.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState29([In] agj.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState30([In] agi.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState31([In] agh.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void DisposeInvocationState32([In] agg.invocation_state* self)
+    {
+    }
+
+    internal static unsafe void FreeSignalState1([In] agg* x)
+    {
+        if (x != null)
+        {
+            qeg(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState2([In] agh* x)
+    {
+        if (x != null)
+        {
+            qeh(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState3([In] agi* x)
+    {
+        if (x != null)
+        {
+            qei(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState4([In] agj* x)
+    {
+        if (x != null)
+        {
+            qej(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState5([In] agk* x)
+    {
+        if (x != null)
+        {
+            qek(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState6([In] agl* x)
+    {
+        if (x != null)
+        {
+            qel(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState7([In] agm* x)
+    {
+        if (x != null)
+        {
+            qem(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState8([In] agn* x)
+    {
+        if (x != null)
+        {
+            qen(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState9([In] ago* x)
+    {
+        if (x != null)
+        {
+            qeo(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState10([In] agp* x)
+    {
+        if (x != null)
+        {
+            qep(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState11([In] agq* x)
+    {
+        if (x != null)
+        {
+            qeq(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState12([In] agr* x)
+    {
+        if (x != null)
+        {
+            qer(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState13([In] ags* x)
+    {
+        if (x != null)
+        {
+            qes(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState14([In] agt* x)
+    {
+        if (x != null)
+        {
+            qet(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState15([In] agu* x)
+    {
+        if (x != null)
+        {
+            qeu(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState16([In] agv* x)
+    {
+        if (x != null)
+        {
+            qev(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState17([In] agw* x)
+    {
+        if (x != null)
+        {
+            qew(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState18([In] agx* x)
+    {
+        if (x != null)
+        {
+            qex(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState19([In] agy* x)
+    {
+        if (x != null)
+        {
+            qey(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState20([In] agz* x)
+    {
+        if (x != null)
+        {
+            qez(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState21([In] aha* x)
+    {
+        if (x != null)
+        {
+            qfa(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState22([In] ahb* x)
+    {
+        if (x != null)
+        {
+            qfb(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState23([In] ahc* x)
+    {
+        if (x != null)
+        {
+            qfc(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState24([In] ahd* x)
+    {
+        if (x != null)
+        {
+            qfd(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState25([In] ahe* x)
+    {
+        if (x != null)
+        {
+            qfe(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState26([In] ahf* x)
+    {
+        if (x != null)
+        {
+            qff(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState27([In] ahg* x)
+    {
+        if (x != null)
+        {
+            qfg(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState28([In] ahh* x)
+    {
+        if (x != null)
+        {
+            qfh(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState29([In] ahi* x)
+    {
+        if (x != null)
+        {
+            qfi(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState30([In] ahj* x)
+    {
+        if (x != null)
+        {
+            qfj(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState31([In] ahk* x)
+    {
+        if (x != null)
+        {
+            qfk(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeSignalState32([In] ahn* x)
+    {
+        if (x != null)
+        {
+            qfl(x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static unsafe void FreeMutex([In] boost.signals2.mutex* x)
+    {
+        if (x != null)
+        {
+            DeleteCriticalSection((_RTL_CRITICAL_SECTION*)x);
+            delete(x, 40uL);
+        }
+    }
+
+    internal static void NoOpCleanup()
+    {
+    }
+
+    internal static unsafe void ReleaseSignalRef1([In] ake* x)
+    {
+        if (x != null)
+        {
+            qkp(x, 1u);
+        }
+    }
+
+    internal static unsafe void FreeByteBlock([In] boost.signals2.adn* x)
+    {
+        delete(x, 1uL);
+    }
+
+    internal static unsafe void ReleaseSignalRef2([In] akc* x)
+    {
+        if (x != null)
+        {
+            qkq(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef3([In] aka* x)
+    {
+        if (x != null)
+        {
+            qkr(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef4([In] ajy* x)
+    {
+        if (x != null)
+        {
+            qks(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef5([In] ajw* x)
+    {
+        if (x != null)
+        {
+            qkt(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef6([In] aju* x)
+    {
+        if (x != null)
+        {
+            qku(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef7([In] ajs* x)
+    {
+        if (x != null)
+        {
+            qkv(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef8([In] ajq* x)
+    {
+        if (x != null)
+        {
+            qkw(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef9([In] ajo* x)
+    {
+        if (x != null)
+        {
+            qkx(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef10([In] ajm* x)
+    {
+        if (x != null)
+        {
+            qky(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef11([In] ajk* x)
+    {
+        if (x != null)
+        {
+            qkz(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef12([In] aji* x)
+    {
+        if (x != null)
+        {
+            qla(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef13([In] ajg* x)
+    {
+        if (x != null)
+        {
+            qlb(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef14([In] aje* x)
+    {
+        if (x != null)
+        {
+            qlc(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef15([In] ajb* x)
+    {
+        if (x != null)
+        {
+            qld(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef16([In] aja* x)
+    {
+        if (x != null)
+        {
+            qle(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef17([In] aiy* x)
+    {
+        if (x != null)
+        {
+            qlf(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef18([In] aiw* x)
+    {
+        if (x != null)
+        {
+            qlg(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef19([In] aiu* x)
+    {
+        if (x != null)
+        {
+            qlh(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef20([In] ais* x)
+    {
+        if (x != null)
+        {
+            qli(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef21([In] aiq* x)
+    {
+        if (x != null)
+        {
+            qlj(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef22([In] aio* x)
+    {
+        if (x != null)
+        {
+            qlk(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef23([In] aim* x)
+    {
+        if (x != null)
+        {
+            qll(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef24([In] aik* x)
+    {
+        if (x != null)
+        {
+            qlm(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef25([In] aii* x)
+    {
+        if (x != null)
+        {
+            qln(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef26([In] aig* x)
+    {
+        if (x != null)
+        {
+            qlo(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef27([In] aie* x)
+    {
+        if (x != null)
+        {
+            qlp(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef28([In] aic* x)
+    {
+        if (x != null)
+        {
+            qlq(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef29([In] aia* x)
+    {
+        if (x != null)
+        {
+            qlr(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef30([In] ahy* x)
+    {
+        if (x != null)
+        {
+            qls(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef31([In] ahw* x)
+    {
+        if (x != null)
+        {
+            qlt(x, 1u);
+        }
+    }
+
+    internal static unsafe void ReleaseSignalRef32([In] ahr* x)
+    {
+        if (x != null)
+        {
+            qlu(x, 1u);
+        }
+    }
+
+    internal unsafe static InlineBlock24_01* ApplyFallbackVisitor([In] InlineBlock24_01* target, int internalWhich, boost.detail.variant.bqs* visitor, void* storage, boost.detail.variant.apply_visitor_unrolled* unrolled, InlineBlock24_02.has_fallback_type_ fallbackTag, int logicalWhich)
+    {
+        ReturnNullHandle(target);
+        return null;
+    }
+}

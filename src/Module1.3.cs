@@ -1,0 +1,1266 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+using boost.detail.function;
+using SydaLia;
+using SydaLia.Spectroscopy;
+using std.chrono;
+
+// Module1
+
+internal partial class Module1
+{
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern void delete(void* p0, ulong p1);
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern void ReleaseAcquisitionSource(SydaLia.AcquisitionSource* p0);
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern void ReleaseElement(SydaLia.Spectroscopy.Element* p0);
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern void ReleaseFamily(SydaLia.Spectroscopy.Family* p0);
+
+    internal static unsafe boost.InlineBlock24_01* ClearVariantHandle(boost.InlineBlock24_01* a, int A_0, int A_1, boost.detail.variant.bqs* A_2, void* A_3, boost.mpl.aco A_4, boost.InlineBlock24_02.has_fallback_type_ A_5, boost.mpl.ces* A_6, boost.detail.variant.buv* A_7)
+    {
+        ReturnNullHandle(a);
+        return (boost.InlineBlock24_01*)null;
+    }
+
+    internal static unsafe boost.InlineBlock24_01* ReturnNullHandle(boost.InlineBlock24_01* a)
+    {
+        return (boost.InlineBlock24_01*)null;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsDisabled()
+    {
+        return false;
+    }
+
+    internal static unsafe void DisconnectSignal(boost.signals2.connection* a)
+    {
+        ltp((boost.InlineBlock16_106*)(void*)a);
+    }
+
+    internal static void InitHitFactor()
+    {
+        hit = Math.Sqrt(Math.Log(2.0) * 2.0) * 2.0;
+    }
+
+    internal static unsafe void ResetSpectrometer(SydaLia.Spectrometer* a)
+    {
+    }
+
+    internal static unsafe void ReleaseSlotBase(boost.signals2.slot_base* a)
+    {
+        qrp((std.Block24Item32*)(void*)a);
+    }
+
+    internal static unsafe void ReleaseBindingNode(boost.bwd* a)
+    {
+        qrn((boost.bym*)(void*)a);
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe SydaLia.Net.Edx.ISpectrometer GetSpectrometer(Block8B* a)
+    {
+        IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
+        GCHandle typedHandle2 = (GCHandle)typedHandle;
+        return (SydaLia.Net.Edx.ISpectrometer)typedHandle2.Target;
+    }
+
+    [SecurityCritical]
+    [DebuggerStepThrough]
+    internal static unsafe void FreeSpectrometerHandle(Block8B* a)
+    {
+        IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
+        GCHandle typedHandle2 = (GCHandle)typedHandle;
+        typedHandle2.Free();
+        *(long*)(void*)a = 0L;
+    }
+
+    internal static unsafe void ReleaseBindingTarget(boost.bym* a)
+    {
+        qrn(a);
+    }
+
+    internal static unsafe void ReleaseSlotPointer(std.cez* a)
+    {
+        ulong num = (ulong)(*(long*)(void*)a);
+        if (num != 0L)
+        {
+            qrp(num);
+        }
+    }
+
+    internal static unsafe boost.InlineBlock24_02* AllocateSlotArray(std.bqt* a, ulong _Count)
+    {
+        if (_Count > 768614336404564650L)
+        {
+            ker();
+        }
+        ulong num = _Count * 24;
+        void* ptr;
+        if (num >= 4096)
+        {
+            ptr = kfw(num);
+        }
+        else if (num == 0)
+        {
+            ptr = null;
+        }
+        else
+        {
+            ptr = @new(num);
+        }
+        return (boost.InlineBlock24_02*)ptr;
+    }
+
+    internal static unsafe void CopyPointerPair(boost.InlineBlock16_04* ppx, boost.signals2.detail.alm* p)
+    {
+    }
+
+    internal static unsafe void ResetTrackedVisitor(boost.signals2.detail.alm* A_0)
+    {
+    }
+
+    internal static unsafe SydaLia.EdsEvent* AllocateEdsEvents(std.auf* a, ulong _Count)
+    {
+        if (_Count > 3074457345618258602L)
+        {
+            ker();
+        }
+        ulong num = _Count * 6;
+        void* ptr;
+        if (num >= 4096)
+        {
+            ptr = kfw(num);
+        }
+        else if (num == 0)
+        {
+            ptr = null;
+        }
+        else
+        {
+            ptr = @new(num);
+        }
+        return (SydaLia.EdsEvent*)ptr;
+    }
+
+    internal static unsafe void delete(void* A_0, void* A_1, w.__clr_placement_new_t A_2)
+    {
+    }
+
+    internal static unsafe void DestroyCfmBinder(boost.Bind.Handle8Slot04* a)
+    {
+        FreeImageSourceHandle((ImageSourceHandle*)(void*)a);
+    }
+
+    internal static unsafe void DestroyCfnBinder(boost.Bind.Handle8Slot09* a)
+    {
+        FreeImageSourceHandle((ImageSourceHandle*)(void*)a);
+    }
+
+    internal static unsafe void DestroyCfoBuffer(boost.cfo* a)
+    {
+        quf((boost.cfq*)(void*)a);
+    }
+
+    internal static unsafe void DestroyCfpBinder(boost.Bind.cfp* a)
+    {
+        FreeImageSourceHandle((ImageSourceHandle*)(void*)a);
+    }
+
+    internal static unsafe void ReleaseCfgBuffer(std.cfg* a)
+    {
+        SydaLia.AcquisitionSource* ptr;
+        ulong num = (ulong)(*(long*)(void*)a);
+        if (num != 0L)
+        {
+            ptr = (SydaLia.AcquisitionSource*)num;
+            ReleaseAcquisitionSource(ptr);
+            delete(ptr, 8uL);
+        }
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe SydaLia.Net.ImageSource GetImageSource(ImageSourceHandle* a)
+    {
+        IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
+        GCHandle typedHandle2 = (GCHandle)typedHandle;
+        return (SydaLia.Net.ImageSource)typedHandle2.Target;
+    }
+
+    [DebuggerStepThrough]
+    [SecurityCritical]
+    internal static unsafe void FreeImageSourceHandle(ImageSourceHandle* a)
+    {
+        IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
+        GCHandle typedHandle2 = (GCHandle)typedHandle;
+        typedHandle2.Free();
+        *(long*)(void*)a = 0L;
+    }
+
+    [SpecialName]
+    internal static unsafe ImageSourceHandle* AssignImageSourceHandle(ImageSourceHandle* a, ImageSourceHandle* r)
+    {
+        IntPtr typedHandle = new IntPtr(*(long*)(void*)r);
+        IntPtr value = (IntPtr)GCHandle.Alloc(((GCHandle)typedHandle).Target);
+        *(long*)(void*)a = (long)value;
+        return a;
+    }
+
+    internal static unsafe void DestroyCfqBuffer(boost.cfq* a)
+    {
+        quf(a);
+    }
+
+    internal static unsafe void VisitCfjBinder(boost.Bind.BindBlock16_09* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitCfkBinder(boost.Bind.BindBlock16_10* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void InvokeAcquisitionBinder(function_buffer* function_obj_ptr, SydaLia.Acquisition* a0)
+    {
+        qvi((boost.Bind.BindBlock16_10*)(void*)function_obj_ptr, a0);
+    }
+
+    internal static unsafe void DestroyCfjBinderBuffer(function_buffer* function_obj_ptr)
+    {
+        qvd((boost.Bind.BindBlock16_09*)(void*)function_obj_ptr);
+    }
+
+    internal static unsafe void delete(void* A_0, void* A_1, s.__clr_placement_new_t A_2)
+    {
+    }
+
+    internal static unsafe void ResetLogFilter(SydaLia.Logging.LogFilter* a)
+    {
+    }
+
+    internal static unsafe void DestroyCfzBinder(boost.cfz* a)
+    {
+        qvz((boost.cgc*)(void*)a);
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe SydaLia.Net.LogFilter GetLogFilter(Block8I* a)
+    {
+        IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
+        GCHandle typedHandle2 = (GCHandle)typedHandle;
+        return (SydaLia.Net.LogFilter)typedHandle2.Target;
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe SydaLia.Net.LogFilter GetLogFilterCopy(Block8I* a)
+    {
+        IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
+        GCHandle typedHandle2 = (GCHandle)typedHandle;
+        return (SydaLia.Net.LogFilter)typedHandle2.Target;
+    }
+
+    [DebuggerStepThrough]
+    [SecurityCritical]
+    internal static unsafe void FreeLogFilterHandle(Block8I* a)
+    {
+        IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
+        GCHandle typedHandle2 = (GCHandle)typedHandle;
+        typedHandle2.Free();
+        *(long*)(void*)a = 0L;
+    }
+
+    internal static unsafe void DestroyCgcBinder(boost.cgc* a)
+    {
+        qvz(a);
+    }
+
+    internal static unsafe SydaLia.Net.Adapters.LogFilterAdapter* AllocateLogFilterAdapters(std.cgd* a, ulong _Count)
+    {
+        if (_Count > 1152921504606846975L)
+        {
+            ker();
+        }
+        ulong num = _Count * 16;
+        void* ptr;
+        if (num >= 4096)
+        {
+            ptr = kfw(num);
+        }
+        else if (num == 0)
+        {
+            ptr = null;
+        }
+        else
+        {
+            ptr = @new(num);
+        }
+        return (SydaLia.Net.Adapters.LogFilterAdapter*)ptr;
+    }
+
+    [SpecialName]
+    internal static unsafe Block8I* AssignLogFilterHandle(Block8I* a, Block8I* r)
+    {
+        IntPtr typedHandle = new IntPtr(*(long*)(void*)r);
+        IntPtr value = (IntPtr)GCHandle.Alloc(((GCHandle)typedHandle).Target);
+        *(long*)(void*)a = (long)value;
+        return a;
+    }
+
+    internal static unsafe void InvokeCfxBinder(function_buffer* function_obj_ptr, int a0, std.bj* a1, std.bj* a2)
+    {
+        qvp((SydaLia.Net.ai.__l2.LogFilterBinder*)(void*)function_obj_ptr, a0, a1, a2);
+    }
+
+    internal static unsafe void delete(void* A_0, void* A_1, q.__clr_placement_new_t A_2)
+    {
+    }
+
+    internal static void InitHyFactor()
+    {
+        hok = Math.Sqrt(Math.Log(2.0) * 2.0) * 2.0;
+    }
+
+    internal static unsafe void DestroyChxBinder(boost.Bind.Handle8Slot10* a)
+    {
+        FreePhenomHandle((PhenomHandle*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBweNode(boost.bwe* a)
+    {
+        rew((boost.byl*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwfNode(boost.bwf* a)
+    {
+        rev((boost.byk*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwgNode(boost.bwg* a)
+    {
+        reu((boost.byj*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwhNode(boost.bwh* a)
+    {
+        ret((boost.byi*)(void*)a);
+    }
+
+    internal static unsafe void DestroyChyBinder(boost.Bind.Handle8Slot12* a)
+    {
+        FreePhenomHandle((PhenomHandle*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwiNode(boost.bwi* a)
+    {
+        res((boost.byh*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwjNode(boost.bwj* a)
+    {
+        rer((boost.byg*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwkNode(boost.bwk* a)
+    {
+        req((boost.byf*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwlNode(boost.bwl* a)
+    {
+        rep((boost.bye*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwmNode(boost.bwm* a)
+    {
+        reo((boost.byd*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwtNode(boost.bwt* a)
+    {
+        ree((boost.bxw*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwuNode(boost.bwu* a)
+    {
+        rec((boost.bxv*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwnNode(boost.bwn* a)
+    {
+        ren((boost.byc*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwoNode(boost.bwo* a)
+    {
+        rem((boost.byb*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwsNode(boost.bws* a)
+    {
+        reh((boost.bxx*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwpNode(boost.bwp* a)
+    {
+        rel((boost.bya*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwqNode(boost.bwq* a)
+    {
+        rek((boost.bxz*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwrNode(boost.bwr* a)
+    {
+        rei((boost.bxy*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwvNode(boost.bwv* a)
+    {
+        reb((boost.bxu*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwwNode(boost.bww* a)
+    {
+        rea((boost.bxt*)(void*)a);
+    }
+
+    internal static unsafe void DestroyChzBinder(boost.Bind.Handle8Slot05* a)
+    {
+        FreePhenomHandle((PhenomHandle*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwxNode(boost.bwx* a)
+    {
+        rdz((boost.bxs*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwyNode(boost.bwy* a)
+    {
+        rdy((boost.bxr*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBwzNode(boost.bwz* a)
+    {
+        rdx((boost.bxq*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBxaNode(boost.bxa* a)
+    {
+        rdw((boost.bxp*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBxbNode(boost.bxb* a)
+    {
+        rdv((boost.bxo*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBxcNode(boost.bxc* a)
+    {
+        rdu((boost.bxn*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBxdNode(boost.bxd* a)
+    {
+        rdt((boost.bxm*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBxeNode(boost.bxe* a)
+    {
+        rds((boost.bxl*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBxfNode(boost.bxf* a)
+    {
+        rdr((boost.bxk*)(void*)a);
+    }
+
+    internal static unsafe void DestroyBxgNode(boost.bxg* a)
+    {
+        rdq((boost.bxj*)(void*)a);
+    }
+
+    internal static unsafe void DestroyCiaNode(boost.cia* a)
+    {
+        rej((boost.cif*)(void*)a);
+    }
+
+    internal static unsafe void DestroyCibNode(boost.cib* a)
+    {
+        rdp((boost.cie*)(void*)a);
+    }
+
+    internal static unsafe void DestroyCidBinder(boost.Bind.NativeBindBlock* a)
+    {
+        FreePhenomHandle((PhenomHandle*)(void*)a);
+    }
+
+    internal static unsafe void ReleaseAdiBuffer(std.Block24Item24* a)
+    {
+        rdo(a);
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe SydaLia.Net.Phenom GetPhenom(PhenomHandle* a)
+    {
+        IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
+        GCHandle typedHandle2 = (GCHandle)typedHandle;
+        return (SydaLia.Net.Phenom)typedHandle2.Target;
+    }
+
+    [DebuggerStepThrough]
+    [SecurityCritical]
+    internal static unsafe void FreePhenomHandle(PhenomHandle* a)
+    {
+        IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
+        GCHandle typedHandle2 = (GCHandle)typedHandle;
+        typedHandle2.Free();
+        *(long*)(void*)a = 0L;
+    }
+
+    [SpecialName]
+    internal static unsafe PhenomHandle* AssignPhenomHandle(PhenomHandle* a, PhenomHandle* r)
+    {
+        IntPtr typedHandle = new IntPtr(*(long*)(void*)r);
+        IntPtr value = (IntPtr)GCHandle.Alloc(((GCHandle)typedHandle).Target);
+        *(long*)(void*)a = (long)value;
+        return a;
+    }
+
+    internal static unsafe void DestroyCieNode(boost.cie* a)
+    {
+        rdp(a);
+    }
+
+    internal static unsafe void DestroyBxjNode(boost.bxj* a)
+    {
+        rdq(a);
+    }
+
+    internal static unsafe void DestroyBxkNode(boost.bxk* a)
+    {
+        rdr(a);
+    }
+
+    internal static unsafe void DestroyBxlNode(boost.bxl* a)
+    {
+        rds(a);
+    }
+
+    internal static unsafe void DestroyBxmNode(boost.bxm* a)
+    {
+        rdt(a);
+    }
+
+    internal static unsafe void DestroyBxnNode(boost.bxn* a)
+    {
+        rdu(a);
+    }
+
+    internal static unsafe void DestroyBxoNode(boost.bxo* a)
+    {
+        rdv(a);
+    }
+
+    internal static unsafe void DestroyBxpNode(boost.bxp* a)
+    {
+        rdw(a);
+    }
+
+    internal static unsafe void DestroyBxqNode(boost.bxq* a)
+    {
+        rdx(a);
+    }
+
+    internal static unsafe void DestroyBxrNode(boost.bxr* a)
+    {
+        rdy(a);
+    }
+
+    internal static unsafe void DestroyBxsNode(boost.bxs* a)
+    {
+        rdz(a);
+    }
+
+    internal static unsafe void DestroyBxtNode(boost.bxt* a)
+    {
+        rea(a);
+    }
+
+    internal static unsafe void DestroyBxuNode(boost.bxu* a)
+    {
+        reb(a);
+    }
+
+    internal static unsafe void DestroyBxvNode(boost.bxv* a)
+    {
+        rec(a);
+    }
+
+    internal static unsafe void DestroyBxwNode(boost.bxw* a)
+    {
+        ree(a);
+    }
+
+    internal static unsafe void DestroyBxxNode(boost.bxx* a)
+    {
+        reh(a);
+    }
+
+    internal static unsafe void DestroyBxyNode(boost.bxy* a)
+    {
+        rei(a);
+    }
+
+    internal static unsafe void DestroyCifNode(boost.cif* a)
+    {
+        rej(a);
+    }
+
+    internal static unsafe void DestroyBxzNode(boost.bxz* a)
+    {
+        rek(a);
+    }
+
+    internal static unsafe void DestroyByaNode(boost.bya* a)
+    {
+        rel(a);
+    }
+
+    internal static unsafe void DestroyBybNode(boost.byb* a)
+    {
+        rem(a);
+    }
+
+    internal static unsafe void DestroyBycNode(boost.byc* a)
+    {
+        ren(a);
+    }
+
+    internal static unsafe void DestroyBydNode(boost.byd* a)
+    {
+        reo(a);
+    }
+
+    internal static unsafe void DestroyByeNode(boost.bye* a)
+    {
+        rep(a);
+    }
+
+    internal static unsafe void DestroyByfNode(boost.byf* a)
+    {
+        req(a);
+    }
+
+    internal static unsafe void DestroyBygNode(boost.byg* a)
+    {
+        rer(a);
+    }
+
+    internal static unsafe void DestroyByhNode(boost.byh* a)
+    {
+        res(a);
+    }
+
+    internal static unsafe void DestroyByiNode(boost.byi* a)
+    {
+        ret(a);
+    }
+
+    internal static unsafe void DestroyByjNode(boost.byj* a)
+    {
+        reu(a);
+    }
+
+    internal static unsafe void DestroyBykNode(boost.byk* a)
+    {
+        rev(a);
+    }
+
+    internal static unsafe void DestroyBylNode(boost.byl* a)
+    {
+        rew(a);
+    }
+
+    internal static unsafe void DisposeScanLines(SydaLia.Scanning.ScanLine* _First, SydaLia.Scanning.ScanLine* _Last, std.cii* _Al)
+    {
+    }
+
+    internal static unsafe void ReleaseCijBuffer(std.cij* a)
+    {
+        ulong num = (ulong)(*(long*)(void*)a);
+        if (num != 0L)
+        {
+            lcd(num);
+        }
+    }
+
+    [SpecialName]
+    internal static unsafe boost.Bind.Handle8Slot15* AssignCicBinder(boost.Bind.Handle8Slot15* a, boost.Bind.Handle8Slot15* A_0)
+    {
+        AssignPhenomHandle((PhenomHandle*)(void*)a, (PhenomHandle*)(void*)A_0);
+        return a;
+    }
+
+    internal static unsafe SydaLia.Scanning.ScanLine* AllocateScanLines(std.cii* a, ulong _Count)
+    {
+        if (_Count > 461168601842738790L)
+        {
+            ker();
+        }
+        ulong num = _Count * 40;
+        void* ptr;
+        if (num >= 4096)
+        {
+            ptr = kfw(num);
+        }
+        else if (num == 0)
+        {
+            ptr = null;
+        }
+        else
+        {
+            ptr = @new(num);
+        }
+        return (SydaLia.Scanning.ScanLine*)ptr;
+    }
+
+    internal static unsafe void VisitCgqBinder(boost.Bind.Buffer16Slot10* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitCgrBinder(boost.Bind.Buffer16Slot13* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitCgsBinder(boost.Bind.BindBlock16_13* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitCgtBinder(boost.Bind.Buffer16Slot19* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitCguBinder(boost.Bind.Buffer16Slot11* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitCgvBinder(boost.Bind.BindBlock16_17* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitCgwBinder(boost.Bind.Buffer16Slot09* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitCgxBinder(boost.Bind.Buffer16Slot02* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitCgyBinder(boost.Bind.Buffer16Slot03* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitCgzBinder(boost.Bind.Buffer16Slot12* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChaBinder(boost.Bind.Buffer16Slot01* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChbBinder(boost.Bind.Buffer16Slot07* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChcBinder(boost.Bind.BindBlock16_18* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChdBinder(boost.Bind.BindBlock16_16* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitCheBinder(boost.Bind.Buffer16Slot05* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChfBinder(boost.Bind.Buffer16Slot20* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChgBinder(boost.Bind.BindBlock16_19* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChhBinder(boost.Bind.BindBlock16_12* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChiBinder(boost.Bind.Buffer16Slot15* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChjBinder(boost.Bind.Buffer16Slot22* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChkBinder(boost.Bind.BindBlock16_11* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChlBinder(boost.Bind.Buffer16Slot21* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChmBinder(boost.Bind.Buffer16Slot17* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChnBinder(boost.Bind.Buffer16Slot16* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChoBinder(boost.Bind.BindBlock16_15* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChpBinder(boost.Bind.Buffer16Slot23* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChqBinder(boost.Bind.BindBlock16_14* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChrBinder(boost.Bind.Buffer16Slot14* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChsBinder(boost.Bind.Buffer16Slot08* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChtBinder(boost.Bind.Buffer16Slot06* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChuBinder(boost.Bind.Buffer16Slot18* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChvBinder(boost.Bind.BindBlock16_20* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitChwBinder(boost.Bind.Buffer16Slot04* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void InvokeStemSegmentSelection(function_buffer* function_obj_ptr, SydaLia.StemSegmentSelection* a0)
+    {
+        rvq((boost.Bind.Buffer16Slot04*)(void*)function_obj_ptr, a0);
+    }
+
+    internal static unsafe void InvokeSemViewingModeEx(function_buffer* function_obj_ptr, SemViewingModeEx* a0)
+    {
+        rvr((boost.Bind.BindBlock16_20*)(void*)function_obj_ptr, a0);
+    }
+
+    internal static unsafe void InvokeAdhBinder(function_buffer* function_obj_ptr, std.Block24Item16* a0)
+    {
+        rvw((boost.Bind.Buffer16Slot23*)(void*)function_obj_ptr, a0);
+    }
+
+    internal static unsafe void InvokeMultiStageActuals(function_buffer* function_obj_ptr, MultiStageActuals* a0)
+    {
+        rvx((boost.Bind.BindBlock16_15*)(void*)function_obj_ptr, a0);
+    }
+
+    internal static unsafe void DestroyChkBinderBuffer(function_buffer* function_obj_ptr)
+    {
+        rtb((boost.Bind.BindBlock16_11*)(void*)function_obj_ptr);
+    }
+
+    internal static unsafe void InvokeDetectorMixFactors(function_buffer* function_obj_ptr, DetectorMixFactors* a0)
+    {
+        rwd((boost.Bind.BindBlock16_12*)(void*)function_obj_ptr, a0);
+    }
+
+    internal static unsafe void InvokeSemViewingMode(function_buffer* function_obj_ptr, SemViewingMode* a0)
+    {
+        rwe((boost.Bind.BindBlock16_19*)(void*)function_obj_ptr, a0);
+    }
+
+    internal static unsafe void InvokeSpectralSettingsChd(function_buffer* function_obj_ptr, SpectralSettings* a0)
+    {
+        rwh((boost.Bind.BindBlock16_16*)(void*)function_obj_ptr, a0);
+    }
+
+    internal static unsafe void InvokeScanSettingsChc(function_buffer* function_obj_ptr, ScanSettings* a0)
+    {
+        rwi((boost.Bind.BindBlock16_18*)(void*)function_obj_ptr, a0);
+    }
+
+    internal static unsafe void InvokeScanOptionsCha(function_buffer* function_obj_ptr, ScanOptions* a0)
+    {
+        rwk((boost.Bind.Buffer16Slot01*)(void*)function_obj_ptr, a0);
+    }
+
+    internal static unsafe void InvokeStageStroke(function_buffer* function_obj_ptr, SydaLia.StageStroke* a0)
+    {
+        rwm((boost.Bind.Buffer16Slot03*)(void*)function_obj_ptr, a0);
+    }
+
+    internal static unsafe void InvokeStageModeAndPosition(function_buffer* function_obj_ptr, SydaLia.StageModeAndPosition* a0)
+    {
+        rwn((boost.Bind.Buffer16Slot02*)(void*)function_obj_ptr, a0);
+    }
+
+    internal static unsafe void InvokeSpectralSettingsCgv(function_buffer* function_obj_ptr, SpectralSettings* a0)
+    {
+        rwp((boost.Bind.BindBlock16_17*)(void*)function_obj_ptr, a0);
+    }
+
+    internal static unsafe void ReleaseCjeBuffer(std.NativePairBlock* a)
+    {
+        rwz((std.Block16Layout77*)(void*)a, (std.cjk*)(void*)a);
+    }
+
+    internal static unsafe void DestroyCjmBuffer(std.Block24Item19* a)
+    {
+        rxe(a);
+    }
+
+    internal static void InitHywFactor()
+    {
+        hyw = Math.Sqrt(Math.Log(2.0) * 2.0) * 2.0;
+    }
+
+    internal static unsafe void ReleaseCjxBuffer(std.cjx* a)
+    {
+        rxy((std.Block16Layout75*)(void*)a, (std.ckg*)(void*)a);
+    }
+
+    internal static unsafe void ReleaseCjyBuffer(std.cjy* a)
+    {
+        rxx((std.Block16Layout76*)(void*)a, (std.ckd*)(void*)a);
+    }
+
+    internal static unsafe void ReleaseCkbBuffer(std.ckb* a)
+    {
+        rxp(a);
+    }
+
+    internal static unsafe void CopyCjzPointer(std.cjz* a)
+    {
+        *(long*)(void*)a = (long)ryc((std.ckd*)(void*)a);
+    }
+
+    internal static unsafe void CopyCkaPointer(std.cka* a)
+    {
+        *(long*)(void*)a = (long)ryd((std.ckg*)(void*)a);
+    }
+
+    internal static unsafe void DisposeElements(SydaLia.Spectroscopy.Element* _First, SydaLia.Spectroscopy.Element* _Last, std.ckh* _Al)
+    {
+    }
+
+    internal static unsafe std.OpaqueBlock40_01* AllocateCksArray(std.ckd* a, ulong _Count)
+    {
+        if (_Count > 461168601842738790L)
+        {
+            ker();
+        }
+        ulong num = _Count * 40;
+        void* ptr;
+        if (num >= 4096)
+        {
+            ptr = kfw(num);
+        }
+        else if (num == 0)
+        {
+            ptr = null;
+        }
+        else
+        {
+            ptr = @new(num);
+        }
+        return (std.OpaqueBlock40_01*)ptr;
+    }
+
+    internal static unsafe std.OpaqueBlock64_01* AllocateCktArray(std.ckg* a, ulong _Count)
+    {
+        if (_Count > 288230376151711743L)
+        {
+            ker();
+        }
+        ulong num = _Count * 64;
+        void* ptr;
+        if (num >= 4096)
+        {
+            ptr = kfw(num);
+        }
+        else if (num == 0)
+        {
+            ptr = null;
+        }
+        else
+        {
+            ptr = @new(num);
+        }
+        return (std.OpaqueBlock64_01*)ptr;
+    }
+
+    internal static unsafe void DestroyCkyBuffer(std.Block16Layout04* a)
+    {
+        ryq((std.StdBlock16_36*)(void*)a);
+    }
+
+    internal static unsafe void DestroyClaBuffer(std.Block16Layout03* a)
+    {
+        ryr((std.StdBlock16_35*)(void*)a);
+    }
+
+    internal static unsafe void DestroyClcBuffer(std.Block16Layout40* a)
+    {
+        ryq((std.StdBlock16_36*)(void*)a);
+    }
+
+    internal static unsafe void DestroyCldBuffer(std.Block16Layout39* a)
+    {
+        ryr((std.StdBlock16_35*)(void*)a);
+    }
+
+    internal static unsafe void delete(void* A_0, void* A_1, z.__clr_placement_new_t A_2)
+    {
+    }
+
+    internal static void InitHzoFactor()
+    {
+        hzo = Math.Sqrt(Math.Log(2.0) * 2.0) * 2.0;
+    }
+
+    internal static void InitIamFactor()
+    {
+        iam = Math.Sqrt(Math.Log(2.0) * 2.0) * 2.0;
+    }
+
+    internal static unsafe void ReleaseCompositionByWeights(CompositionByWeights* a)
+    {
+        saj((std.Block24Item31*)(void*)a);
+    }
+
+    internal static unsafe void ReleaseClsBuffer(std.Block24Item27* a)
+    {
+        sah((std.Block24Item27*)(void*)a);
+    }
+
+    internal static unsafe SydaLia.Block4_01* ReleaseElementAndReturn(SydaLia.Block4_01* a)
+    {
+        ReleaseElement((SydaLia.Spectroscopy.Element*)(void*)a);
+        return a;
+    }
+
+    internal static unsafe void ReleaseCltBuffer(std.Block24Item28* a)
+    {
+        sai(a);
+    }
+
+    internal static unsafe void DisposeIdentifiedElements(SydaLia.Spectroscopy.IdentifiedElement* _First, SydaLia.Spectroscopy.IdentifiedElement* _Last, std.clv* _Al)
+    {
+    }
+
+    internal static unsafe void ReleaseClwBuffer(std.clw* a)
+    {
+        ulong num = (ulong)(*(long*)(void*)a);
+        if (num != 0L)
+        {
+            rxp(num);
+        }
+    }
+
+    internal static unsafe SydaLia.Spectroscopy.Element* AllocateElements(std.ckh* a, ulong _Count)
+    {
+        if (_Count > 4611686018427387903L)
+        {
+            ker();
+        }
+        ulong num = _Count * 4;
+        void* ptr;
+        if (num >= 4096)
+        {
+            ptr = kfw(num);
+        }
+        else if (num == 0)
+        {
+            ptr = null;
+        }
+        else
+        {
+            ptr = @new(num);
+        }
+        return (SydaLia.Spectroscopy.Element*)ptr;
+    }
+
+    internal static unsafe SydaLia.Spectroscopy.IdentifiedElement* AllocateIdentifiedElements(std.clv* a, ulong _Count)
+    {
+        if (_Count > 1152921504606846975L)
+        {
+            ker();
+        }
+        ulong num = _Count * 16;
+        void* ptr;
+        if (num >= 4096)
+        {
+            ptr = kfw(num);
+        }
+        else if (num == 0)
+        {
+            ptr = null;
+        }
+        else
+        {
+            ptr = @new(num);
+        }
+        return (SydaLia.Spectroscopy.IdentifiedElement*)ptr;
+    }
+
+    internal static unsafe void delete(void* A_0, void* A_1, u.__clr_placement_new_t A_2)
+    {
+    }
+
+    internal static void InitIazFactor()
+    {
+        iaz = Math.Sqrt(Math.Log(2.0) * 2.0) * 2.0;
+    }
+
+    internal static unsafe void DestroyCmoBinder(boost.Bind.Handle8Slot07* a)
+    {
+        FreeEdsJobAnalyzerHandle((EdsJobAnalyzerHandle*)(void*)a);
+    }
+
+    internal static unsafe void DestroyCmpBuffer(boost.cmp* a)
+    {
+        scn((boost.cmu*)(void*)a);
+    }
+
+    internal static unsafe void DestroyCmqBinder(boost.Bind.Handle8Slot02* a)
+    {
+        FreeEdsJobAnalyzerHandle((EdsJobAnalyzerHandle*)(void*)a);
+    }
+
+    internal static unsafe void DestroyCmrBinder(boost.Bind.cmr* a)
+    {
+        FreeEdsJobAnalyzerHandle((EdsJobAnalyzerHandle*)(void*)a);
+    }
+
+    internal static unsafe void ReleaseCmsBuffer(std.Block8Item32* a)
+    {
+        ulong num = (ulong)(*(long*)(void*)a);
+        if (num != 0L)
+        {
+            scm(num, 1u);
+        }
+    }
+
+    [SecuritySafeCritical]
+    internal static unsafe SydaLia.Net.Edx.EdsJobAnalyzer GetEdsJobAnalyzer(EdsJobAnalyzerHandle* a)
+    {
+        IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
+        GCHandle typedHandle2 = (GCHandle)typedHandle;
+        return (SydaLia.Net.Edx.EdsJobAnalyzer)typedHandle2.Target;
+    }
+
+    [DebuggerStepThrough]
+    [SecurityCritical]
+    internal static unsafe void FreeEdsJobAnalyzerHandle(EdsJobAnalyzerHandle* a)
+    {
+        IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
+        GCHandle typedHandle2 = (GCHandle)typedHandle;
+        typedHandle2.Free();
+        *(long*)(void*)a = 0L;
+    }
+
+    [SpecialName]
+    internal static unsafe EdsJobAnalyzerHandle* AssignEdsJobAnalyzerHandle(EdsJobAnalyzerHandle* a, EdsJobAnalyzerHandle* r)
+    {
+        IntPtr typedHandle = new IntPtr(*(long*)(void*)r);
+        IntPtr value = (IntPtr)GCHandle.Alloc(((GCHandle)typedHandle).Target);
+        *(long*)(void*)a = (long)value;
+        return a;
+    }
+
+    internal static unsafe EdsJobAnalyzerHandle* AllocateEdsJobAnalyzerHandle(EdsJobAnalyzerHandle* a, SydaLia.Net.Edx.EdsJobAnalyzer t)
+    {
+        IntPtr value = (IntPtr)GCHandle.Alloc(t);
+        *(long*)(void*)a = (long)value;
+        return a;
+    }
+
+    internal static unsafe void DestroyCmuBuffer(boost.cmu* a)
+    {
+        scn(a);
+    }
+
+    internal static ValueType RequireValue(ValueType p)
+    {
+        if (p == null)
+        {
+            throw new ArgumentNullException("null reference");
+        }
+
+        return p;
+    }
+
+    internal static unsafe void VisitCmlBinder(boost.Bind.BindBlock16_06* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void VisitCmnBinder(boost.Bind.BindBlock16_05* a, boost.signals2.detail.tracked_objects_visitor* v)
+    {
+    }
+
+    internal static unsafe void DestroyCmnBinderBuffer(function_buffer* function_obj_ptr)
+    {
+        sdk((boost.Bind.BindBlock16_05*)(void*)function_obj_ptr);
+    }
+
+    internal static void InitIcsFactor()
+    {
+        ics = Math.Sqrt(Math.Log(2.0) * 2.0) * 2.0;
+    }
+
+    internal static unsafe ChronoBlock8A* ConvertSecondsToMilliseconds(ChronoBlock8A* a, ChronoBlock8B* _Dur)
+    {
+        *(long*)(void*)a = (long)((*(double*)(void*)_Dur) * 1.0E+3);
+        return a;
+    }
+
+    internal static void InitIeaFactor()
+    {
+        iea = Math.Sqrt(Math.Log(2.0) * 2.0) * 2.0;
+    }
+
+    internal static IEnumerable<SydaLia.Net.Edx.LineIdentifier> GetLineIdentifiers(SydaLia.Net.Edx.ElementFamily shell)
+    {
+        return shell.LineIdentifiers;
+    }
+
+    internal static double GetLineIntensity(SydaLia.Net.Edx.LineIdentifier line)
+    {
+        return line.Intensity;
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+
+[StructLayout(LayoutKind.Sequential, Size = 8)]
+[NativeCppClass]
+internal struct PhenomHandle
+{
+	private long m_value;
+
+
+	public static unsafe void ResetPhenomHandle(PhenomHandle* A_0)
+	{
+		Module1.FreePhenomHandle(A_0);
+	}
+}

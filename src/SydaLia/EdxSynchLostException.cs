@@ -1,0 +1,12 @@
+namespace SydaLia
+{
+    namespace Net
+    {
+        public class EdxSynchLostException : EdxException
+        {
+            public EdxSynchLostException(string message) : base(message)
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,124 @@
+#pragma warning disable 0105
+
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows;
+using msclr;
+
+namespace SydaLia.Net.Edx
+{
+	#region using directives
+
+	using SydaLia.Net.Edx.ak;
+	using GC = global::System.GC;
+	using MarshalAs = global::System.Runtime.InteropServices.MarshalAsAttribute;
+	using SEHException = global::System.Runtime.InteropServices.SEHException;
+	using UnmanagedType = global::System.Runtime.InteropServices.UnmanagedType;
+
+	#endregion
+
+	#region LineSpectrumView
+
+	public partial class LineSpectrumView
+	: SpectrumView<int> , IDisposable, global::System.Collections.IEnumerable
+	{
+		#region fields
+
+		readonly global::SydaLia.Net.cly m_pLineSpectrum;
+		readonly global::SydaLia.Net.NativeSpectrumHandle m_pLineSpectrumView;
+
+		#endregion
+
+		#region properties: public virtual double Offset, public virtual double Dispersion
+
+		public unsafe virtual double Offset
+		{
+			get{
+				double arg_retval = 
+					SydaLia.Net.Module1.uij((*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView)))
+				;
+				GC.KeepAlive(this);
+				return arg_retval;
+			}
+			set{
+				SydaLia.Net.Module1.uik((*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView)), value);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe virtual double Dispersion
+		{
+			get{
+				double arg_retval = 
+					SydaLia.Net.Module1.uil((*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView)))
+				;
+				GC.KeepAlive(this);
+				return arg_retval;
+			}
+			set{
+				SydaLia.Net.Module1.uim((*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView)), value);
+				GC.KeepAlive(this);
+			}
+		}
+
+		#endregion
+
+		#region methods: public virtual IEnumerator GetEnumeratorBase(), IEnumerator IEnumerable.GetEnumerator()
+
+		public virtual IEnumerator GetEnumeratorBase()
+		{
+			  return this.GetEnumerator();
+		}
+		global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
+		{
+			  return this.GetEnumeratorBase();
+		}
+
+		#endregion
+		#region methods: public void ReleaseResources()
+
+		public void
+		ReleaseResources()
+		{
+		}
+
+		#endregion
+
+		#region methods: Dispose
+
+		#region methods: protected virtual void Dispose(bool disposing)
+
+		[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+		protected virtual void 
+		Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)  {
+				try {
+					((IDisposable)m_pLineSpectrumView).Dispose();
+				}
+				finally {
+					((IDisposable)m_pLineSpectrum).Dispose();
+				}
+			}
+		}
+
+		#endregion
+
+		#region methods: public void Dispose()
+
+		public void 
+		Dispose()
+		{
+			this.Dispose(true);
+			GC.SuppressFinalize(this);
+			GC.KeepAlive(this);
+		}
+		#endregion
+
+		#endregion
+	}
+
+	#endregion
+
+}

@@ -1,0 +1,7 @@
+namespace SydaLia.Net
+{
+    public class LengthAnnotation : LengthAnnotationNode
+    {
+        public LineD Line;
+    }
+}

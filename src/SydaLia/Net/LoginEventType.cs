@@ -1,0 +1,12 @@
+namespace SydaLia.Net
+{
+    public enum LoginEventType
+    {
+        AddUser,
+        RemoveUser,
+        ChangePassword,
+        Login,
+        Logout,
+        GetEvents
+    }
+}

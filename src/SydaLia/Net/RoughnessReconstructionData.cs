@@ -1,0 +1,8 @@
+namespace SydaLia.Net
+{
+    public struct RoughnessReconstructionData
+    {
+        public Image Heightmap;
+        public double ImageDiagonal;
+    }
+}

@@ -1,0 +1,19 @@
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+
+namespace boost.Bind
+{
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
+	[NativeCppClass]
+	internal struct NativeBindBlock
+	{
+		private long m_value;
+
+
+		public static unsafe void ResetNativeBindBlock(NativeBindBlock* A_0)
+		{
+			Module1.FreePhenomHandle((PhenomHandle*)A_0);
+		}
+	}
+}

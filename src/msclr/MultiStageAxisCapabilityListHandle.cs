@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using SydaLia.Net;
+
+namespace msclr
+{
+	internal class MultiStageAxisCapabilityListHandle : IDisposable
+	{
+		private IList<MultiStageAxisCapability> m_handle;
+
+		public MultiStageAxisCapabilityListHandle(IList<MultiStageAxisCapability> _ptr)
+		{
+			m_handle = _ptr;
+		}
+
+		public IList<MultiStageAxisCapability> op_MemberSelection()
+		{
+			return m_handle;
+		}
+
+		public IList<MultiStageAxisCapability> release()
+		{
+			IList<MultiStageAxisCapability> result = m_handle;
+			m_handle = null;
+			return result;
+		}
+
+		private void Cleanup()
+		{
+			IDisposable d;
+			IList<MultiStageAxisCapability> handle = m_handle;
+			if (handle != null)
+			{
+				d = handle as IDisposable;
+				if (d != null)
+				{
+					d.Dispose();
+				}
+			}
+			GC.KeepAlive(this);
+		}
+
+		private bool valid()
+		{
+			if (m_handle == null)
+			{
+				return false;
+			}
+			return true;
+		}
+
+		protected virtual void Dispose(bool A_0)
+		{
+			if (A_0)
+			{
+				Cleanup();
+			}
+		}
+
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+			GC.KeepAlive(this);
+		}
+	}
+}
