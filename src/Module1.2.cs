@@ -12,9 +12,14 @@ using unnamed.file;
 
 internal partial class Module1
 {
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0, ulong p1);
+    internal static unsafe void delete(void* p0, ulong p1)
+    {
+        if (p0 != null)
+        {
+            Marshal.FreeHGlobal((System.IntPtr)p0);
+        }
+    }
 
     [DllImport("kernel32.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "DeleteCriticalSection", SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]

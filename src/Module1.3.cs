@@ -13,21 +13,20 @@ using std.chrono;
 
 internal partial class Module1
 {
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void delete(void* p0, ulong p1);
+    internal static unsafe void ReleaseAcquisitionSource(SydaLia.AcquisitionSource* p0)
+    {
+    }
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void ReleaseAcquisitionSource(SydaLia.AcquisitionSource* p0);
+    internal static unsafe void ReleaseElement(SydaLia.Spectroscopy.Element* p0)
+    {
+    }
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void ReleaseElement(SydaLia.Spectroscopy.Element* p0);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void ReleaseFamily(SydaLia.Spectroscopy.Family* p0);
+    internal static unsafe void ReleaseFamily(SydaLia.Spectroscopy.Family* p0)
+    {
+    }
 
     internal static unsafe boost.InlineBlock24_01* ClearVariantHandle(boost.InlineBlock24_01* a, int A_0, int A_1, boost.detail.variant.bqs* A_2, void* A_3, boost.mpl.aco A_4, boost.InlineBlock24_02.has_fallback_type_ A_5, boost.mpl.ces* A_6, boost.detail.variant.buv* A_7)
     {

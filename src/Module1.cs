@@ -104,7 +104,7 @@ internal partial class Module1
 
     internal static unsafe SydaLia.ProjectionMatrix* SetProjectionMatrix(SydaLia.ProjectionMatrix* self, ref SydaLia.Net.ProjectionMatrix t)
     {
-        kid(self, t.A11, t.A12, t.A13, t.A21, t.A22, t.A23, t.A31, t.A32, t.A33);
+        kid(self, t.X0_Y0, t.X0_Y1, t.X0_Y2, t.X1_Y0, t.X1_Y1, t.X1_Y2, t.X2_Y0, t.X2_Y1, t.X2_Y2);
         return self;
     }
 

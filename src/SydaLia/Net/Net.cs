@@ -3,19 +3,19 @@ using System.Numerics;
 
 namespace SydaLia.Net
 {
-    internal class ComplexImageView : ImageView<Complex>, IDisposable
+    internal partial class ComplexImageView : ImageView<Complex>, IDisposable
     {
         private readonly NativeViewHandle m_pView;
         private ImageRef m_pImageRef;
         #region Specialized ImageView methods
 
         /// <inheritdoc />
-        public override unsafe int Width { get { var ret = NativeMethods.GetWidth((Memory2D*)NativeViewHandle.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
+        public unsafe int Width { get { var ret = NativeMethods.GetWidth((Memory2D*)NativeViewHandle.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
         /// <inheritdoc />
-        public override unsafe int Height { get { var ret = NativeMethods.GetHeight((Memory2D*)NativeViewHandle.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
+        public unsafe int Height { get { var ret = NativeMethods.GetHeight((Memory2D*)NativeViewHandle.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
 
         /// <inheritdoc />
-        public override Complex this[Point pt]
+        public Complex this[Point pt]
         {
             get { return this[pt.Y, pt.X]; }
             set { this[pt.Y, pt.X] = value; }
@@ -95,19 +95,19 @@ namespace SydaLia.Net
     }
 
 
-    internal class ColorImageView : ImageView<Color>, IDisposable
+    internal partial class ColorImageView : ImageView<Color>, IDisposable
     {
         private readonly NativeColorBuffer m_pView;
         private ImageRef m_pImageRef;
         #region Specialized ImageView methods
 
         /// <inheritdoc />
-        public override unsafe int Width { get { var ret = NativeMethods.GetWidth((Memory2D*)NativeColorBuffer.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
+        public unsafe int Width { get { var ret = NativeMethods.GetWidth((Memory2D*)NativeColorBuffer.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
         /// <inheritdoc />
-        public override unsafe int Height { get { var ret = NativeMethods.GetHeight((Memory2D*)NativeColorBuffer.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
+        public unsafe int Height { get { var ret = NativeMethods.GetHeight((Memory2D*)NativeColorBuffer.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
 
         /// <inheritdoc />
-        public override Color this[Point pt]
+        public Color this[Point pt]
         {
             get { return this[pt.Y, pt.X]; }
             set { this[pt.Y, pt.X] = value; }
@@ -187,19 +187,19 @@ namespace SydaLia.Net
     }
 
 
-    internal class ColorImageViewB : ImageView<Color>, IDisposable
+    internal partial class ColorImageViewB : ImageView<Color>, IDisposable
     {
         private readonly NativeColorBufferB m_pView;
         private ImageRef m_pImageRef;
         #region Specialized ImageView methods
 
         /// <inheritdoc />
-        public override unsafe int Width { get { var ret = NativeMethods.GetWidth((Memory2D*)NativeColorBufferB.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
+        public unsafe int Width { get { var ret = NativeMethods.GetWidth((Memory2D*)NativeColorBufferB.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
         /// <inheritdoc />
-        public override unsafe int Height { get { var ret = NativeMethods.GetHeight((Memory2D*)NativeColorBufferB.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
+        public unsafe int Height { get { var ret = NativeMethods.GetHeight((Memory2D*)NativeColorBufferB.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
 
         /// <inheritdoc />
-        public override Color this[Point pt]
+        public Color this[Point pt]
         {
             get { return this[pt.Y, pt.X]; }
             set { this[pt.Y, pt.X] = value; }
@@ -279,19 +279,19 @@ namespace SydaLia.Net
     }
 
 
-    internal class ColorImageViewC : ImageView<Color>, IDisposable
+    internal partial class ColorImageViewC : ImageView<Color>, IDisposable
     {
         private readonly NativeColorBufferC m_pView;
         private ImageRef m_pImageRef;
         #region Specialized ImageView methods
 
         /// <inheritdoc />
-        public override unsafe int Width { get { var ret = NativeMethods.GetWidth((Memory2D*)NativeColorBufferC.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
+        public unsafe int Width { get { var ret = NativeMethods.GetWidth((Memory2D*)NativeColorBufferC.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
         /// <inheritdoc />
-        public override unsafe int Height { get { var ret = NativeMethods.GetHeight((Memory2D*)NativeColorBufferC.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
+        public unsafe int Height { get { var ret = NativeMethods.GetHeight((Memory2D*)NativeColorBufferC.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
 
         /// <inheritdoc />
-        public override Color this[Point pt]
+        public Color this[Point pt]
         {
             get { return this[pt.Y, pt.X]; }
             set { this[pt.Y, pt.X] = value; }
@@ -371,19 +371,19 @@ namespace SydaLia.Net
     }
 
 
-    internal class ColorImageViewD : ImageView<Color>, IDisposable
+    internal partial class ColorImageViewD : ImageView<Color>, IDisposable
     {
         private readonly NativeColorBufferD m_pView;
         private ImageRef m_pImageRef;
         #region Specialized ImageView methods
 
         /// <inheritdoc />
-        public override unsafe int Width { get { var ret = NativeMethods.GetWidth((Memory2D*)NativeColorBufferD.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
+        public unsafe int Width { get { var ret = NativeMethods.GetWidth((Memory2D*)NativeColorBufferD.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
         /// <inheritdoc />
-        public override unsafe int Height { get { var ret = NativeMethods.GetHeight((Memory2D*)NativeColorBufferD.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
+        public unsafe int Height { get { var ret = NativeMethods.GetHeight((Memory2D*)NativeColorBufferD.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
 
         /// <inheritdoc />
-        public override Color this[Point pt]
+        public Color this[Point pt]
         {
             get { return this[pt.Y, pt.X]; }
             set { this[pt.Y, pt.X] = value; }

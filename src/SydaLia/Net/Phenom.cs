@@ -381,7 +381,7 @@ namespace SydaLia.Net
 
 		internal void OnSemSedFailureOccurred(SydaLia.SedFailure value)
 		{
-			raise_SemSedFailureOccurred(Module1.ToManaged(value));
+			raise_SemSedFailureOccurred();
 			GC.KeepAlive(this);
 		}
 

@@ -218,34 +218,6 @@ namespace SydaLia.Net
     }
 
 
-    public struct VersionInfo
-    {
-        public string ApiVersion;
-        public string BackendVersion;
-        public string HardwareVersion;
-
-        [SuppressMessage("Microsoft.Security", "CA2122:DoNotIndirectlyExposeMethodsWithLinkDemands", Justification = "Suppressing this message for now as exception are expected to occur, but this needs to be modified to throw a nicer exception.")]
-        public override string ToString()
-        {
-            string result = String.Empty;
-
-            if (this.ApiVersion != null)
-                result += "ApiVersion=" + this.ApiVersion + ", ";
-
-            if (this.BackendVersion != null)
-                result += "BackendVersion=" + this.BackendVersion + ", ";
-
-            if (this.HardwareVersion != null)
-                result += "HardwareVersion=" + this.HardwareVersion + ", ";
-
-            // remove tailing ", " mark
-            if (result.Length > 0)
-            {
-                result = result.Substring(0, result.Length - 2);
-            }
-            return result;
-        }
-    }
 
     public struct Progress
     {
@@ -266,14 +238,6 @@ namespace SydaLia.Net
         public Progress Progress;
     }
 
-    public enum ExclusiveAccessStatus
-    {
-        None,
-        Busy,
-        Error,
-        GrantedSharing,
-        Granted,
-    }
 
     public struct StageStroke
     {
@@ -283,18 +247,6 @@ namespace SydaLia.Net
         public double MaxY;
     }
 
-    [SuppressMessage("Microsoft.Naming", "CA1704:IdentifiersShouldBeSpelledCorrectly", MessageId = "metres", Justification = "Suppressing this message for now because American spelling is preferred as default.")]
-    public struct RangeD
-    {
-        /// <summary>
-        /// Lower bound (inclusive)
-        /// </summary>
-        public double Min;
-        /// <summary>
-        /// Upper bound (inclusive)
-        /// </summary>
-        public double Max;
-    }
     public struct RangeEx
     {
 

@@ -238,7 +238,7 @@ namespace SydaLia.Net
             GC.KeepAlive(this);
         }
     }
-    public class TrivialTilePlacer : ITilePlacer, IDisposable
+    public partial class TrivialTilePlacer : ITilePlacer, IDisposable
     {
         private readonly CliTileLoaderImpl m_pCliTileLoaderImpl;
         private readonly NativePlacerHandle m_pTrivialTilePlacer;

@@ -838,17 +838,17 @@ public static class AcquisitionStateExt
 {
 	public static AcquisitionState FromXml(this AcquisitionState self, string xml)
 	{
-		return SydaLia.Net.Module1.ldx(xml);
+		return Module1.ldx(xml);
 	}
 
 	public static AcquisitionState FromXml(string xml)
 	{
-		return SydaLia.Net.Module1.ldx(xml);
+		return Module1.ldx(xml);
 	}
 
 	public static string ToXml(this AcquisitionState self)
 	{
-		return SydaLia.Net.Module1.ldy(self);
+		return Module1.ldy(self);
 	}
 };
 
@@ -1072,7 +1072,7 @@ namespace SydaLia.Net
 		}
 	}
 
-public unsafe class ToCppAnnotationVisitor : AnnotationVisitor, IDisposable {
+public unsafe partial class ToCppAnnotationVisitor : AnnotationVisitor, IDisposable {
 	private readonly AnnotationPointer m_pAnnotation;
 
 	/// <summary>

@@ -96,6 +96,13 @@ namespace SydaLia.Net
             this.Size = size;
         }
 
+        // ctor
+        public Rectangle(int left, int top, int width, int height)
+        {
+            this.TopLeft = new Point(left, top);
+            this.Size = new Size(width, height);
+        }
+
         // operator ==
         public static Boolean operator ==(Rectangle A_0, Rectangle A_1)
         {
@@ -629,7 +636,7 @@ namespace SydaLia.Net
     } // End of ImageRefHandle
 
     // This class is a wrapper that manages the .NET part of the interop
-    public class ImageRefImpl : ImageRef, IDisposable
+    public partial class ImageRefImpl : ImageRef, IDisposable
     {
         readonly ImageRefHandle m_pImageRef;
 
@@ -715,7 +722,7 @@ namespace SydaLia.Net
     } // End of ImageHandle
 
     [Serializable]
-    public class Image : ImageRef, IDisposable
+    public partial class Image : ImageRef, IDisposable
     {
         public enum NoFillType { NoFill }
         public const NoFillType NoFill = NoFillType.NoFill;

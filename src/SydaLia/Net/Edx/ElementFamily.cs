@@ -25,5 +25,13 @@ namespace SydaLia.Net.Edx
 				return m_family;
 			}
 		}
+
+		public IEnumerable<LineIdentifier> LineIdentifiers
+		{
+			get
+			{
+				return m_lineIdentifiers;
+			}
+		}
 	}
 }

@@ -1,0 +1,30 @@
+using System;
+
+namespace SydaLia.Net
+{
+    internal partial class HistogramEnumerator
+    {
+        public virtual int Current
+        {
+            get { throw new NotImplementedException(); }
+        }
+
+        public virtual bool MoveNext()
+        {
+            throw new NotImplementedException();
+        }
+    }
+
+    internal partial class MeasurementEnumerator
+    {
+        public virtual RoughnessReconstruction.Measurement Current
+        {
+            get { throw new NotImplementedException(); }
+        }
+
+        public virtual bool MoveNext()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}
