@@ -43,7 +43,7 @@ internal partial class Module1
 
 namespace SydaLia
 {
-    internal static unsafe class NativeMethods
+    internal static unsafe partial class NativeMethods
     {
         internal static void Delete(void* p, ulong size) { throw new NotImplementedException(); }
         internal static bool ImageRefIsEmpty(SydaLia.ImageRef* image) { throw new NotImplementedException(); }
@@ -61,6 +61,5 @@ namespace SydaLia
         internal static int Memory2DWidth(Memory2D* view) { throw new NotImplementedException(); }
         internal static int Memory2DHeight(Memory2D* view) { throw new NotImplementedException(); }
         internal static void DestroyMovieWriter(SydaLia.MovieWriter* writer) { throw new NotImplementedException(); }
-        internal static void CopyLoginEvent(SydaLia.LoginEvent* destination, SydaLia.LoginEvent* source) { throw new NotImplementedException(); }
     }
 }

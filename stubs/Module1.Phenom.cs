@@ -39,3 +39,11 @@ internal partial class Module1
     internal static void qrp(ulong slot) { throw new NotImplementedException(); }
     internal static unsafe void qrn(boost.bym* node) { throw new NotImplementedException(); }
 }
+
+namespace SydaLia
+{
+    internal static unsafe partial class NativeMethods
+    {
+        internal static void CopyLoginEvent(SydaLia.LoginEvent* destination, SydaLia.LoginEvent* source) { throw new NotImplementedException(); }
+    }
+}

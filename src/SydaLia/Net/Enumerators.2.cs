@@ -14,17 +14,4 @@ namespace SydaLia.Net
             throw new NotImplementedException();
         }
     }
-
-    internal partial class MeasurementEnumerator
-    {
-        public virtual RoughnessReconstruction.Measurement Current
-        {
-            get { throw new NotImplementedException(); }
-        }
-
-        public virtual bool MoveNext()
-        {
-            throw new NotImplementedException();
-        }
-    }
 }

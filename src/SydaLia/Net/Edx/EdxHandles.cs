@@ -2,6 +2,19 @@ using System;
 
 namespace SydaLia.Net
 {
+    internal partial class MeasurementEnumerator
+    {
+        public virtual RoughnessReconstruction.Measurement Current
+        {
+            get { throw new NotImplementedException(); }
+        }
+
+        public virtual bool MoveNext()
+        {
+            throw new NotImplementedException();
+        }
+    }
+
     public partial class ComHandle
     {
         void __release() { throw new NotImplementedException(); }
