@@ -682,12 +682,6 @@ internal struct InlineBlock16_99
 {
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 1)]
-[NativeCppClass]
-internal struct Memory2D
-{
-}
-
 [StructLayout(LayoutKind.Sequential, Size = 32)]
 [NativeCppClass]
 public struct NativeColorPixels

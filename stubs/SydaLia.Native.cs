@@ -92,12 +92,6 @@ namespace SydaLia
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct ConstImageRef
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
 	internal struct DatabarRenderer
 	{
 	}
@@ -135,18 +129,6 @@ namespace SydaLia
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
 	internal struct ElementBlock
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	public struct Image
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 32)]
-	[NativeCppClass]
-	public struct ImageRef
 	{
 	}
 

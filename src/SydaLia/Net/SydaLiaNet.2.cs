@@ -1,47 +1,125 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 
 namespace SydaLia.Net
 {
     public partial class ImageRef
     {
+        // ctor: the subclasses own (Image, ImageRefImpl) or borrow (a view of parent) the native reference
+        internal unsafe ImageRef(SydaLia.ImageRef* pImageRef, ImageRef parent)
+        {
+            m_pImageRef = pImageRef;
+            m_pParent = parent;
+        }
+
+        /// <summary>
+        /// Writes Width, Height, Encoding and the pixel rows, packed ("Pixels", a byte array).
+        /// </summary>
         public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            throw new NotImplementedException();
+            int width = Width;
+            int height = Height;
+            int rowBytes = width * StrideX;
+            byte[] pixels = new byte[rowBytes * height];
+            for (int y = 0; y < height; y++)
+            {
+                Marshal.Copy(Ptr + y * StrideY, pixels, y * rowBytes, rowBytes);
+            }
+            info.AddValue("Width", width);
+            info.AddValue("Height", height);
+            info.AddValue("Encoding", Encoding);
+            info.AddValue("Pixels", pixels);
+            GC.KeepAlive(this);
         }
     }
 
     public partial class ImageRefImpl
     {
+        /// <summary>
+        /// References pixels at data that this object does not own (strides in bytes).
+        /// </summary>
         public ImageRefImpl(int width, int height, PixelType encoding, int strideX, int strideY, IntPtr data)
+            : this(width, height, encoding, strideX, strideY, data, null)
         {
-            throw new NotImplementedException();
+        }
+
+        // ctor: a view that keeps parent, the owner of the pixels, alive
+        internal unsafe ImageRefImpl(int width, int height, PixelType encoding, int strideX, int strideY, IntPtr data, ImageRef parent)
+            : this(Module1.ttu((SydaLia.ImageRef*)Module1.@new(32ul), width, height, Module1.ToPixelType(encoding), strideX, strideY, (void*)data), parent)
+        {
+        }
+
+        private unsafe ImageRefImpl(SydaLia.ImageRef* pImageRef, ImageRef parent)
+            : base(pImageRef, parent)
+        {
+            m_pImageRef = new ImageRefHandle(pImageRef);
         }
     }
 
     public partial class ImageHandle
     {
-        private void Delete()
+        // Delete
+        private unsafe void Delete()
         {
-            throw new NotImplementedException();
+            if (m_p != null)
+            {
+                Module1.Destroy(m_p);
+                NativeMethods.Delete(m_p, 40ul);
+                m_p = null;
+            }
         }
     }
 
     public partial class Image
     {
-        internal Image(IntPtr nativeImage)
+        // ctor: takes ownership of a native SydaLia::Image
+        internal unsafe Image(IntPtr nativeImage)
+            : base((SydaLia.ImageRef*)nativeImage, null)
         {
-            throw new NotImplementedException();
+            m_pImage = new ImageHandle((SydaLia.Image*)nativeImage);
+            m_memory = new ScopedMemoryPressure((ulong)StrideY * (ulong)Height);
         }
 
+        /// <summary>
+        /// Creates an image of the given size and encoding with all pixels zero.
+        /// </summary>
+        public unsafe Image(int width, int height, PixelType encoding)
+            : this((IntPtr)Module1.CreateNativeImage(width, height, Module1.ToPixelType(encoding)))
+        {
+        }
+
+        /// <summary>
+        /// Creates an image of the given size and encoding and leaves its pixels unset.
+        /// </summary>
+        public unsafe Image(int width, int height, PixelType encoding, NoFillType noFill)
+            : this((IntPtr)Module1.CreateNativeImage(width, height, Module1.ToPixelType(encoding), false))
+        {
+        }
+
+        /// <summary>
+        /// Returns a reference to the pixels of rect inside this image; it keeps this image alive.
+        /// </summary>
+        /// <exception cref="ArgumentOutOfRangeException">if rect is not inside the image</exception>
         public ImageRef MakeRef(Rectangle rect)
         {
-            throw new NotImplementedException();
+            if (!new Rectangle(0, 0, Width, Height).Contains(rect))
+            {
+                throw new ArgumentOutOfRangeException("rect");
+            }
+            var ret = new ImageRefImpl(rect.Width, rect.Height, Encoding, StrideX, StrideY, Ptr + rect.Top * StrideY + rect.Left * StrideX, this);
+            GC.KeepAlive(this);
+            return ret;
         }
 
-        public Image MakeSharedImage()
+        /// <summary>
+        /// Returns another image that shares this image's pixels.
+        /// </summary>
+        public unsafe Image MakeSharedImage()
         {
-            throw new NotImplementedException();
+            var ret = new Image((IntPtr)Module1.ShareNativeImage(ImageHandle.op_MemberSelection(m_pImage)));
+            GC.KeepAlive(this);
+            return ret;
         }
     }
 

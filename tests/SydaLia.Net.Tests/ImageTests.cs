@@ -1,0 +1,137 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.Serialization;
+using Xunit;
+using Rectangle = SydaLia.Net.Rectangle;
+
+namespace SydaLia.Net.Tests
+{
+    public class ImageTests
+    {
+        // an image whose pixel (x, y) holds 10 * y + x
+        static Image Numbered(int width, int height, PixelType encoding)
+        {
+            Image image = new Image(width, height, encoding);
+            for (int y = 0; y < height; y++)
+            {
+                for (int x = 0; x < width; x++)
+                {
+                    Marshal.WriteByte(image.Ptr, y * image.StrideY + x * image.StrideX, (byte)(10 * y + x));
+                }
+            }
+            return image;
+        }
+
+        [Fact]
+        public void NewImageHasItsSizeStridesAndZeroPixels()
+        {
+            using (Image image = new Image(5, 3, PixelType.Unsigned16))
+            {
+                Assert.Equal(5, image.Width);
+                Assert.Equal(3, image.Height);
+                Assert.Equal(15, image.PixelCount);
+                Assert.Equal(PixelType.Unsigned16, image.Encoding);
+                Assert.Equal(2, image.StrideX);
+                Assert.Equal(10, image.StrideY);
+                Assert.False(image.IsEmpty);
+                byte[] pixels = new byte[30];
+                Marshal.Copy(image.Ptr, pixels, 0, 30);
+                Assert.All(pixels, b => Assert.Equal(0, b));
+            }
+            Assert.True(new Image(0, 4, PixelType.RGB).IsEmpty);
+        }
+
+        [Fact]
+        public void MakeRefReadsThePixelsOfTheSubImage()
+        {
+            using (Image image = Numbered(4, 3, PixelType.Unsigned16))
+            {
+                ImageRef sub = image.MakeRef(new Rectangle(1, 1, 3, 2));
+                Assert.Equal(3, sub.Width);
+                Assert.Equal(2, sub.Height);
+                Assert.Equal(PixelType.Unsigned16, sub.Encoding);
+                Assert.Equal(8, sub.StrideY);
+                Assert.Equal(11, Marshal.ReadByte(sub.Ptr));
+                Assert.Equal(23, Marshal.ReadByte(sub.Ptr, sub.StrideY + 2 * sub.StrideX));
+            }
+        }
+
+        [Fact]
+        public void PhenomImageSplitsImageAndDatabar()
+        {
+            Image full = Numbered(3, 5, PixelType.Unsigned8);
+            PhenomImage phenomImage = new PhenomImage(full, new AcquisitionState { DatabarHeight = 2 });
+            Assert.Equal(3, phenomImage.Image.Height);
+            Assert.Equal(2, phenomImage.DatabarImage.Height);
+            Assert.Equal(30, Marshal.ReadByte(phenomImage.DatabarImage.Ptr));
+            Assert.Same(full, phenomImage.FullImage);
+            Assert.Null(new PhenomImage(full).DatabarImage);
+        }
+
+        [Fact]
+        public void SharedImageKeepsThePixelsAfterTheOriginalIsDisposed()
+        {
+            Image image = Numbered(2, 2, PixelType.Unsigned8);
+            Image shared = image.MakeSharedImage();
+            Assert.Equal(image.Ptr, shared.Ptr);
+            Marshal.WriteByte(image.Ptr, 3, 99);
+            image.Dispose();
+            Assert.Equal(99, Marshal.ReadByte(shared.Ptr, 3));
+            shared.Dispose();
+        }
+
+        [Fact]
+        public void GetObjectDataCarriesThePackedRows()
+        {
+            using (Image image = Numbered(4, 3, PixelType.Unsigned8))
+            {
+                SerializationInfo info = new SerializationInfo(typeof(ImageRef), new FormatterConverter());
+                image.MakeRef(new Rectangle(1, 1, 2, 2)).GetObjectData(info, new StreamingContext());
+                Assert.Equal(2, info.GetInt32("Width"));
+                Assert.Equal(2, info.GetInt32("Height"));
+                Assert.Equal(PixelType.Unsigned8, (PixelType)info.GetValue("Encoding", typeof(PixelType)));
+                Assert.Equal(new byte[] { 11, 12, 21, 22 }, (byte[])info.GetValue("Pixels", typeof(byte[])));
+            }
+        }
+
+        [Fact]
+        public void ToBitmapConvertsGreyDeepGreyAndColour()
+        {
+            using (Image grey = Numbered(3, 2, PixelType.Unsigned8))
+            using (System.Drawing.Bitmap bitmap = grey.ToBitmap())
+            {
+                Assert.Equal(System.Drawing.Imaging.PixelFormat.Format8bppIndexed, bitmap.PixelFormat);
+                Assert.Equal(System.Drawing.Color.FromArgb(12, 12, 12).ToArgb(), bitmap.GetPixel(2, 1).ToArgb());
+            }
+            using (Image deep = new Image(2, 1, PixelType.Unsigned16))
+            {
+                Marshal.WriteInt16(deep.Ptr, 2, 0x4080);
+                using (System.Drawing.Bitmap bitmap = deep.ToBitmap())
+                {
+                    Assert.Equal(System.Drawing.Color.FromArgb(0x40, 0x40, 0x40).ToArgb(), bitmap.GetPixel(1, 0).ToArgb());
+                }
+            }
+            using (Image rgb = new Image(2, 2, PixelType.RGB))
+            {
+                Marshal.Copy(new byte[] { 10, 20, 30 }, 0, rgb.Ptr + rgb.StrideY + 3, 3);
+                using (System.Drawing.Bitmap bitmap = rgb.ToBitmap())
+                {
+                    Assert.Equal(System.Drawing.Imaging.PixelFormat.Format24bppRgb, bitmap.PixelFormat);
+                    Assert.Equal(System.Drawing.Color.FromArgb(10, 20, 30).ToArgb(), bitmap.GetPixel(1, 1).ToArgb());
+                    Assert.Equal(System.Drawing.Color.Black.ToArgb(), bitmap.GetPixel(0, 1).ToArgb());
+                }
+            }
+        }
+
+        [Fact]
+        public void OutOfRangeRefAndComplexBitmapAreRefused()
+        {
+            using (Image image = new Image(4, 4, PixelType.ComplexFloat))
+            {
+                Assert.Throws<ArgumentOutOfRangeException>(() => image.MakeRef(new Rectangle(2, 2, 3, 2)));
+                Assert.Throws<ArgumentOutOfRangeException>(() => image.MakeRef(new Rectangle(-1, 0, 2, 2)));
+                Assert.Throws<ArgumentException>(() => image.ToBitmap());
+            }
+        }
+    }
+}
