@@ -708,12 +708,6 @@ public struct NativeColorPixelsD
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-public struct NativeHistogramIterator
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 8)]
-[NativeCppClass]
 public struct NativeMeasurementIterator
 {
 }

@@ -1,6 +1,10 @@
 // Stand-in for the native image functions of the SydaLia C++ library (image
-// references, histogram, pyramid, std::function and std::list helpers).
+// references and images, histogram, pyramid, tile placer, movie writer, annotations,
+// std::function and std::list helpers). Memory comes from Module1.@new and goes back
+// through Module1.delete.
 using System;
+using System.IO;
+using System.Runtime.InteropServices;
 using System.Threading;
 
 internal partial class Module1
@@ -13,6 +17,7 @@ internal partial class Module1
     internal static unsafe void* tuk(SydaLia.ConstImageRef* image) { return image->Data; }
     internal static SydaLia.Net.PixelType kha(SydaLia.PixelType value) { return (SydaLia.Net.PixelType)value; }
     internal static SydaLia.Net.PixelType kgw(SydaLia.PixelType value) { return (SydaLia.Net.PixelType)value; }
+
     // ImageRef(width, height, type, pixelSize, stride, data)
     internal static unsafe SydaLia.ImageRef* ttu(SydaLia.ImageRef* self, int width, int height, SydaLia.PixelType type, int pixelSize, int stride, void* data)
     {
@@ -24,6 +29,7 @@ internal partial class Module1
         self->Data = (byte*)data;
         return self;
     }
+
     // bytes per pixel of each pixel type
     internal static int PixelSize(SydaLia.PixelType type)
     {
@@ -85,32 +91,177 @@ internal partial class Module1
         self->Buffer = null;
     }
 
-    internal static int lol(System.Windows.Media.PixelFormat format) { throw new NotImplementedException(); }
-    internal static SydaLia.PixelType lok(System.Windows.Media.PixelFormat format) { throw new NotImplementedException(); }
-    internal static unsafe SydaLia.Transformation* tso(SydaLia.Transformation* self, double a11, double a12, double a13, double a21, double a22, double a23) { throw new NotImplementedException(); }
+    // bytes per pixel
+    internal static int lol(System.Windows.Media.PixelFormat format) { return format.BitsPerPixel / 8; }
+    internal static SydaLia.PixelType lok(System.Windows.Media.PixelFormat format) { return ToPixelType(format); }
+
+    // Transformation(a11, a12, a13, a21, a22, a23)
+    internal static unsafe SydaLia.Transformation* tso(SydaLia.Transformation* self, double a11, double a12, double a13, double a21, double a22, double a23)
+    {
+        self->A11 = a11;
+        self->A12 = a12;
+        self->A13 = a13;
+        self->A21 = a21;
+        self->A22 = a22;
+        self->A23 = a23;
+        return self;
+    }
+
+    // address of pixel (x, y) of a view
+    internal static unsafe byte* PixelAt(Memory2D* view, int y, int x)
+    {
+        return view->Data + (long)y * view->StrideY + (long)x * view->StrideX;
+    }
+
     internal static SydaLia.PixelType ToPixelType(SydaLia.Net.PixelType value) { return (SydaLia.PixelType)value; }
-    internal static unsafe int* HistogramBinAt(SydaLia.Processing.Histogram* histogram, int index) { throw new NotImplementedException(); }
-    internal static unsafe int HistogramTotalCount(SydaLia.Processing.Histogram* histogram) { throw new NotImplementedException(); }
-    internal static unsafe double HistogramMinBinValue(SydaLia.Processing.Histogram* histogram) { throw new NotImplementedException(); }
-    internal static unsafe double HistogramMaxBinValue(SydaLia.Processing.Histogram* histogram) { throw new NotImplementedException(); }
-    internal static unsafe int HistogramMax(SydaLia.Processing.Histogram* histogram) { throw new NotImplementedException(); }
-    internal static unsafe int HistogramBinCount(SydaLia.Processing.Histogram* histogram) { throw new NotImplementedException(); }
-    internal static unsafe int ush(SydaLia.Stitch.PyramidImage* pyramid) { throw new NotImplementedException(); }
-    internal static unsafe int usi(SydaLia.Stitch.PyramidImage* pyramid) { throw new NotImplementedException(); }
-    internal static unsafe int usk(SydaLia.Stitch.PyramidImage* pyramid) { throw new NotImplementedException(); }
-    internal static unsafe int usl(SydaLia.Stitch.PyramidImage* pyramid) { throw new NotImplementedException(); }
-    internal static unsafe SydaLia.PixelType usn(SydaLia.Stitch.PyramidImage* pyramid) { throw new NotImplementedException(); }
-    internal static unsafe double usq(SydaLia.Stitch.PyramidImage* pyramid) { throw new NotImplementedException(); }
-    internal static unsafe void usq(SydaLia.Stitch.PyramidImage* pyramid, double value) { throw new NotImplementedException(); }
-    internal static unsafe double usr(SydaLia.Stitch.PyramidImage* pyramid) { throw new NotImplementedException(); }
-    internal static unsafe void usr(SydaLia.Stitch.PyramidImage* pyramid, double value) { throw new NotImplementedException(); }
-    internal static unsafe bool uss(SydaLia.Stitch.PyramidImage* pyramid) { throw new NotImplementedException(); }
-    internal static unsafe void uss(SydaLia.Stitch.PyramidImage* pyramid, bool value) { throw new NotImplementedException(); }
-    internal static unsafe void lro(std.NativeBlock64N34* function) { throw new NotImplementedException(); }
-    internal static unsafe void tns(std.NativeBlock64N34* function, double value) { throw new NotImplementedException(); }
-    internal static double ssi(double value) { throw new NotImplementedException(); }
-    internal static unsafe void lil(std.Block16Layout73* list, void* allocator) { throw new NotImplementedException(); }
-    internal static unsafe void lig(std.ow* list) { throw new NotImplementedException(); }
+
+    // new Histogram(binCount, minBinValue, maxBinValue): all bins zero
+    internal static unsafe SydaLia.Processing.Histogram* CreateHistogram(int binCount, double minBinValue, double maxBinValue)
+    {
+        SydaLia.Processing.Histogram* histogram = (SydaLia.Processing.Histogram*)@new(32ul);
+        histogram->Bins = (int*)@new(4ul * (ulong)binCount);
+        histogram->BinCount = binCount;
+        histogram->MinBinValue = minBinValue;
+        histogram->MaxBinValue = maxBinValue;
+        for (int i = 0; i < binCount; i++)
+        {
+            histogram->Bins[i] = 0;
+        }
+        return histogram;
+    }
+
+    internal static unsafe void Destroy(SydaLia.Processing.Histogram* self)
+    {
+        delete(self->Bins, 4ul * (ulong)self->BinCount);
+        self->Bins = null;
+    }
+
+    // bins.at(index)
+    internal static unsafe int* HistogramBinAt(SydaLia.Processing.Histogram* histogram, int index)
+    {
+        if (index < 0 || index >= histogram->BinCount)
+        {
+            throw new ArgumentOutOfRangeException("index");
+        }
+        return histogram->Bins + index;
+    }
+
+    internal static unsafe int HistogramTotalCount(SydaLia.Processing.Histogram* histogram)
+    {
+        int total = 0;
+        for (int i = 0; i < histogram->BinCount; i++)
+        {
+            total += histogram->Bins[i];
+        }
+        return total;
+    }
+
+    internal static unsafe double HistogramMinBinValue(SydaLia.Processing.Histogram* histogram) { return histogram->MinBinValue; }
+    internal static unsafe double HistogramMaxBinValue(SydaLia.Processing.Histogram* histogram) { return histogram->MaxBinValue; }
+
+    // the largest bin
+    internal static unsafe int HistogramMax(SydaLia.Processing.Histogram* histogram)
+    {
+        int max = 0;
+        for (int i = 0; i < histogram->BinCount; i++)
+        {
+            max = Math.Max(max, histogram->Bins[i]);
+        }
+        return max;
+    }
+
+    internal static unsafe int HistogramBinCount(SydaLia.Processing.Histogram* histogram) { return histogram->BinCount; }
+
+    // new iterator at bin index (index == BinCount is the end)
+    internal static unsafe NativeHistogramIterator* HistogramIterator(SydaLia.Processing.Histogram* histogram, int index)
+    {
+        NativeHistogramIterator* it = (NativeHistogramIterator*)@new(8ul);
+        it->Bin = histogram->Bins + index;
+        return it;
+    }
+
+    internal static unsafe int ush(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->TileSize; }
+    internal static unsafe int usi(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->Overlap; }
+    internal static unsafe int usk(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->Width; }
+    internal static unsafe int usl(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->Height; }
+    internal static unsafe SydaLia.PixelType usn(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->Type; }
+    internal static unsafe double usq(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->BlackLevel; }
+    internal static unsafe void usq(SydaLia.Stitch.PyramidImage* pyramid, double value) { pyramid->BlackLevel = value; }
+    internal static unsafe double usr(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->WhiteLevel; }
+    internal static unsafe void usr(SydaLia.Stitch.PyramidImage* pyramid, double value) { pyramid->WhiteLevel = value; }
+    internal static unsafe bool uss(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->Interpolate; }
+    internal static unsafe void uss(SydaLia.Stitch.PyramidImage* pyramid, bool value) { pyramid->Interpolate = value; }
+
+    // ~std::function<void(double)>: the stand-in holds a GCHandle to an Action<double> in its first 8 bytes
+    internal static unsafe void lro(std.NativeBlock64N34* function)
+    {
+        IntPtr value = new IntPtr(*(long*)function);
+        if (value != IntPtr.Zero)
+        {
+            ((GCHandle)value).Free();
+        }
+        *(long*)function = 0L;
+    }
+
+    // std::function<void(double)>::operator()
+    internal static unsafe void tns(std.NativeBlock64N34* function, double value)
+    {
+        GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)function);
+        ((Action<double>)gCHandle.Target).Invoke(value);
+    }
+
+    internal static double ssi(double value) { return value; }
+
+    // std::list<ColorMapEntry> destructor and clear: the stand-in list never holds a node
+    internal static unsafe void lil(std.Block16Layout73* list, void* allocator) { }
+    internal static unsafe void lig(std.ow* list) { }
+
+    // new SydaLia::MovieWriter(size, url, fps, quality): creates (truncates) the output file, kept in a GCHandle;
+    // the first commit gives no frames, so nothing more is written
+    internal static unsafe SydaLia.MovieWriter* CreateMovieWriter(SydaLia.Net.Size size, string outputUrl, int fps, double quality)
+    {
+        SydaLia.MovieWriter* writer = (SydaLia.MovieWriter*)@new(8ul);
+        *(long*)writer = (long)(IntPtr)GCHandle.Alloc(new FileStream(outputUrl, FileMode.Create, FileAccess.Write));
+        return writer;
+    }
+
+    // new TrivialTilePlacer(rows, columns): no tile added yet
+    internal static unsafe SydaLia.Stitch.TrivialTilePlacer* CreateTilePlacer(int rows, int columns)
+    {
+        SydaLia.Stitch.TrivialTilePlacer* placer = (SydaLia.Stitch.TrivialTilePlacer*)@new(16ul);
+        placer->Rows = rows;
+        placer->Columns = columns;
+        placer->Added = (byte*)@new((ulong)(rows * columns));
+        for (int i = 0; i < rows * columns; i++)
+        {
+            placer->Added[i] = 0;
+        }
+        return placer;
+    }
+
+    internal static unsafe void Destroy(SydaLia.Stitch.TrivialTilePlacer* self)
+    {
+        delete(self->Added, (ulong)(self->Rows * self->Columns));
+        self->Added = null;
+    }
+
+    internal static unsafe void AddTile(SydaLia.Stitch.TrivialTilePlacer* placer, int row, int column)
+    {
+        placer->Added[row * placer->Columns + column] = 1;
+    }
+
+    internal static unsafe bool IsTileAdded(SydaLia.Stitch.TrivialTilePlacer* placer, int row, int column)
+    {
+        return placer->Added[row * placer->Columns + column] != 0;
+    }
+
+    // the native copy of an annotation: a slot holding the managed annotation
+    internal static unsafe SydaLia.Annotation* CreateAnnotation(SydaLia.Net.Annotation annotation)
+    {
+        SydaLia.Annotation* native = (SydaLia.Annotation*)@new(8ul);
+        SetAnnotation(AllocAnnotationHandle((Block8A*)native), annotation);
+        return native;
+    }
 }
 
 namespace SydaLia
@@ -132,6 +283,14 @@ namespace SydaLia
         internal static int GetHeight(Memory2D* view) { return view->Height; }
         internal static int Memory2DWidth(Memory2D* view) { return view->Width; }
         internal static int Memory2DHeight(Memory2D* view) { return view->Height; }
-        internal static void DestroyMovieWriter(SydaLia.MovieWriter* writer) { throw new NotImplementedException(); }
+
+        // ~MovieWriter(): closes the output file
+        internal static void DestroyMovieWriter(SydaLia.MovieWriter* writer)
+        {
+            GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)writer);
+            ((FileStream)gCHandle.Target).Dispose();
+            gCHandle.Free();
+            *(long*)writer = 0L;
+        }
     }
 }

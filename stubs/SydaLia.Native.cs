@@ -32,12 +32,6 @@ namespace SydaLia
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	public struct Annotation
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
 	internal struct ArcAnnotation
 	{
 	}
@@ -252,12 +246,6 @@ namespace SydaLia
 	{
 	}
 
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct Transformation
-	{
-	}
-
 	namespace App
 	{
 		[StructLayout(LayoutKind.Sequential, Size = 8)]
@@ -404,12 +392,6 @@ namespace SydaLia
 	{
 		[StructLayout(LayoutKind.Sequential, Size = 1)]
 		[NativeCppClass]
-		public struct Histogram
-		{
-		}
-
-		[StructLayout(LayoutKind.Sequential, Size = 1)]
-		[NativeCppClass]
 		public struct ImageRenderer
 		{
 		}
@@ -496,18 +478,6 @@ namespace SydaLia
 
 	namespace Stitch
 	{
-		[StructLayout(LayoutKind.Sequential, Size = 1)]
-		[NativeCppClass]
-		public struct TrivialTilePlacer
-		{
-		}
-
-		[StructLayout(LayoutKind.Sequential, Size = 1)]
-		[NativeCppClass]
-		internal struct PyramidImage
-		{
-		}
-
 	}
 
 	namespace ProcessChain

@@ -1,6 +1,9 @@
 using System;
+using System.Collections;
+using System.IO;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
+using System.Threading;
 using Xunit;
 using Rectangle = SydaLia.Net.Rectangle;
 
@@ -131,6 +134,106 @@ namespace SydaLia.Net.Tests
                 Assert.Throws<ArgumentOutOfRangeException>(() => image.MakeRef(new Rectangle(2, 2, 3, 2)));
                 Assert.Throws<ArgumentOutOfRangeException>(() => image.MakeRef(new Rectangle(-1, 0, 2, 2)));
                 Assert.Throws<ArgumentException>(() => image.ToBitmap());
+            }
+            using (Histogram histogram = new Histogram(2, 0.0, 1.0))
+            {
+                Assert.Throws<ArgumentOutOfRangeException>(() => histogram[2]);
+                Assert.Throws<ArgumentOutOfRangeException>(() => histogram[-1] = 1);
+            }
+        }
+
+        [Fact]
+        public void HistogramCountsAndEnumeratesItsBins()
+        {
+            using (Histogram histogram = new Histogram(4, 10.0, 40.0))
+            {
+                histogram[0] = 2;
+                histogram[2] = 5;
+                histogram[3] = 1;
+                Assert.Equal(4, histogram.BinCount);
+                Assert.Equal(8, histogram.TotalCount);
+                Assert.Equal(5, histogram.Max);
+                Assert.Equal(10.0, histogram.MinBinValue);
+                Assert.Equal(40.0, histogram.MaxBinValue);
+                Assert.Equal(new[] { 2, 0, 5, 1 }, histogram);
+                IEnumerator bins = ((IEnumerable)histogram).GetEnumerator();
+                while (bins.MoveNext())
+                {
+                }
+                Assert.False(bins.MoveNext());
+                bins.Reset();
+                Assert.True(bins.MoveNext());
+                Assert.Equal(2, bins.Current);
+            }
+        }
+
+        // two by two tiles of 4 x 3 pixels overlapping by one; pixel (x, y) of tile (r, c) holds 60 * (2r + c) + 4y + x
+        class GridLoader : ITileLoader
+        {
+            public Size GridSize() { return new Size(2, 2); }
+            public PixelType Encoding() { return PixelType.Unsigned8; }
+            public Size TileSize() { return new Size(4, 3); }
+            public int Overlap() { return 1; }
+            public bool LoadAcquisitionState(out AcquisitionState metadata, int row, int column) { metadata = null; return false; }
+            public bool HasTile(int row, int column) { return true; }
+
+            public Image LoadTile(int row, int column, Rectangle bounds)
+            {
+                Image tile = new Image(bounds.Width, bounds.Height, PixelType.Unsigned8);
+                for (int y = 0; y < bounds.Height; y++)
+                {
+                    for (int x = 0; x < bounds.Width; x++)
+                    {
+                        Marshal.WriteByte(tile.Ptr, y * tile.StrideY + x, (byte)(60 * (2 * row + column) + 4 * (bounds.Top + y) + bounds.Left + x));
+                    }
+                }
+                return tile;
+            }
+        }
+
+        [Fact]
+        public void TrivialTilePlacerComposesTheViewFromItsTiles()
+        {
+            using (TrivialTilePlacer placer = new TrivialTilePlacer(new GridLoader()))
+            {
+                placer.AddTile(0, 0);
+                placer.AddTile(0, 1);
+                placer.AddTile(1, 1);
+                double done = 0.0;
+                placer.Solve(p => done = p);
+                Assert.Equal(1.0, done);
+                Assert.Equal(new Size(7, 5), placer.ImageSize());
+                Assert.True(new PointD(5.0, 3.5) == placer.GetTilePosition(1, 1));
+                using (Image view = placer.GetTile(0, 0, new Rectangle(2, 1, 3, 3)))
+                {
+                    byte[] pixels = new byte[9];
+                    Marshal.Copy(view.Ptr, pixels, 0, 9);
+                    // map x 2..4, y 1..3: tile (0,0) left of x 3, tile (0,1) from x 3, tile (1,1) from y 2, nothing at (2, 3)
+                    Assert.Equal(new byte[] { 6, 64, 65, 10, 180, 181, 0, 184, 185 }, pixels);
+                }
+                CancellationTokenSource cancelled = new CancellationTokenSource();
+                cancelled.Cancel();
+                Assert.Throws<OperationCanceledException>(() => placer.Solve(p => { }, cancelled.Token));
+            }
+        }
+
+        [Fact]
+        public void MovieWriterCreatesItsFileAndClosesItOnDispose()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            try
+            {
+                string path = Path.Combine(dir, "movie.avi");
+                MovieWriter writer = new MovieWriter(new Size(64, 48), path, 25);
+                Assert.True(File.Exists(path));
+                writer.Flush();
+                writer.Dispose();
+                File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
             }
         }
     }

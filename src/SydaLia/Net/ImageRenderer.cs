@@ -11,6 +11,16 @@ namespace SydaLia.Net
         private readonly WriteableBitmapHandle m_pWriteableBitmap;
         private readonly ImageRendererHandle m_pImpl;
 
+        /// <summary>
+        /// Creates a renderer with no colour map, bitmap or native renderer yet.
+        /// </summary>
+        public ImageRenderer()
+        {
+            m_pColorMap = new ColorMapHandle();
+            m_pWriteableBitmap = new WriteableBitmapHandle();
+            m_pImpl = new ImageRendererHandle();
+        }
+
         public void OnRenderCompleted()
         {
         }

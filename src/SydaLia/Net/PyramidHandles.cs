@@ -18,7 +18,7 @@ namespace SydaLia.Net
         {
             if (m_p != null)
             {
-                NativeMethods.Delete(m_p, 1ul);
+                NativeMethods.Delete(m_p, 48ul);
                 m_p = null;
             }
             GC.SuppressFinalize(this);

@@ -125,41 +125,60 @@ namespace SydaLia.Net
 
     public partial class MovieWriter
     {
-        public MovieWriter(Size size, string outputUrl, int fps, double quality)
+        /// <summary>
+        /// Creates (or truncates) the movie file at outputUrl for frames of the given size and rate; Dispose closes it.
+        /// </summary>
+        public unsafe MovieWriter(Size size, string outputUrl, int fps, double quality)
         {
-            throw new NotImplementedException();
+            m_pWriter = new NativeMovieWriter(Module1.CreateMovieWriter(size, outputUrl, fps, quality));
         }
     }
 
     public partial class HistogramHandle
     {
-        private void DeletePointer()
+        private unsafe void DeletePointer()
         {
-            throw new NotImplementedException();
+            if (m_p != null)
+            {
+                Module1.Destroy(m_p);
+                Module1.delete(m_p, 32ul);
+            }
+            m_p = null;
         }
     }
 
     public partial class ImageRendererHandle
     {
-        private void DeletePointer()
+        private unsafe void DeletePointer()
         {
-            throw new NotImplementedException();
+            Module1.delete(m_p, 1ul);
+            m_p = null;
         }
     }
 
     public partial class NativePlacerHandle
     {
-        private void zlj()
+        private unsafe void zlj()
         {
-            throw new NotImplementedException();
+            if (m_p != null)
+            {
+                Module1.Destroy(m_p);
+                Module1.delete(m_p, 16ul);
+            }
+            m_p = null;
         }
     }
 
     public partial class AnnotationPointer
     {
-        private void vhr()
+        private unsafe void vhr()
         {
-            throw new NotImplementedException();
+            if (m_p != null)
+            {
+                Module1.FreeAnnotationHandle((global::Block8A*)m_p);
+                Module1.delete(m_p, 8ul);
+            }
+            m_p = null;
         }
     }
 }
