@@ -456,19 +456,7 @@ internal struct CompositionByWeights
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct EdsAcquisitionView
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 1)]
-[NativeCppClass]
 internal struct EdsJobAnalyzerHandle
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 1)]
-[NativeCppClass]
-internal struct EdxLineSpectrumView
 {
 }
 

@@ -308,12 +308,6 @@ namespace SydaLia
 		{
 		}
 
-		[StructLayout(LayoutKind.Sequential, Size = 1)]
-		[NativeCppClass]
-		internal struct FiberMeasurementData
-		{
-		}
-
 		[StructLayout(LayoutKind.Sequential, Size = 32)]
 		[NativeCppClass]
 		public struct FilterImageFields
@@ -329,12 +323,6 @@ namespace SydaLia
 		[StructLayout(LayoutKind.Sequential, Size = 1)]
 		[NativeCppClass]
 		internal struct Levels
-		{
-		}
-
-		[StructLayout(LayoutKind.Sequential, Size = 1)]
-		[NativeCppClass]
-		internal struct PoreMeasurementData
 		{
 		}
 
@@ -438,12 +426,6 @@ namespace SydaLia
 	{
 		[StructLayout(LayoutKind.Sequential, Size = 1)]
 		[NativeCppClass]
-		internal struct Measurement
-		{
-		}
-
-		[StructLayout(LayoutKind.Sequential, Size = 1)]
-		[NativeCppClass]
 		internal struct Project
 		{
 		}
@@ -464,12 +446,6 @@ namespace SydaLia
 	{
 		[StructLayout(LayoutKind.Sequential, Size = 1)]
 		[NativeCppClass]
-		internal struct Element
-		{
-		}
-
-		[StructLayout(LayoutKind.Sequential, Size = 1)]
-		[NativeCppClass]
 		internal struct ElementColor
 		{
 		}
@@ -482,19 +458,7 @@ namespace SydaLia
 
 		[StructLayout(LayoutKind.Sequential, Size = 1)]
 		[NativeCppClass]
-		internal struct GridSpectrum
-		{
-		}
-
-		[StructLayout(LayoutKind.Sequential, Size = 1)]
-		[NativeCppClass]
 		internal struct IdentifiedElement
-		{
-		}
-
-		[StructLayout(LayoutKind.Sequential, Size = 1)]
-		[NativeCppClass]
-		internal struct LineSpectrum
 		{
 		}
 

@@ -1034,12 +1034,6 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct NativeSequenceC
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
 	internal struct NativeSizeInfo
 	{
 	}
@@ -1395,12 +1389,6 @@ namespace std
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
 	internal struct auf
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct bj
 	{
 	}
 

@@ -4,58 +4,144 @@ namespace SydaLia.Net
 {
     internal partial class MeasurementEnumerator
     {
+        // Measurement offers no constructor that takes a native measurement, so none can be wrapped here.
         public virtual RoughnessReconstruction.Measurement Current
         {
-            get { throw new NotImplementedException(); }
+            get { throw new NotSupportedException("a native measurement cannot be wrapped in a Measurement"); }
         }
 
-        public virtual bool MoveNext()
+        public virtual unsafe bool MoveNext()
         {
-            throw new NotImplementedException();
+            NativeMeasurementIterator* it = UniqueNativeBuffer.op_PointerDereference(m_pIt);
+            if (it == null)
+            {
+                it = (NativeMeasurementIterator*)Module1.@new(8UL);
+                *(long*)it = *(long*)UniqueNativeBuffer.op_PointerDereference(m_containerBegin);
+                m_pIt.reset(it);
+            }
+            else
+            {
+                *(long*)it += 16L;
+            }
+            bool result = *(ulong*)it < *(ulong*)UniqueNativeBuffer.op_PointerDereference(m_containerEnd);
+            GC.KeepAlive(this);
+            return result;
         }
     }
 
     public partial class ComHandle
     {
-        void __release() { throw new NotImplementedException(); }
+        unsafe void __release()
+        {
+            if (m_p != null)
+            {
+                Module1.delete(Module1.ReleaseShared(m_p), 0UL);
+                Module1.delete(m_p, 16UL);
+            }
+            m_p = null;
+        }
     }
 
     public partial class GridSpectrumHandle
     {
-        void __release() { throw new NotImplementedException(); }
+        unsafe void __release()
+        {
+            if (m_p != null)
+            {
+                Module1.delete(Module1.ReleaseShared(m_p), (ulong)sizeof(EdsAcquisitionView));
+                Module1.delete(m_p, 16UL);
+            }
+            m_p = null;
+        }
     }
 
     public partial class NativeProjectHandle
     {
-        void __release() { throw new NotImplementedException(); }
+        unsafe void __release()
+        {
+            if (m_p != null)
+            {
+                Module1.delete(Module1.ReleaseShared(m_p), 0UL);
+                Module1.delete(m_p, 16UL);
+            }
+            m_p = null;
+        }
     }
 
     public partial class NativeSpectrumHandle
     {
-        void __release() { throw new NotImplementedException(); }
+        unsafe void __release()
+        {
+            if (m_p != null)
+            {
+                Module1.delete(Module1.ReleaseShared(m_p), (ulong)sizeof(EdxLineSpectrumView));
+                Module1.delete(m_p, 16UL);
+            }
+            m_p = null;
+        }
     }
 
     public partial class AsbestFiberDataHandle
     {
-        void zal() { throw new NotImplementedException(); }
+        unsafe void zal()
+        {
+            if (m_p != null)
+            {
+                Module1.delete(m_p, 72UL);
+            }
+            m_p = null;
+        }
     }
 
     public partial class AsbestFilterInfoHandle
     {
-        void zau() { throw new NotImplementedException(); }
+        unsafe void zau()
+        {
+            if (m_p != null)
+            {
+                Module1.delete(m_p, 56UL);
+            }
+            m_p = null;
+        }
     }
 
     public partial class MeasurementHandle
     {
-        void DeletePointer() { throw new NotImplementedException(); }
+        unsafe void DeletePointer()
+        {
+            if (m_p != null)
+            {
+                global::SydaLia.RoughnessReconstruction.Measurement* measurement = (global::SydaLia.RoughnessReconstruction.Measurement*)Module1.ReleaseShared(m_p);
+                Module1.DestroyMeasurementBlock((std.Block8Item41*)&measurement);
+                Module1.delete(m_p, 16UL);
+            }
+            m_p = null;
+        }
     }
 
     public partial class ProjectHandle
     {
-        void DeletePointer() { throw new NotImplementedException(); }
+        unsafe void DeletePointer()
+        {
+            if (m_p != null)
+            {
+                global::SydaLia.RoughnessReconstruction.Project* project = (global::SydaLia.RoughnessReconstruction.Project*)Module1.ReleaseShared(m_p);
+                Module1.DestroyProjectBlock((std.Block8Item42*)&project);
+                Module1.delete(m_p, 16UL);
+            }
+            m_p = null;
+        }
     }
+
     public partial class SpectrometerCalibrationHandle
     {
-        void yyd() { throw new NotImplementedException(); }
+        unsafe void yyd()
+        {
+            if (m_p != null)
+            {
+                Module1.delete(m_p, (ulong)sizeof(global::SydaLia.App.SpectrometerCalibration));
+            }
+            m_p = null;
+        }
     }
 }

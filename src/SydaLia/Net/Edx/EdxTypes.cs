@@ -29,6 +29,9 @@ namespace SydaLia.Net.Edx
 		double m_offset;
 		double m_dispersion;
 
+		/// <summary>
+		/// A spectrum over the given channel counts; channel i is at offset + dispersion * i eV.
+		/// </summary>
 		public Spectrum(int[] counts, double offset, double dispersion)
 		{
 			this.m_counts = counts;
@@ -56,6 +59,9 @@ namespace SydaLia.Net.Edx
 			get { return m_counts.Length; }
 		}
 
+		/// <summary>
+		/// Counts in one channel.
+		/// </summary>
 		public int this[int channel]
 		{
 			get { return m_counts[channel]; }
@@ -120,8 +126,7 @@ namespace SydaLia.Net.Edx
 	{
 		K,
 		L,
-		M,
-		N
+		M
 	}
 
 	/// <summary>
@@ -139,10 +144,11 @@ namespace SydaLia.Net.Edx
 	/// </summary>
 	public struct SpectrometerCalibrationPeakInfo
 	{
-		public double Energy;
-		public double Width;
 	}
 
+	/// <summary>
+	/// An EDX analysis of an EDX image.
+	/// </summary>
 	public class Analysis : IDisposable
 	{
 		public void Dispose()
@@ -150,31 +156,51 @@ namespace SydaLia.Net.Edx
 		}
 	}
 
+	/// <summary>
+	/// One X-ray event detected by the spectrometer.
+	/// </summary>
 	public struct EdxEvent
 	{
-		public double Energy;
 	}
 
+	/// <summary>
+	/// Metadata of an EDX acquisition.
+	/// </summary>
 	public class EdxMetadata
 	{
 	}
 
+	/// <summary>
+	/// Analyzer of EDS jobs.
+	/// </summary>
 	public class EdsJobAnalyzer
 	{
 	}
 
+	/// <summary>
+	/// EDS data of a region.
+	/// </summary>
 	public class EdsRegionData
 	{
 	}
 
+	/// <summary>
+	/// EDS data of a spot.
+	/// </summary>
 	public class EdsSpotData
 	{
 	}
 
+	/// <summary>
+	/// EDS data along a line.
+	/// </summary>
 	public class EdsLineData
 	{
 	}
 
+	/// <summary>
+	/// EDS data of a map.
+	/// </summary>
 	public class EdsMapData
 	{
 	}

@@ -5,20 +5,30 @@ namespace SydaLia.Net.Edx
 {
     public partial class GridSpectrumView
     {
-        public IEnumerator<int> GetEnumerator() { throw new NotImplementedException(); }
+        public unsafe IEnumerator<int> GetEnumerator()
+        {
+            IEnumerator<int> result = new al.EnumeratorIdx(*(EdsAcquisitionView**)GridSpectrumHandle.op_PointerDereference(m_pGridSpectrumView));
+            GC.KeepAlive(this);
+            return result;
+        }
     }
 
     public partial class LineSpectrumView
     {
-        public IEnumerator<int> GetEnumerator() { throw new NotImplementedException(); }
+        public unsafe IEnumerator<int> GetEnumerator()
+        {
+            IEnumerator<int> result = new ak.EnumeratorIdx(&(*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView))->View);
+            GC.KeepAlive(this);
+            return result;
+        }
     }
 
     namespace ak
     {
         partial class EnumeratorIdx
         {
-            public virtual int Current { get { throw new NotImplementedException(); } }
-            public virtual bool MoveNext() { throw new NotImplementedException(); }
+            public virtual unsafe int Current { get { return Module1.GetCounts(m_edxAcquisitionView, m_idx); } }
+            public virtual unsafe bool MoveNext() { return ++m_idx < Module1.GetChannelCount(m_edxAcquisitionView); }
         }
     }
 
@@ -26,8 +36,8 @@ namespace SydaLia.Net.Edx
     {
         partial class EnumeratorIdx
         {
-            public virtual int Current { get { throw new NotImplementedException(); } }
-            public virtual bool MoveNext() { throw new NotImplementedException(); }
+            public virtual unsafe int Current { get { return Module1.GetCounts(m_edxAcquisitionView, m_idx); } }
+            public virtual unsafe bool MoveNext() { return ++m_idx < Module1.GetChannelCount(m_edxAcquisitionView); }
         }
     }
 
@@ -35,8 +45,8 @@ namespace SydaLia.Net.Edx
     {
         partial class EnumeratorIdx
         {
-            public virtual int Current { get { throw new NotImplementedException(); } }
-            public virtual bool MoveNext() { throw new NotImplementedException(); }
+            public virtual unsafe int Current { get { return Module1.GetCounts(m_edxAcquisitionView, m_idx); } }
+            public virtual unsafe bool MoveNext() { return ++m_idx < Module1.GetChannelCount(m_edxAcquisitionView); }
         }
     }
 }
@@ -45,7 +55,23 @@ namespace SydaLia.Net
 {
     partial class ElementEnumerator
     {
-        public virtual bool MoveNext() { throw new NotImplementedException(); }
+        public virtual unsafe bool MoveNext()
+        {
+            std.NativeIterator* it = UniqueNativePointer.op_PointerDereference(m_pIt);
+            if (it == null)
+            {
+                it = (std.NativeIterator*)Module1.@new(8UL);
+                *(long*)it = *(long*)UniqueNativePointer.op_PointerDereference(m_containerBegin);
+                m_pIt.reset(it);
+            }
+            else
+            {
+                *(long*)it += sizeof(global::SydaLia.Spectroscopy.Element);
+            }
+            bool result = *(ulong*)it < *(ulong*)UniqueNativePointer.op_PointerDereference(m_containerEnd);
+            GC.KeepAlive(this);
+            return result;
+        }
     }
 }
 
@@ -53,11 +79,26 @@ namespace SydaLia.Net.RoughnessReconstruction
 {
     public partial class MeasurementLines
     {
-        public IEnumerator<LineD> GetEnumerator() { throw new NotImplementedException(); }
+        public unsafe IEnumerator<LineD> GetEnumerator()
+        {
+            global::SydaLia.RoughnessReconstruction.Measurement* measurement = *(global::SydaLia.RoughnessReconstruction.Measurement**)MeasurementHandle.op_PointerDereference(m_pMeasurement);
+            List<LineD> lines = new List<LineD>();
+            for (LineD* line = measurement->LinesFirst; line < measurement->LinesLast; line++)
+            {
+                lines.Add(*line);
+            }
+            GC.KeepAlive(this);
+            return lines.GetEnumerator();
+        }
     }
 
     public partial class ProjectMeasurements
     {
-        public IEnumerator<Measurement> GetEnumerator() { throw new NotImplementedException(); }
+        public IEnumerator<Measurement> GetEnumerator()
+        {
+            IEnumerator<Measurement> result = m_pMeasurements.GetEnumerator();
+            GC.KeepAlive(this);
+            return result;
+        }
     }
 }
