@@ -16,9 +16,9 @@ namespace SydaLia
             void __dtor()
             {
             }
-            public virtual Edx.Element Current
+            public virtual unsafe Edx.Element Current
             {
-                get;
+                get { return new Edx.Element((*(global::SydaLia.Spectroscopy.Element**)UniqueNativePointer.op_PointerDereference(m_pIt))->Z); }
             }
             Object IEnumerator.Current
             {

@@ -5,6 +5,9 @@ namespace SydaLia.Net.Edx
 {
     public partial class GridSpectrumView
     {
+        /// <summary>
+        /// Enumerates the counts of the spectrum channels.
+        /// </summary>
         public unsafe IEnumerator<int> GetEnumerator()
         {
             IEnumerator<int> result = new al.EnumeratorIdx(*(EdsAcquisitionView**)GridSpectrumHandle.op_PointerDereference(m_pGridSpectrumView));
@@ -15,6 +18,9 @@ namespace SydaLia.Net.Edx
 
     public partial class LineSpectrumView
     {
+        /// <summary>
+        /// Enumerates the counts of the spectrum channels.
+        /// </summary>
         public unsafe IEnumerator<int> GetEnumerator()
         {
             IEnumerator<int> result = new ak.EnumeratorIdx(&(*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView))->View);
@@ -79,6 +85,9 @@ namespace SydaLia.Net.RoughnessReconstruction
 {
     public partial class MeasurementLines
     {
+        /// <summary>
+        /// Enumerates the lines of the measurement.
+        /// </summary>
         public unsafe IEnumerator<LineD> GetEnumerator()
         {
             global::SydaLia.RoughnessReconstruction.Measurement* measurement = *(global::SydaLia.RoughnessReconstruction.Measurement**)MeasurementHandle.op_PointerDereference(m_pMeasurement);
@@ -94,6 +103,9 @@ namespace SydaLia.Net.RoughnessReconstruction
 
     public partial class ProjectMeasurements
     {
+        /// <summary>
+        /// Enumerates the measurements of the project.
+        /// </summary>
         public IEnumerator<Measurement> GetEnumerator()
         {
             IEnumerator<Measurement> result = m_pMeasurements.GetEnumerator();
