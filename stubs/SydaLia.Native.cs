@@ -278,12 +278,6 @@ namespace SydaLia
 		{
 		}
 
-		[StructLayout(LayoutKind.Sequential, Size = 1)]
-		[NativeCppClass]
-		internal struct FiberMeasurementData
-		{
-		}
-
 		[StructLayout(LayoutKind.Sequential, Size = 32)]
 		[NativeCppClass]
 		public struct FilterImageFields
@@ -299,12 +293,6 @@ namespace SydaLia
 		[StructLayout(LayoutKind.Sequential, Size = 1)]
 		[NativeCppClass]
 		internal struct Levels
-		{
-		}
-
-		[StructLayout(LayoutKind.Sequential, Size = 1)]
-		[NativeCppClass]
-		internal struct PoreMeasurementData
 		{
 		}
 
@@ -402,12 +390,6 @@ namespace SydaLia
 	{
 		[StructLayout(LayoutKind.Sequential, Size = 1)]
 		[NativeCppClass]
-		internal struct Measurement
-		{
-		}
-
-		[StructLayout(LayoutKind.Sequential, Size = 1)]
-		[NativeCppClass]
 		internal struct Project
 		{
 		}
@@ -428,12 +410,6 @@ namespace SydaLia
 	{
 		[StructLayout(LayoutKind.Sequential, Size = 1)]
 		[NativeCppClass]
-		internal struct Element
-		{
-		}
-
-		[StructLayout(LayoutKind.Sequential, Size = 1)]
-		[NativeCppClass]
 		internal struct ElementColor
 		{
 		}
@@ -446,19 +422,7 @@ namespace SydaLia
 
 		[StructLayout(LayoutKind.Sequential, Size = 1)]
 		[NativeCppClass]
-		internal struct GridSpectrum
-		{
-		}
-
-		[StructLayout(LayoutKind.Sequential, Size = 1)]
-		[NativeCppClass]
 		internal struct IdentifiedElement
-		{
-		}
-
-		[StructLayout(LayoutKind.Sequential, Size = 1)]
-		[NativeCppClass]
-		internal struct LineSpectrum
 		{
 		}
 
