@@ -718,24 +718,6 @@ public struct NativeMeasurementIterator
 {
 }
 
-[StructLayout(LayoutKind.Sequential, Size = 1)]
-[NativeCppClass]
-internal struct NativePoint2D
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 1)]
-[NativeCppClass]
-internal struct NativeRangeD
-{
-}
-
-[StructLayout(LayoutKind.Sequential, Size = 1)]
-[NativeCppClass]
-internal struct NativeSize
-{
-}
-
 [StructLayout(LayoutKind.Sequential, Size = 32)]
 [NativeCppClass]
 public struct NativeViewData

@@ -104,12 +104,6 @@ namespace SydaLia
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct DetectorMixFactors
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
 	internal struct DrawerFactory
 	{
 	}
@@ -134,12 +128,6 @@ namespace SydaLia
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct InstrumentHealth
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
 	internal struct LengthAnnotation
 	{
 	}
@@ -152,30 +140,6 @@ namespace SydaLia
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct MultiStageActuals
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct MultiStageAxisCapability
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct MultiStageAxisPosition
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	public struct Phenom
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
 	internal struct PhenomInterface
 	{
 	}
@@ -183,12 +147,6 @@ namespace SydaLia
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
 	internal struct PointerSlot
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct ProjectionMatrix
 	{
 	}
 
@@ -212,18 +170,6 @@ namespace SydaLia
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct SemViewingMode
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct SemViewingModeEx
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
 	internal struct SpectralSettings
 	{
 	}
@@ -231,24 +177,6 @@ namespace SydaLia
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
 	internal struct Spectrometer
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct StageModeAndPosition
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct StageStroke
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct StemSegmentSelection
 	{
 	}
 

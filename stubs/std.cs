@@ -230,12 +230,6 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 24)]
 	[NativeCppClass]
-	internal struct Block24Item16
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 24)]
-	[NativeCppClass]
 	internal struct Block24Item17
 	{
 	}

@@ -4,9 +4,13 @@ namespace SydaLia.Net
 {
     public partial class NativeHandle
     {
-        private void Cleanup()
+        private unsafe void Cleanup()
         {
-            throw new NotImplementedException();
+            if (m_p != null)
+            {
+                SydaLia.Phenom.Destroy(m_p);
+                m_p = null;
+            }
         }
     }
 }

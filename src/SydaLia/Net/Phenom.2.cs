@@ -4,23 +4,113 @@ using System.Runtime.InteropServices;
 
 namespace SydaLia.Net
 {
-	public partial class Phenom
+	public unsafe partial class Phenom
 	{
-		private void Destroy()
+		/// <summary>
+		/// Connects to the instrument at the given address and to its events.
+		/// </summary>
+		/// <param name="address">The IP address (or host name) of the instrument.</param>
+		public Phenom(string address)
 		{
-			throw new NotImplementedException();
+			m_pPhenom = new NativeHandle(SydaLia.Phenom.Create(address));
+			SydaLia.Phenom.ConnectEvents(NativeHandle.op_MemberSelection(m_pPhenom), this);
+			m_eventsConnected = true;
 		}
 
+		private void Destroy()
+		{
+			if (m_eventsConnected)
+			{
+				SydaLia.Phenom.DisconnectEvents(NativeHandle.op_MemberSelection(m_pPhenom));
+				m_eventsConnected = false;
+			}
+		}
+
+		private static ScanParamsEx ToScanParamsEx(ScanParams scanParams)
+		{
+			ScanParamsEx result = new ScanParamsEx((uint)scanParams.Size.Width, (uint)scanParams.Size.Height);
+			result.FrameCount = scanParams.FrameCount;
+			result.Detector = scanParams.Detector;
+			result.Hdr = scanParams.Hdr;
+			result.Center = scanParams.Center;
+			result.Scale = scanParams.Scale;
+			return result;
+		}
+
+		internal void OnStageModeAndPositionChanged(SydaLia.StageModeAndPosition* value)
+		{
+			raise_StageModeAndPositionChanged(Module1.ToManaged(value));
+			GC.KeepAlive(this);
+		}
+
+		internal void OnStageStrokeChanged(SydaLia.StageStroke* value)
+		{
+			raise_StageStrokeChanged(Module1.ToManaged(value));
+			GC.KeepAlive(this);
+		}
+
+		internal void OnSemViewingModeChanged(SydaLia.SemViewingMode* value)
+		{
+			raise_SemViewingModeChanged(Module1.ToManaged(value));
+			GC.KeepAlive(this);
+		}
+
+		internal void OnSemViewingModeExChanged(SydaLia.SemViewingModeEx* value)
+		{
+			raise_SemViewingModeExChanged(Module1.ToManaged(value));
+			GC.KeepAlive(this);
+		}
+
+		internal void OnMultiStageActualsChanged(SydaLia.MultiStageActuals* value)
+		{
+			raise_MultiStageActualsChanged(Module1.ToManaged(value));
+			GC.KeepAlive(this);
+		}
+
+		internal void OnInstrumentHealthChanged(SydaLia.InstrumentHealth* value)
+		{
+			raise_InstrumentHealthChanged(Module1.ToManaged(value));
+			GC.KeepAlive(this);
+		}
+
+		internal void OnLoginEventOccurred(SydaLia.LoginEvent* value)
+		{
+			raise_LoginEventOccurred(Module1.ToManaged(value));
+			GC.KeepAlive(this);
+		}
+
+		internal void OnProgressAreaSelectionChanged(LoadingWorkArea area, Progress progress)
+		{
+			raise_ProgressAreaSelectionChanged(area, progress);
+		}
+
+		internal void OnSemProgressDeviceModeChanged(SemDeviceModeProgress progress)
+		{
+			raise_SemProgressDeviceModeChanged(progress);
+		}
+
+		internal void OnSampleHolderEvent(double time, int timeMonitorID, int eventID, SampleHolderEventType type, string description)
+		{
+			raise_SampleHolderEvent(time, timeMonitorID, eventID, type, description);
+		}
+
+		internal void OnExclusiveAccessStatusChanged(ExclusiveAccessStatus status)
+		{
+			raise_ExclusiveAccessStatusChanged(status);
+		}
 
 		public virtual string LogContext
 		{
 			get
 			{
-				throw new NotImplementedException();
+				string result = SydaLia.Phenom.GetLogContext(NativeHandle.op_MemberSelection(m_pPhenom));
+				GC.KeepAlive(this);
+				return result;
 			}
 			set
 			{
-				throw new NotImplementedException();
+				SydaLia.Phenom.SetLogContext(NativeHandle.op_MemberSelection(m_pPhenom), value);
+				GC.KeepAlive(this);
 			}
 		}
 
@@ -28,7 +118,9 @@ namespace SydaLia.Net
 		{
 			get
 			{
-				throw new NotImplementedException();
+				string result = SydaLia.Phenom.GetAddress(NativeHandle.op_MemberSelection(m_pPhenom));
+				GC.KeepAlive(this);
+				return result;
 			}
 		}
 
@@ -36,7 +128,9 @@ namespace SydaLia.Net
 		{
 			get
 			{
-				throw new NotImplementedException();
+				string result = SydaLia.Phenom.GetInstrumentID(NativeHandle.op_MemberSelection(m_pPhenom));
+				GC.KeepAlive(this);
+				return result;
 			}
 		}
 
@@ -44,1258 +138,1663 @@ namespace SydaLia.Net
 		{
 			get
 			{
-				throw new NotImplementedException();
+				VersionInfo result = SydaLia.Phenom.GetVersionInfo(NativeHandle.op_MemberSelection(m_pPhenom));
+				GC.KeepAlive(this);
+				return result;
 			}
 		}
 
 		public virtual ValueType LoadPulseProcessorSettings()
 		{
-			throw new NotImplementedException();
+			ValueType result = SydaLia.Phenom.LoadPulseProcessorSettings(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual Edx.ISpectrometer GetSpectrometer()
 		{
-			throw new NotImplementedException();
+			Edx.ISpectrometer result = SydaLia.Phenom.GetSpectrometer(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool CanResetSpectrometer()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.CanResetSpectrometer(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void ResetSpectrometer()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.ResetSpectrometer(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SelectPulseProcessorPreset()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SelectPulseProcessorPreset(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual Edx.Spectrum GetSpectrum()
 		{
-			throw new NotImplementedException();
+			Edx.Spectrum result = SydaLia.Phenom.GetSpectrum(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual Edx.Spectrum AcquireSpectrum(double time, Edx.EdxTimeType timeType)
 		{
-			throw new NotImplementedException();
+			Edx.Spectrum result = SydaLia.Phenom.AcquireSpectrum(NativeHandle.op_MemberSelection(m_pPhenom), time, timeType);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual Edx.Spectrum AcquireSpectrum(double liveTime)
 		{
-			throw new NotImplementedException();
+			return AcquireSpectrum(liveTime, Edx.EdxTimeType.Live);
 		}
 
 		public virtual void StartAcquireSpectrum(double time, Edx.EdxTimeType timeType)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.StartAcquireSpectrum(NativeHandle.op_MemberSelection(m_pPhenom), time, timeType);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void StopAcquireSpectrum()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.StopAcquireSpectrum(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool IsAcquiringSpectrum()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.IsAcquiringSpectrum(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool EdsIsInShadowArea(PointD pos)
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.EdsIsInShadowArea(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(pos));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual InstrumentMode GetInstrumentMode()
 		{
-			throw new NotImplementedException();
+			InstrumentMode result = Module1.ToManaged(SydaLia.Phenom.GetInstrumentMode(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetInstrumentMode(InstrumentMode mode)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetInstrumentMode(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(mode));
+			GC.KeepAlive(this);
 		}
 
 		public virtual OperationalMode GetOperationalMode()
 		{
-			throw new NotImplementedException();
+			OperationalMode result = Module1.ToManaged(SydaLia.Phenom.GetOperationalMode(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual int GetTotalTimeOn()
 		{
-			throw new NotImplementedException();
+			int result = SydaLia.Phenom.GetTotalTimeOn(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool RequiresMaintenance()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.RequiresMaintenance(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual InstrumentHealth GetInstrumentHealth()
 		{
-			throw new NotImplementedException();
+			SydaLia.InstrumentHealth value = SydaLia.Phenom.GetInstrumentHealth(NativeHandle.op_MemberSelection(m_pPhenom));
+			InstrumentHealth result = Module1.ToManaged(&value);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual SemMode GetSemDeviceMode()
 		{
-			throw new NotImplementedException();
+			SemMode result = Module1.ToManaged(SydaLia.Phenom.GetSemDeviceMode(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual SemDeviceModeProgress GetSemDeviceModeProgress()
 		{
-			throw new NotImplementedException();
+			SemDeviceModeProgress result = SydaLia.Phenom.GetSemDeviceModeProgress(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void GetExclusiveAccess(string message)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.GetExclusiveAccess(NativeHandle.op_MemberSelection(m_pPhenom), message);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void GetExclusiveAccess()
 		{
-			throw new NotImplementedException();
+			GetExclusiveAccess(string.Empty);
 		}
 
 		public virtual void ReleaseExclusiveAccess()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.ReleaseExclusiveAccess(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual ExclusiveAccessStatus GetExclusiveAccessStatus()
 		{
-			throw new NotImplementedException();
+			ExclusiveAccessStatus result = SydaLia.Phenom.GetExclusiveAccessStatus(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double GetStandbyTimeout()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetStandbyTimeout(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetStandbyTimeout(double seconds)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetStandbyTimeout(NativeHandle.op_MemberSelection(m_pPhenom), seconds);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void ResetStandbyTimer()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.ResetStandbyTimer(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool HasProperty(string key)
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.HasProperty(NativeHandle.op_MemberSelection(m_pPhenom), key);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual ICollection<string> GetPropertyNames()
 		{
-			throw new NotImplementedException();
+			ICollection<string> result = SydaLia.Phenom.GetPropertyNames(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool GetPropertyBool(string key)
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.GetPropertyBool(NativeHandle.op_MemberSelection(m_pPhenom), key);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual int GetPropertyInt(string key)
 		{
-			throw new NotImplementedException();
+			int result = SydaLia.Phenom.GetPropertyInt(NativeHandle.op_MemberSelection(m_pPhenom), key);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double GetPropertyDouble(string key)
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetPropertyDouble(NativeHandle.op_MemberSelection(m_pPhenom), key);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual string GetPropertyString(string key)
 		{
-			throw new NotImplementedException();
+			string result = SydaLia.Phenom.GetPropertyString(NativeHandle.op_MemberSelection(m_pPhenom), key);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetDatabarFields(int mask)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetDatabarFields(NativeHandle.op_MemberSelection(m_pPhenom), mask);
+			GC.KeepAlive(this);
 		}
 
 		public virtual int GetDatabarFields()
 		{
-			throw new NotImplementedException();
+			int result = SydaLia.Phenom.GetDatabarFields(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetDatabarLabel(string label)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetDatabarLabel(NativeHandle.op_MemberSelection(m_pPhenom), label);
+			GC.KeepAlive(this);
 		}
 
 		public virtual string GetDatabarLabel()
 		{
-			throw new NotImplementedException();
+			string result = SydaLia.Phenom.GetDatabarLabel(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool IsOverruleSafeStartupTimeAllowed()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.IsOverruleSafeStartupTimeAllowed(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void OverruleSafeStartupTime()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.OverruleSafeStartupTime(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual PowerManagementStatus GetPowerState()
 		{
-			throw new NotImplementedException();
+			PowerManagementStatus result = Module1.ToManaged(SydaLia.Phenom.GetPowerState(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double GetRemainingTimeForSystemToShutdown()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetRemainingTimeForSystemToShutdown(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool BackupSupplyAvailable()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.BackupSupplyAvailable(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual BackupSupplyStatus GetBackupSupplyStatus()
 		{
-			throw new NotImplementedException();
+			BackupSupplyStatus result = Module1.ToManaged(SydaLia.Phenom.GetBackupSupplyStatus(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool RequiresBakeoutConfirmation()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.RequiresBakeoutConfirmation(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void ConfirmBakeout()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.ConfirmBakeout(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool RequiresLogin()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.RequiresLogin(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void AddUser(string username, string password)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.AddUser(NativeHandle.op_MemberSelection(m_pPhenom), username, password);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void RemoveUser(string username)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.RemoveUser(NativeHandle.op_MemberSelection(m_pPhenom), username);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void Login(string username, string password)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.Login(NativeHandle.op_MemberSelection(m_pPhenom), username, password);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void Logout()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.Logout(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual string GetCurrentUser()
 		{
-			throw new NotImplementedException();
+			string result = SydaLia.Phenom.GetCurrentUser(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void ChangePassword(string username, string password, string newPassword)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.ChangePassword(NativeHandle.op_MemberSelection(m_pPhenom), username, password, newPassword);
+			GC.KeepAlive(this);
 		}
 
 		public virtual ICollection<string> GetUsers()
 		{
-			throw new NotImplementedException();
+			ICollection<string> result = SydaLia.Phenom.GetUsers(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual ICollection<LoginEvent> GetLoginEvents()
 		{
-			throw new NotImplementedException();
+			ICollection<LoginEvent> result = SydaLia.Phenom.GetLoginEvents(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void Activate()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.Activate(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void Load()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.Load(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void MoveToNavCam()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.MoveToNavCam(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void MoveToSem()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.MoveToSem(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void Unload()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.Unload(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void Standby()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.Standby(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void Hibernate()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.Hibernate(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void PowerOff()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.PowerOff(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SelectImagingDevice(ImagingDevice device)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SelectImagingDevice(NativeHandle.op_MemberSelection(m_pPhenom), device);
+			GC.KeepAlive(this);
 		}
 
 		public virtual AreaSelectionProgress GetProgressAreaSelection()
 		{
-			throw new NotImplementedException();
+			AreaSelectionProgress result = SydaLia.Phenom.GetProgressAreaSelection(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual PointD GetStageCenterCalibration()
 		{
-			throw new NotImplementedException();
+			PointD result = Module1.ToManaged(SydaLia.Phenom.GetStageCenterCalibration(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetStageCenterCalibration(PointD value)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetStageCenterCalibration(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(value));
+			GC.KeepAlive(this);
 		}
 
 		public virtual PointD GetImageDeviceCalibration()
 		{
-			throw new NotImplementedException();
+			PointD result = Module1.ToManaged(SydaLia.Phenom.GetImageDeviceCalibration(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetImageDeviceCalibration(PointD value)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetImageDeviceCalibration(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(value));
+			GC.KeepAlive(this);
 		}
 
 		public virtual ProjectionMatrix GetStageCorrectionCalibration()
 		{
-			throw new NotImplementedException();
+			SydaLia.ProjectionMatrix value = SydaLia.Phenom.GetStageCorrectionCalibration(NativeHandle.op_MemberSelection(m_pPhenom));
+			ProjectionMatrix result = Module1.ToManaged(&value);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetStageCorrectionCalibration(ProjectionMatrix matrix)
 		{
-			throw new NotImplementedException();
+			SydaLia.ProjectionMatrix value;
+			Module1.SetProjectionMatrix(&value, ref matrix);
+			SydaLia.Phenom.SetStageCorrectionCalibration(NativeHandle.op_MemberSelection(m_pPhenom), &value);
+			GC.KeepAlive(this);
 		}
 
 		public virtual DoorStatus GetDoorStatus()
 		{
-			throw new NotImplementedException();
+			DoorStatus result = Module1.ToManaged(SydaLia.Phenom.GetDoorStatus(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void UnloadSample()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.UnloadSample(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool HasDoorControl()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.HasDoorControl(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void OpenDoor()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.OpenDoor(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void CloseDoor()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.CloseDoor(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual SampleHolderInfo GetSampleHolder()
 		{
-			throw new NotImplementedException();
+			SampleHolderInfo result = SydaLia.Phenom.GetSampleHolder(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void RegisterSampleHolder(string sampleHolderID, string code)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.RegisterSampleHolder(NativeHandle.op_MemberSelection(m_pPhenom), sampleHolderID, code);
+			GC.KeepAlive(this);
 		}
 
 		public virtual ICollection<SampleHolderCapability> SampleHolderGetCapabilities()
 		{
-			throw new NotImplementedException();
+			ICollection<SampleHolderCapability> result = SydaLia.Phenom.SampleHolderGetCapabilities(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual string SampleHolderGetValue(int regid)
 		{
-			throw new NotImplementedException();
+			string result = SydaLia.Phenom.SampleHolderGetValue(NativeHandle.op_MemberSelection(m_pPhenom), regid);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SampleHolderSetValue(int regid, string value)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SampleHolderSetValue(NativeHandle.op_MemberSelection(m_pPhenom), regid, value);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SampleHolderCallOperation(int regid)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SampleHolderCallOperation(NativeHandle.op_MemberSelection(m_pPhenom), regid);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void MoveTo(double x, double y, NavigationAlgorithm algorithm)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.MoveTo(NativeHandle.op_MemberSelection(m_pPhenom), x, y, algorithm);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void MoveTo(double x, double y)
 		{
-			throw new NotImplementedException();
+			MoveTo(x, y, NavigationAlgorithm.Auto);
 		}
 
 		public virtual void MoveTo(PointD pos, NavigationAlgorithm algorithm)
 		{
-			throw new NotImplementedException();
+			MoveTo(pos.X, pos.Y, algorithm);
 		}
 
 		public virtual void MoveTo(PointD pos)
 		{
-			throw new NotImplementedException();
+			MoveTo(pos.X, pos.Y, NavigationAlgorithm.Auto);
 		}
 
 		public virtual void MoveBy(double deltaX, double deltaY, NavigationAlgorithm algorithm)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.MoveBy(NativeHandle.op_MemberSelection(m_pPhenom), deltaX, deltaY, algorithm);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void MoveBy(double deltaX, double deltaY)
 		{
-			throw new NotImplementedException();
+			MoveBy(deltaX, deltaY, NavigationAlgorithm.Auto);
 		}
 
 		public virtual void MoveBy(Vector2D delta, NavigationAlgorithm algorithm)
 		{
-			throw new NotImplementedException();
+			MoveBy(delta.X, delta.Y, algorithm);
 		}
 
 		public virtual void MoveBy(Vector2D delta)
 		{
-			throw new NotImplementedException();
+			MoveBy(delta.X, delta.Y, NavigationAlgorithm.Auto);
 		}
 
 		public virtual void Jog(Vector2D speed, [MarshalAs(UnmanagedType.U1)] bool isPercFoV)
 		{
-			throw new NotImplementedException();
+			Jog(speed.X, speed.Y, isPercFoV);
 		}
 
 		public virtual void Jog(double xSpeed, double ySpeed, [MarshalAs(UnmanagedType.U1)] bool isPercFoV)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.Jog(NativeHandle.op_MemberSelection(m_pPhenom), xSpeed, ySpeed, isPercFoV);
+			GC.KeepAlive(this);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool CanJogInWorkArea(LoadingWorkArea area)
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.CanJogInWorkArea(NativeHandle.op_MemberSelection(m_pPhenom), area);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void Stop()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.Stop(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual StageModeAndPosition GetStageModeAndPosition()
 		{
-			throw new NotImplementedException();
+			SydaLia.StageModeAndPosition value = SydaLia.Phenom.GetStageModeAndPosition(NativeHandle.op_MemberSelection(m_pPhenom));
+			StageModeAndPosition result = Module1.ToManaged(&value);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual StageStroke GetStageStroke()
 		{
-			throw new NotImplementedException();
+			SydaLia.StageStroke value = SydaLia.Phenom.GetStageStroke(NativeHandle.op_MemberSelection(m_pPhenom));
+			StageStroke result = Module1.ToManaged(&value);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double GetHFW()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetHFW(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetHFW(double hfw)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetHFW(NativeHandle.op_MemberSelection(m_pPhenom), hfw);
+			GC.KeepAlive(this);
 		}
 
 		public virtual RangeD GetHFWRange()
 		{
-			throw new NotImplementedException();
+			RangeD result = Module1.ToManaged(SydaLia.Phenom.GetHFWRange(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double GetHFWCalibration()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetHFWCalibration(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetHFWCalibration(double value)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetHFWCalibration(NativeHandle.op_MemberSelection(m_pPhenom), value);
+			GC.KeepAlive(this);
 		}
 
 		public virtual double GetVFWCalibrationRatio()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetVFWCalibrationRatio(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetVFWCalibrationRatio(double value)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetVFWCalibrationRatio(NativeHandle.op_MemberSelection(m_pPhenom), value);
+			GC.KeepAlive(this);
 		}
 
 		public virtual double GetNavCamRotationCalibration()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetNavCamRotationCalibration(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetNavCamRotationCalibration(double value)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetNavCamRotationCalibration(NativeHandle.op_MemberSelection(m_pPhenom), value);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void MultiStageMoveTo(ICollection<MultiStageAxisPosition> position)
 		{
-			throw new NotImplementedException();
+			SydaLia.MultiStageAxisPosition* positions = stackalloc SydaLia.MultiStageAxisPosition[position.Count];
+			int count = 0;
+			foreach (MultiStageAxisPosition axis in position)
+			{
+				positions[count++] = Module1.ToNative(axis);
+			}
+			SydaLia.Phenom.MultiStageMoveTo(NativeHandle.op_MemberSelection(m_pPhenom), positions, count);
+			GC.KeepAlive(this);
 		}
 
 		public virtual MultiStageActuals MultiStageGetActuals()
 		{
-			throw new NotImplementedException();
+			SydaLia.MultiStageActuals value = SydaLia.Phenom.MultiStageGetActuals(NativeHandle.op_MemberSelection(m_pPhenom));
+			try
+			{
+				MultiStageActuals result = Module1.ToManaged(&value);
+				GC.KeepAlive(this);
+				return result;
+			}
+			finally
+			{
+				Module1.Destroy(&value);
+			}
 		}
 
 		public virtual ICollection<MultiStageAxisCapability> MultiStageGetCapabilities()
 		{
-			throw new NotImplementedException();
+			std.Block24Item16 value = SydaLia.Phenom.MultiStageGetCapabilities(NativeHandle.op_MemberSelection(m_pPhenom));
+			try
+			{
+				ICollection<MultiStageAxisCapability> result = Module1.ToManaged(&value);
+				GC.KeepAlive(this);
+				return result;
+			}
+			finally
+			{
+				Module1.Destroy(&value);
+			}
 		}
 
 		public virtual void MultiStageSetSampleRadius(double value)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.MultiStageSetSampleRadius(NativeHandle.op_MemberSelection(m_pPhenom), value);
+			GC.KeepAlive(this);
 		}
 
 		public virtual double MultiStageGetSampleRadius()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.MultiStageGetSampleRadius(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double MultiStageGetSampleHeight()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.MultiStageGetSampleHeight(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void MultiStageSetCenterCalibration(PointD value)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.MultiStageSetCenterCalibration(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(value));
+			GC.KeepAlive(this);
 		}
 
 		public virtual PointD MultiStageGetCenterCalibration()
 		{
-			throw new NotImplementedException();
+			PointD result = Module1.ToManaged(SydaLia.Phenom.MultiStageGetCenterCalibration(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual NavCamMode GetNavCamDeviceMode()
 		{
-			throw new NotImplementedException();
+			NavCamMode result = Module1.ToManaged(SydaLia.Phenom.GetNavCamDeviceMode(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual Size GetNavCamViewingMode()
 		{
-			throw new NotImplementedException();
+			Size result = Module1.ToManaged(SydaLia.Phenom.GetNavCamViewingMode(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetNavCamViewingMode(Size value)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetNavCamViewingMode(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(value));
+			GC.KeepAlive(this);
 		}
 
 		public virtual PhenomImage NavCamAcquireImage(int width, int height)
 		{
-			throw new NotImplementedException();
+			return NavCamAcquireImage(new Size(width, height));
 		}
 
 		public virtual PhenomImage NavCamAcquireImage(Size size)
 		{
-			throw new NotImplementedException();
+			AcquisitionState metadata = new AcquisitionState();
+			SydaLia.Image* image = SydaLia.Phenom.NavCamAcquireImage(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(size), metadata);
+			PhenomImage result = image == null ? null : new PhenomImage(Module1.WrapImage(image), metadata);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual PhenomImage NavCamGetLiveImageCopy(int nFramesDelay)
 		{
-			throw new NotImplementedException();
+			AcquisitionState metadata = new AcquisitionState();
+			SydaLia.Image* image = SydaLia.Phenom.NavCamGetLiveImageCopy(NativeHandle.op_MemberSelection(m_pPhenom), nFramesDelay, metadata);
+			PhenomImage result = image == null ? null : new PhenomImage(Module1.WrapImage(image), metadata);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual PhenomImage NavCamGetLiveImageCopy()
 		{
-			throw new NotImplementedException();
+			return NavCamGetLiveImageCopy(0);
 		}
 
 		public virtual PhenomImage NavCamGetOverviewImage()
 		{
-			throw new NotImplementedException();
+			AcquisitionState metadata = new AcquisitionState();
+			SydaLia.Image* image = SydaLia.Phenom.NavCamGetOverviewImage(NativeHandle.op_MemberSelection(m_pPhenom), metadata);
+			PhenomImage result = image == null ? null : new PhenomImage(Module1.WrapImage(image), metadata);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void NavCamUpdateOverviewImage()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.NavCamUpdateOverviewImage(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual double GetNavCamWD()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetNavCamWD(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetNavCamWD(double wd)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetNavCamWD(NativeHandle.op_MemberSelection(m_pPhenom), wd);
+			GC.KeepAlive(this);
 		}
 
 		public virtual RangeD GetNavCamWDRange()
 		{
-			throw new NotImplementedException();
+			RangeD result = Module1.ToManaged(SydaLia.Phenom.GetNavCamWDRange(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual RangeD GetNavCamHFWRange()
 		{
-			throw new NotImplementedException();
+			RangeD result = Module1.ToManaged(SydaLia.Phenom.GetNavCamHFWRange(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double GetNavCamContrast()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetNavCamContrast(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetNavCamContrast(double contrast)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetNavCamContrast(NativeHandle.op_MemberSelection(m_pPhenom), contrast);
+			GC.KeepAlive(this);
 		}
 
 		public virtual double GetNavCamBrightness()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetNavCamBrightness(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetNavCamBrightness(double brightness)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetNavCamBrightness(NativeHandle.op_MemberSelection(m_pPhenom), brightness);
+			GC.KeepAlive(this);
 		}
 
 		public virtual PhenomImage SemAcquireImage(Size size, int frameCount, DetectorMode detector)
 		{
-			throw new NotImplementedException();
+			return SemAcquireImage(new ScanParams { Size = size, FrameCount = frameCount, Detector = detector, Center = ScanParams.CenterPosition, Scale = 1.0 });
 		}
 
 		public virtual PhenomImage SemAcquireImage(ScanParams scanParams)
 		{
-			throw new NotImplementedException();
+			return SemAcquireImageEx(ToScanParamsEx(scanParams));
 		}
 
 		public virtual PhenomImage SemAcquireImageEx(ScanParamsEx scanParams)
 		{
-			throw new NotImplementedException();
+			AcquisitionState metadata = new AcquisitionState();
+			SydaLia.Image* image = SydaLia.Phenom.SemAcquireImageEx(NativeHandle.op_MemberSelection(m_pPhenom), scanParams, metadata);
+			PhenomImage result = image == null ? null : new PhenomImage(Module1.WrapImage(image), metadata);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void BeginSemAcquisition(Size size, int frameCount, DetectorMode detector)
 		{
-			throw new NotImplementedException();
+			BeginSemAcquisition(new ScanParams { Size = size, FrameCount = frameCount, Detector = detector, Center = ScanParams.CenterPosition, Scale = 1.0 });
 		}
 
 		public virtual void BeginSemAcquisition(ScanParams scanParams)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.BeginSemAcquisition(NativeHandle.op_MemberSelection(m_pPhenom), ToScanParamsEx(scanParams));
+			GC.KeepAlive(this);
 		}
 
 		public virtual PhenomImage SemGetAcquisition()
 		{
-			throw new NotImplementedException();
+			AcquisitionState metadata = new AcquisitionState();
+			SydaLia.Image* image = SydaLia.Phenom.SemGetAcquisition(NativeHandle.op_MemberSelection(m_pPhenom), metadata);
+			PhenomImage result = image == null ? null : new PhenomImage(Module1.WrapImage(image), metadata);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void AbortAcquisition()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.AbortAcquisition(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual PhenomImage SemGetLiveImageCopy()
 		{
-			throw new NotImplementedException();
+			return SemGetLiveImageCopy(0);
 		}
 
 		public virtual PhenomImage SemGetLiveImageCopy(int nFramesDelay)
 		{
-			throw new NotImplementedException();
+			AcquisitionState metadata = new AcquisitionState();
+			SydaLia.Image* image = SydaLia.Phenom.SemGetLiveImageCopy(NativeHandle.op_MemberSelection(m_pPhenom), nFramesDelay, metadata);
+			PhenomImage result = image == null ? null : new PhenomImage(Module1.WrapImage(image), metadata);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double GetSemAcquisitionTimeEstimate(ScanParamsEx scanParams, [MarshalAs(UnmanagedType.U1)] bool live)
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetSemAcquisitionTimeEstimate(NativeHandle.op_MemberSelection(m_pPhenom), scanParams, live);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double GetSemAcquisitionTimeEstimate(ScanParams scanParams, [MarshalAs(UnmanagedType.U1)] bool live)
 		{
-			throw new NotImplementedException();
+			return GetSemAcquisitionTimeEstimate(ToScanParamsEx(scanParams), live);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool SemSupportsTmpLock()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.SemSupportsTmpLock(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool SemSupportsDriftCorrection()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.SemSupportsDriftCorrection(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool SemGetEnableDriftCorrection()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.SemGetEnableDriftCorrection(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SemSetEnableDriftCorrection([MarshalAs(UnmanagedType.U1)] bool enable)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemSetEnableDriftCorrection(NativeHandle.op_MemberSelection(m_pPhenom), enable);
+			GC.KeepAlive(this);
 		}
 
 		public virtual double GetSemWD()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetSemWD(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemWD(double wd, WdAdjustmentMethod adjustment, WdCorrectionMethod correction)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemWD(NativeHandle.op_MemberSelection(m_pPhenom), wd, adjustment, correction);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SetSemWD(double wd)
 		{
-			throw new NotImplementedException();
+			SetSemWD(wd, WdAdjustmentMethod.Focus, WdCorrectionMethod.None);
 		}
 
 		public virtual RangeD GetSemWDRange()
 		{
-			throw new NotImplementedException();
+			RangeD result = Module1.ToManaged(SydaLia.Phenom.GetSemWDRange(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual RangeEx GetSemWDRangeEx()
 		{
-			throw new NotImplementedException();
+			RangeEx result = new RangeEx { Range = Module1.ToManaged(SydaLia.Phenom.GetSemWDRange(NativeHandle.op_MemberSelection(m_pPhenom))), Step = SydaLia.Phenom.GetSemWDStep(NativeHandle.op_MemberSelection(m_pPhenom)) };
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual Vector2D GetSemStigmate()
 		{
-			throw new NotImplementedException();
+			NativePoint2D value = SydaLia.Phenom.GetSemStigmate(NativeHandle.op_MemberSelection(m_pPhenom));
+			Vector2D result = Module1.ToManaged(&value);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemStigmate(Vector2D value, [MarshalAs(UnmanagedType.U1)] bool persist)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemStigmate(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(value), persist);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SetSemStigmate(Vector2D value)
 		{
-			throw new NotImplementedException();
+			SetSemStigmate(value, false);
 		}
 
 		public virtual TiltScanMode GetSemTiltScanMode()
 		{
-			throw new NotImplementedException();
+			TiltScanMode result = SydaLia.Phenom.GetSemTiltScanMode(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemTiltScanMode(TiltScanMode mode)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemTiltScanMode(NativeHandle.op_MemberSelection(m_pPhenom), mode);
+			GC.KeepAlive(this);
 		}
 
 		public virtual Vector2D GetSemImageShift()
 		{
-			throw new NotImplementedException();
+			NativePoint2D value = SydaLia.Phenom.GetSemImageShift(NativeHandle.op_MemberSelection(m_pPhenom));
+			Vector2D result = Module1.ToManaged(&value);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemImageShift(Vector2D value)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemImageShift(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(value));
+			GC.KeepAlive(this);
 		}
 
 		public virtual RangeD GetSemImageShiftRange()
 		{
-			throw new NotImplementedException();
+			RangeD result = Module1.ToManaged(SydaLia.Phenom.GetSemImageShiftRange(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SemAutoFocus(AutoFocusAlgorithm algorithm)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemAutoFocus(NativeHandle.op_MemberSelection(m_pPhenom), algorithm);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SemAutoFocus()
 		{
-			throw new NotImplementedException();
+			SemAutoFocus(AutoFocusAlgorithm.Powell);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool GetSemAutoFocussing()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.GetSemAutoFocussing(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SemAbortAutoFocus()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemAbortAutoFocus(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SemAutoStigmate()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemAutoStigmate(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool GetSemAutoStigmating()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.GetSemAutoStigmating(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SemAbortAutoStigmate()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemAbortAutoStigmate(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual double GetSemContrast()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetSemContrast(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemContrast(double contrast)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemContrast(NativeHandle.op_MemberSelection(m_pPhenom), contrast);
+			GC.KeepAlive(this);
 		}
 
 		public virtual double GetSemBrightness()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetSemBrightness(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemBrightness(double brightness)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemBrightness(NativeHandle.op_MemberSelection(m_pPhenom), brightness);
+			GC.KeepAlive(this);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool GetSemSupportsGammaCorrection()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.GetSemSupportsGammaCorrection(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double GetSemGamma()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetSemGamma(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemGamma(double gamma)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemGamma(NativeHandle.op_MemberSelection(m_pPhenom), gamma);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SemAutoContrastBrightness()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemAutoContrastBrightness(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SemAutoSourceTilt()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemAutoSourceTilt(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SemAbortAutoSourceTilt()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemAbortAutoSourceTilt(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual PhenomImage SemGetLastAutoProbeImage()
 		{
-			throw new NotImplementedException();
+			AcquisitionState metadata = new AcquisitionState();
+			SydaLia.Image* image = SydaLia.Phenom.SemGetLastAutoProbeImage(NativeHandle.op_MemberSelection(m_pPhenom), metadata);
+			PhenomImage result = image == null ? null : new PhenomImage(Module1.WrapImage(image), metadata);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool SemIsSupportedScan(SemViewingModeEx mode)
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.SemIsSupportedScan(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(mode));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual SemViewingMode GetSemViewingMode()
 		{
-			throw new NotImplementedException();
+			SydaLia.SemViewingMode value = SydaLia.Phenom.GetSemViewingMode(NativeHandle.op_MemberSelection(m_pPhenom));
+			SemViewingMode result = Module1.ToManaged(&value);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemViewingMode(SemViewingMode mode)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemViewingMode(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(mode));
+			GC.KeepAlive(this);
 		}
 
 		public virtual SemViewingModeEx GetSemViewingModeEx()
 		{
-			throw new NotImplementedException();
+			SydaLia.SemViewingModeEx value = SydaLia.Phenom.GetSemViewingModeEx(NativeHandle.op_MemberSelection(m_pPhenom));
+			SemViewingModeEx result = Module1.ToManaged(&value);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemViewingModeEx(SemViewingModeEx mode)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemViewingModeEx(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(mode));
+			GC.KeepAlive(this);
 		}
 
 		public virtual ICollection<ScanLine> GetSemScanLines()
 		{
-			throw new NotImplementedException();
+			ICollection<ScanLine> result = SydaLia.Phenom.GetSemScanLines(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemScanLines(ICollection<ScanLine> scanLines)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemScanLines(NativeHandle.op_MemberSelection(m_pPhenom), scanLines);
+			GC.KeepAlive(this);
 		}
 
 		public virtual double GetSemSpotSize()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetSemSpotSize(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemSpotSize(double spotSize)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemSpotSize(NativeHandle.op_MemberSelection(m_pPhenom), spotSize);
+			GC.KeepAlive(this);
 		}
 
 		public virtual RangeD GetSemSpotSizeRange()
 		{
-			throw new NotImplementedException();
+			RangeD result = Module1.ToManaged(SydaLia.Phenom.GetSemSpotSizeRange(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double SemGetEmissionCurrent()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.SemGetEmissionCurrent(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual RangeD SemGetEmissionCurrentRange()
 		{
-			throw new NotImplementedException();
+			RangeD result = Module1.ToManaged(SydaLia.Phenom.SemGetEmissionCurrentRange(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SemSetEmissionCurrent(double value)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemSetEmissionCurrent(NativeHandle.op_MemberSelection(m_pPhenom), value);
+			GC.KeepAlive(this);
 		}
 
 		public virtual Vector2D GetSemSourceTilt()
 		{
-			throw new NotImplementedException();
+			NativePoint2D value = SydaLia.Phenom.GetSemSourceTilt(NativeHandle.op_MemberSelection(m_pPhenom));
+			Vector2D result = Module1.ToManaged(&value);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemSourceTilt(Vector2D value, [MarshalAs(UnmanagedType.U1)] bool persist)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemSourceTilt(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(value), persist);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SetSemSourceTilt(Vector2D value)
 		{
-			throw new NotImplementedException();
+			SetSemSourceTilt(value, false);
 		}
 
 		public virtual int GetSourceId()
 		{
-			throw new NotImplementedException();
+			int result = SydaLia.Phenom.GetSourceId(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void CreateNewSourceStatistics(int sourceID)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.CreateNewSourceStatistics(NativeHandle.op_MemberSelection(m_pPhenom), sourceID);
+			GC.KeepAlive(this);
 		}
 
 		public virtual int GetSourceBurningHours()
 		{
-			throw new NotImplementedException();
+			int result = SydaLia.Phenom.GetSourceBurningHours(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double GetSemHighTension()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetSemHighTension(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemHighTension(double highVoltage)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemHighTension(NativeHandle.op_MemberSelection(m_pPhenom), highVoltage);
+			GC.KeepAlive(this);
 		}
 
 		public virtual RangeD GetSemHighTensionRange()
 		{
-			throw new NotImplementedException();
+			RangeD result = Module1.ToManaged(SydaLia.Phenom.GetSemHighTensionRange(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SemDegauss(DegaussMode degaussMode)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemDegauss(NativeHandle.op_MemberSelection(m_pPhenom), degaussMode);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SemSetTargetVacuumChargeReduction(VacuumChargeReduction value)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemSetTargetVacuumChargeReduction(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(value));
+			GC.KeepAlive(this);
 		}
 
 		public virtual VacuumChargeReduction SemGetTargetVacuumChargeReduction()
 		{
-			throw new NotImplementedException();
+			VacuumChargeReduction result = Module1.ToManaged(SydaLia.Phenom.SemGetTargetVacuumChargeReduction(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool SemIsVacuumChargeReductionAllowed(VacuumChargeReduction value)
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.SemIsVacuumChargeReductionAllowed(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(value));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual ICollection<VacuumChargeReduction> SemGetAllowedVacuumChargeReduction()
 		{
-			throw new NotImplementedException();
+			List<VacuumChargeReduction> result = new List<VacuumChargeReduction>();
+			foreach (SydaLia.VacuumChargeReduction value in SydaLia.Phenom.SemGetAllowedVacuumChargeReduction(NativeHandle.op_MemberSelection(m_pPhenom)))
+			{
+				result.Add(Module1.ToManaged(value));
+			}
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual VacuumChargeReductionState SemGetVacuumChargeReductionState()
 		{
-			throw new NotImplementedException();
+			VacuumChargeReductionState result = SydaLia.Phenom.SemGetVacuumChargeReductionState(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double GetSemRotation()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetSemRotation(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemRotation(double rad)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemRotation(NativeHandle.op_MemberSelection(m_pPhenom), rad);
+			GC.KeepAlive(this);
 		}
 
 		public virtual double GetSemBsdGain()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetSemBsdGain(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemBsdGain(double gain)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemBsdGain(NativeHandle.op_MemberSelection(m_pPhenom), gain);
+			GC.KeepAlive(this);
 		}
 
 		public virtual RangeD GetSemBsdGainRange()
 		{
-			throw new NotImplementedException();
+			RangeD result = Module1.ToManaged(SydaLia.Phenom.GetSemBsdGainRange(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double GetSemBsdOffset()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetSemBsdOffset(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemBsdOffset(double offset)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemBsdOffset(NativeHandle.op_MemberSelection(m_pPhenom), offset);
+			GC.KeepAlive(this);
 		}
 
 		public virtual RangeD GetSemBsdOffsetRange()
 		{
-			throw new NotImplementedException();
+			RangeD result = Module1.ToManaged(SydaLia.Phenom.GetSemBsdOffsetRange(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool SemHasSed()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.SemHasSed(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SemEnableSed()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemEnableSed(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SemDisableSed()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemDisableSed(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual SedState SemGetSedState()
 		{
-			throw new NotImplementedException();
+			SedState result = Module1.ToManaged(SydaLia.Phenom.SemGetSedState(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SemWaitForSedEnabled()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemWaitForSedEnabled(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SemWaitForSedDisabled()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemWaitForSedDisabled(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual double SemGetRemainingTimeToEnableSed()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.SemGetRemainingTimeToEnableSed(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool SemHasDetectorMixing()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.SemHasDetectorMixing(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual DetectorMixFactors SemGetDetectorMixFactors()
 		{
-			throw new NotImplementedException();
+			SydaLia.DetectorMixFactors value = SydaLia.Phenom.SemGetDetectorMixFactors(NativeHandle.op_MemberSelection(m_pPhenom));
+			DetectorMixFactors result = Module1.ToManaged(&value);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SemSetDetectorMixFactors(DetectorMixFactors mix)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemSetDetectorMixFactors(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(mix));
+			GC.KeepAlive(this);
 		}
 
 		public virtual FaradayCupInfo SemGetFaradayCupInfo()
 		{
-			throw new NotImplementedException();
+			FaradayCupInfo result = SydaLia.Phenom.SemGetFaradayCupInfo(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double SemReadFaradayCupCurrent()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.SemReadFaradayCupCurrent(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double GetSemSedGain()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetSemSedGain(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemSedGain(double gain)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemSedGain(NativeHandle.op_MemberSelection(m_pPhenom), gain);
+			GC.KeepAlive(this);
 		}
 
 		public virtual RangeD GetSemSedGainRange()
 		{
-			throw new NotImplementedException();
+			RangeD result = Module1.ToManaged(SydaLia.Phenom.GetSemSedGainRange(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual double GetSemSedOffset()
 		{
-			throw new NotImplementedException();
+			double result = SydaLia.Phenom.GetSemSedOffset(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetSemSedOffset(double offset)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetSemSedOffset(NativeHandle.op_MemberSelection(m_pPhenom), offset);
+			GC.KeepAlive(this);
 		}
 
 		public virtual RangeD GetSemSedOffsetRange()
 		{
-			throw new NotImplementedException();
+			RangeD result = Module1.ToManaged(SydaLia.Phenom.GetSemSedOffsetRange(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual SemBlankState SemGetBlankBeamState()
 		{
-			throw new NotImplementedException();
+			SemBlankState result = Module1.ToManaged(SydaLia.Phenom.SemGetBlankBeamState(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SemBlankBeam()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemBlankBeam(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SemUnblankBeam()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemUnblankBeam(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual SemBlankState SemGetBlankSourceState()
 		{
-			throw new NotImplementedException();
+			SemBlankState result = Module1.ToManaged(SydaLia.Phenom.SemGetBlankSourceState(NativeHandle.op_MemberSelection(m_pPhenom)));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SemBlankSource()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemBlankSource(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SemUnblankSource()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SemUnblankSource(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool HasApiExtension(string @extension)
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.HasApiExtension(NativeHandle.op_MemberSelection(m_pPhenom), @extension);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool EdxIsInShadowArea(PointD pos)
 		{
-			throw new NotImplementedException();
+			return EdsIsInShadowArea(pos);
 		}
 
 		public virtual void CloseEventChannel(int i)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.CloseEventChannel(NativeHandle.op_MemberSelection(m_pPhenom), i);
+			GC.KeepAlive(this);
 		}
 
 		public virtual void StopEvents()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.StopEvents(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SynchronizeEventThread()
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SynchronizeEventThread(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
 		}
 
 		public virtual void SetApiRetryCount(int retries)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetApiRetryCount(NativeHandle.op_MemberSelection(m_pPhenom), retries);
+			GC.KeepAlive(this);
 		}
 
 		public virtual int GetApiRetryCount()
 		{
-			throw new NotImplementedException();
+			int result = SydaLia.Phenom.GetApiRetryCount(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Connected()
 		{
-			throw new NotImplementedException();
+			bool result = SydaLia.Phenom.Connected(NativeHandle.op_MemberSelection(m_pPhenom));
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual void SetStemSegmentSelection(StemSegmentSelection selection)
 		{
-			throw new NotImplementedException();
+			SydaLia.Phenom.SetStemSegmentSelection(NativeHandle.op_MemberSelection(m_pPhenom), Module1.ToNative(selection));
+			GC.KeepAlive(this);
 		}
 
 		public virtual StemSegmentSelection GetStemSegmentSelection()
 		{
-			throw new NotImplementedException();
+			SydaLia.StemSegmentSelection value = SydaLia.Phenom.GetStemSegmentSelection(NativeHandle.op_MemberSelection(m_pPhenom));
+			StemSegmentSelection result = Module1.ToManaged(&value);
+			GC.KeepAlive(this);
+			return result;
 		}
 
 		public virtual event InstrumentModeChangedHandler InstrumentModeChanged
