@@ -74,6 +74,7 @@ namespace SydaLia
 		internal int SourceId = 1;
 		private double m_sourceSince;
 		private SedState m_sed = SedState.Disabled;
+		private double m_sedRemaining;
 		private readonly Stopwatch m_sedClock = new Stopwatch();
 		internal DetectorMixFactors Mix;
 		internal StemSegmentSelection Stem;
@@ -1096,6 +1097,9 @@ namespace SydaLia
 			if (Change(ref m_sed, state))
 			{
 				Receiver?.OnSemSedStateChanged(state);
+			}
+			if (Change(ref m_sedRemaining, remaining))
+			{
 				Receiver?.OnSemRemainingTimeToEnableSedChanged(remaining);
 			}
 		}
