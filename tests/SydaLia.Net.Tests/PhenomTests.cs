@@ -86,7 +86,8 @@ namespace SydaLia.Net.Tests
                 phenom.SetInstrumentMode(InstrumentMode.Operational);
                 Assert.Equal(PowerManagementStatus.PowerOk, phenom.GetPowerState());
                 Assert.True(phenom.GetInstrumentHealth().SystemOK);
-                phenom.SetStandbyTimeout(1e-9);
+                phenom.SetStandbyTimeout(1e-3);
+                System.Threading.Thread.Sleep(5);
                 Assert.Equal(InstrumentMode.Standby, phenom.GetInstrumentMode());
             }
         }
