@@ -98,12 +98,6 @@ namespace SydaLia
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct DetectorMixFactors
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
 	internal struct DrawerFactory
 	{
 	}
@@ -128,12 +122,6 @@ namespace SydaLia
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct InstrumentHealth
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
 	internal struct LengthAnnotation
 	{
 	}
@@ -146,30 +134,6 @@ namespace SydaLia
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct MultiStageActuals
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct MultiStageAxisCapability
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct MultiStageAxisPosition
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	public struct Phenom
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
 	internal struct PhenomInterface
 	{
 	}
@@ -177,12 +141,6 @@ namespace SydaLia
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
 	internal struct PointerSlot
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct ProjectionMatrix
 	{
 	}
 
@@ -206,18 +164,6 @@ namespace SydaLia
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct SemViewingMode
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct SemViewingModeEx
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
 	internal struct SpectralSettings
 	{
 	}
@@ -225,24 +171,6 @@ namespace SydaLia
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
 	internal struct Spectrometer
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct StageModeAndPosition
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct StageStroke
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct StemSegmentSelection
 	{
 	}
 
