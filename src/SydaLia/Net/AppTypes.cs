@@ -34,8 +34,6 @@ namespace SydaLia.Net
     /// </summary>
     public struct CircleParams
     {
-        public PointD Center;
-        public double Radius;
     }
 
     /// <summary>
