@@ -178,7 +178,7 @@ internal partial class Module1
     internal static string ldy(AcquisitionState state)
     {
         StringWriter text = new StringWriter();
-        using (XmlWriter writer = XmlWriter.Create(text))
+        using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { NewLineHandling = NewLineHandling.Entitize }))
         {
             AcquisitionStateXml().WriteObject(writer, state);
         }

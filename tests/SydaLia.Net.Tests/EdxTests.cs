@@ -16,7 +16,7 @@ namespace SydaLia.Net.Tests
             {
                 AcquisitionType = AcquisitionType.Sem, InstrumentType = "Phenom XL", InstrumentEdition = "G2",
                 ScanHW = "scan", AcqHW = "acq", SoftwareVersion = "6.1", InstrumentID = "MVE01", ApplicationID = "app",
-                DatabarHeight = 48, DatabarFields = 0xF0F0u, DatabarLabel = "sample <1> & \"2\"", DisplayWidth = third,
+                DatabarHeight = 48, DatabarFields = 0xF0F0u, DatabarLabel = "sample <1> & \"2\"\r\nline 2", DisplayWidth = third,
                 PixelSize = new SizeD(1e-9 * third, tiny), Time = new DateTime(2024, 2, 29, 23, 59, 58, DateTimeKind.Utc).AddTicks(1234567),
                 CurrentUser = "üser", SourceTilt = new Vector2D(-third, sum), Stigmator = new Vector2D(Math.PI, -Math.E), Integrations = 16,
                 Position = new PointD(-1.25e-3, sum), Rotation = -Math.PI / 7, Dwelltime = 2.5e-7, WorkingDistance = 0.0043,

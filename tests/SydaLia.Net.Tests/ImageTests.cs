@@ -3,6 +3,7 @@ using System.Collections;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using Xunit;
 using Rectangle = SydaLia.Net.Rectangle;
@@ -94,6 +95,18 @@ namespace SydaLia.Net.Tests
                 Assert.Equal(2, info.GetInt32("Height"));
                 Assert.Equal(PixelType.Unsigned8, (PixelType)info.GetValue("Encoding", typeof(PixelType)));
                 Assert.Equal(new byte[] { 11, 12, 21, 22 }, (byte[])info.GetValue("Pixels", typeof(byte[])));
+                MemoryStream stream = new MemoryStream();
+                new BinaryFormatter().Serialize(stream, image);
+                stream.Position = 0;
+                using (Image back = (Image)new BinaryFormatter().Deserialize(stream))
+                {
+                    Assert.Equal(4, back.Width);
+                    Assert.Equal(3, back.Height);
+                    Assert.Equal(PixelType.Unsigned8, back.Encoding);
+                    byte[] pixels = new byte[12];
+                    Marshal.Copy(back.Ptr, pixels, 0, 12);
+                    Assert.Equal(new byte[] { 0, 1, 2, 3, 10, 11, 12, 13, 20, 21, 22, 23 }, pixels);
+                }
             }
         }
 

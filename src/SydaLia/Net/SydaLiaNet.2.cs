@@ -98,6 +98,21 @@ namespace SydaLia.Net
         }
 
         /// <summary>
+        /// Restores an image written by GetObjectData.
+        /// </summary>
+        protected unsafe Image(SerializationInfo info, StreamingContext context)
+            : this((IntPtr)Module1.CreateNativeImage(info.GetInt32("Width"), info.GetInt32("Height"), Module1.ToPixelType((PixelType)info.GetValue("Encoding", typeof(PixelType))), false))
+        {
+            byte[] pixels = (byte[])info.GetValue("Pixels", typeof(byte[]));
+            int rowBytes = Width * StrideX;
+            for (int y = 0; y < Height; y++)
+            {
+                Marshal.Copy(pixels, y * rowBytes, Ptr + y * StrideY, rowBytes);
+            }
+            GC.KeepAlive(this);
+        }
+
+        /// <summary>
         /// Returns a reference to the pixels of rect inside this image; it keeps this image alive.
         /// </summary>
         /// <exception cref="ArgumentOutOfRangeException">if rect is not inside the image</exception>
