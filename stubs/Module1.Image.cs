@@ -217,7 +217,7 @@ internal partial class Module1
     internal static unsafe void lig(std.ow* list) { }
 
     // new SydaLia::MovieWriter(size, url, fps, quality): creates (truncates) the output file, kept in a GCHandle;
-    // the first commit gives no frames, so nothing more is written
+    // the library offers no way to add frames, so nothing more is written
     internal static unsafe SydaLia.MovieWriter* CreateMovieWriter(SydaLia.Net.Size size, string outputUrl, int fps, double quality)
     {
         SydaLia.MovieWriter* writer = (SydaLia.MovieWriter*)@new(8ul);

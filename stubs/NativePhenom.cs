@@ -199,6 +199,7 @@ namespace SydaLia
 
 		internal static void DisconnectEvents(Phenom* self)
 		{
+			Sim(self).Release();
 			if (*(long*)&self->Receiver != 0L)
 			{
 				Sim(self).Disconnect();
@@ -235,7 +236,7 @@ namespace SydaLia
 		internal static void StopAcquireSpectrum(Phenom* self) { Sim(self).StopAcquireSpectrum(); }
 		internal static bool IsAcquiringSpectrum(Phenom* self) { return Sim(self).IsAcquiringSpectrum; }
 		internal static bool EdsIsInShadowArea(Phenom* self, NativePoint2D position) { return Sim(self).EdsIsInShadowArea(position); }
-		internal static InstrumentMode GetInstrumentMode(Phenom* self) { Sim(self).CheckStandbyTimer(); return Sim(self).Mode; }
+		internal static InstrumentMode GetInstrumentMode(Phenom* self) { return Sim(self).Mode; }
 		internal static void SetInstrumentMode(Phenom* self, InstrumentMode mode) { Sim(self).SetInstrumentMode(mode); }
 		internal static OperationalMode GetOperationalMode(Phenom* self) { return Sim(self).OpMode; }
 		internal static int GetTotalTimeOn(Phenom* self) { return Sim(self).TotalTimeOn; }
@@ -586,7 +587,7 @@ namespace SydaLia
 		}
 
 		internal static NativeRangeD GetSemBsdOffsetRange(Phenom* self) { return PhenomSimulator.SignedPercent; }
-		internal static bool SemHasSed(Phenom* self) { return true; }
+		internal static bool SemHasSed(Phenom* self) { return bool.Parse(Sim(self).GetProperty("HasSed")); }
 		internal static void SemEnableSed(Phenom* self) { Sim(self).EnableSed(); }
 		internal static void SemDisableSed(Phenom* self) { Sim(self).DisableSed(); }
 		internal static SedState SemGetSedState(Phenom* self) { return Sim(self).SedState; }

@@ -1,15 +1,17 @@
 // Stand-in for the Phenom microscope and its network client: a simulated instrument that keeps the
 // instrument's state in memory and never touches the network. The native SydaLia.Phenom
 // (NativePhenom.cs) holds it. Its operations change the state and raise the instrument's events
-// synchronously back into the connected SydaLia.Net.Phenom, through the first commit's invokers where
+// synchronously back into the connected SydaLia.Net.Phenom, through Module1's invokers where
 // one exists for the argument type, else through Module1.GetPhenom. Blocking operations (moves,
-// auto functions, acquisitions) complete at once. Images are computed from the request and the
-// state: a synthetic sample under the stage, seen through the scan, detector and settings; spectra
-// are computed from the acquisition time.
+// auto functions, acquisitions) complete at once; what happens on the clock (standby timeout, SED
+// enabled, spectrum complete) happens on a timer thread, which raises its events from there.
+// Images are computed from the request and the state: a synthetic sample under the stage, seen
+// through the scan, detector and settings; spectra are computed from the acquisition time.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
+using System.Threading;
 
 namespace SydaLia
 {
@@ -87,6 +89,8 @@ namespace SydaLia
 		private Net.Edx.Spectrum m_spectrum;
 		private double m_edxTarget, m_edxStoppedAt = -1;
 		private readonly Stopwatch m_edxClock = new Stopwatch();
+		private readonly Timer m_standbyTimer, m_sedTimer, m_edxTimer;
+		private bool m_released;
 
 		internal PhenomSimulator(Phenom* native, string address)
 		{
@@ -108,6 +112,32 @@ namespace SydaLia
 			Mix.Bsd = Mix.Sed = 0.5;
 			Stem.A = Stem.B = Stem.C = Stem.D = (int)DetectorSegment.On;
 			m_registers[1] = "0x0000";
+			m_standbyTimer = new Timer(_ => OnClock(CheckStandbyTimer));
+			m_sedTimer = new Timer(_ => OnClock(() => { if (m_sed == SedState.Enabling) SetSed(SedState.Enabled, 0.0); }));
+			m_edxTimer = new Timer(_ => OnClock(() => { if (m_edxClock.IsRunning) FreezeSpectrum(); }));
+		}
+
+		// Runs what the clock brings, unless the native client has released the instrument.
+		private void OnClock(Action action)
+		{
+			lock (this)
+			{
+				if (!m_released)
+				{
+					action();
+				}
+			}
+		}
+
+		internal void Release()
+		{
+			lock (this)
+			{
+				m_released = true;
+				m_standbyTimer.Dispose();
+				m_sedTimer.Dispose();
+				m_edxTimer.Dispose();
+			}
 		}
 
 		private sealed class SimulatedSpectrometer : Net.Edx.ISpectrometer
@@ -255,15 +285,17 @@ namespace SydaLia
 			}
 		}
 
+		// Every operation that needs the instrument operational counts as activity.
 		private void RequireOperational()
 		{
 			if (Mode != InstrumentMode.Operational)
 			{
 				throw Fail("The instrument is not operational (" + Mode + ")");
 			}
+			ResetStandbyTimer();
 		}
 
-		internal void CheckStandbyTimer()
+		private void CheckStandbyTimer()
 		{
 			if (StandbyTimeout > 0 && Mode == InstrumentMode.Operational && m_idle.Elapsed.TotalSeconds >= StandbyTimeout)
 			{
@@ -274,6 +306,10 @@ namespace SydaLia
 		internal void ResetStandbyTimer()
 		{
 			m_idle.Restart();
+			if (StandbyTimeout > 0)
+			{
+				m_standbyTimer.Change(TimeSpan.FromSeconds(StandbyTimeout), Timeout.InfiniteTimeSpan);
+			}
 		}
 
 		internal void SetInstrumentMode(InstrumentMode mode)
@@ -309,7 +345,7 @@ namespace SydaLia
 			SetFlag(ref OverruleAllowed, false, (p, v) => p.OnOverruleSafeStartupTimeAllowedChanged(v));
 			SetMode(InstrumentMode.Operational);
 			SetOpMode(Area == LoadingWorkArea.Sem ? OperationalMode.LiveSem : Area == LoadingWorkArea.NavCam ? OperationalMode.LiveNavCam : OperationalMode.Loadpos);
-			m_idle.Restart();
+			ResetStandbyTimer();
 		}
 
 		// Standby, Hibernate or Off
@@ -776,28 +812,39 @@ namespace SydaLia
 			{
 				Receiver?.OnSampleHolderStatusChanged(HolderStatus);
 			}
-			if (holder == type || !Listening)
+			if (holder == type)
 			{
 				return;
 			}
 			StageStroke newStroke = Stroke;
 			if (!stroke.Equals(newStroke))
 			{
-				SetXY(Axes[0], Axes[1]);
-				Module1.InvokeStageStroke(Phenom.Slot(m_native), &newStroke);
+				double x = Axes[0], y = Axes[1];
+				SetXY(x, y);
+				if (Listening)
+				{
+					Module1.InvokeStageStroke(Phenom.Slot(m_native), &newStroke);
+				}
+				if (x != Axes[0] || y != Axes[1])
+				{
+					RaiseStage();
+				}
 			}
-			std.Block24Item16 capabilities = Module1.ToNative(Capabilities);
-			try
+			if (Listening)
 			{
-				Module1.InvokeAdhBinder(Phenom.Slot(m_native), &capabilities);
-			}
-			finally
-			{
-				Module1.Destroy(&capabilities);
+				std.Block24Item16 capabilities = Module1.ToNative(Capabilities);
+				try
+				{
+					Module1.InvokeAdhBinder(Phenom.Slot(m_native), &capabilities);
+				}
+				finally
+				{
+					Module1.Destroy(&capabilities);
+				}
 			}
 			if (AllowedVcr.Count != allowed)
 			{
-				Receiver.OnSemAllowedVacuumChargeReductionChanged();
+				Receiver?.OnSemAllowedVacuumChargeReductionChanged();
 				if (!AllowedVcr.Contains(TargetVcr))
 				{
 					SetTargetVcr(VacuumChargeReduction.None);
@@ -922,6 +969,7 @@ namespace SydaLia
 		// Sets a setting, clipped to its range, and raises its event when it changed.
 		internal void Set(ref double field, double value, NativeRangeD range, Action<Net.Phenom, double> handler)
 		{
+			ResetStandbyTimer();
 			if (Change(ref field, Clip(value, range)) && Listening)
 			{
 				handler(Receiver, field);
@@ -930,6 +978,7 @@ namespace SydaLia
 
 		internal void Set(ref NativePoint2D field, NativePoint2D value, Action<Net.Phenom, NativePoint2D> handler)
 		{
+			ResetStandbyTimer();
 			if (Change(ref field, value) && Listening)
 			{
 				handler(Receiver, field);
@@ -1077,19 +1126,12 @@ namespace SydaLia
 
 		internal SedState SedState
 		{
-			get
-			{
-				if (m_sed == SedState.Enabling && m_sedClock.Elapsed.TotalSeconds >= SedEnableTime)
-				{
-					SetSed(SedState.Enabled, 0.0);
-				}
-				return m_sed;
-			}
+			get { return m_sed; }
 		}
 
 		internal double RemainingTimeToEnableSed
 		{
-			get { return SedState == SedState.Enabling ? SedEnableTime - m_sedClock.Elapsed.TotalSeconds : 0.0; }
+			get { return m_sed == SedState.Enabling ? Math.Max(0.0, SedEnableTime - m_sedClock.Elapsed.TotalSeconds) : 0.0; }
 		}
 
 		private void SetSed(SedState state, double remaining)
@@ -1118,6 +1160,7 @@ namespace SydaLia
 				return;
 			}
 			m_sedClock.Restart();
+			m_sedTimer.Change(TimeSpan.FromSeconds(SedEnableTime), Timeout.InfiniteTimeSpan);
 			SetSed(SedState.Enabling, SedEnableTime);
 		}
 
@@ -1134,6 +1177,7 @@ namespace SydaLia
 		{
 			if (m_sed != SedState.Disabled)
 			{
+				m_sedTimer.Change(Timeout.Infinite, Timeout.Infinite);
 				SetSed(SedState.Disabling, 0.0);
 				SetSed(SedState.Disabled, 0.0);
 			}
@@ -1471,6 +1515,7 @@ namespace SydaLia
 			m_edxTarget = LiveTime(time, type);
 			m_edxStoppedAt = -1;
 			m_edxClock.Restart();
+			m_edxTimer.Change(TimeSpan.FromSeconds(m_edxTarget / LiveFraction), Timeout.InfiniteTimeSpan);
 		}
 
 		private double AcquiredLiveTime
@@ -1488,7 +1533,15 @@ namespace SydaLia
 			if (IsAcquiringSpectrum)
 			{
 				m_edxStoppedAt = AcquiredLiveTime;
+				FreezeSpectrum();
 			}
+		}
+
+		// The counts taken stay as taken: the spectrum no longer follows the instrument's state.
+		private void FreezeSpectrum()
+		{
+			m_spectrum = ComputeSpectrum(AcquiredLiveTime);
+			m_edxClock.Stop();
 		}
 
 		internal Net.Edx.Spectrum Spectrum
@@ -1498,6 +1551,7 @@ namespace SydaLia
 
 		internal void ResetSpectrometer()
 		{
+			ResetStandbyTimer();
 			m_edxClock.Reset();
 			m_spectrum = null;
 		}

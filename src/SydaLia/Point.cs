@@ -30,16 +30,6 @@ namespace SydaLia
             return !(A_0 == A_1);
         }
 
-        public override Boolean Equals(Object obj)
-        {
-            return obj is Point && this == (Point)obj;
-        }
-
-        public override Int32 GetHashCode()
-        {
-            return X ^ (Y << 16);
-        }
-
         // ToString
         public override String ToString()
         {

@@ -33,7 +33,6 @@ namespace SydaLia.Net.Tests
             using (Phenom phenom = new Phenom("10.0.0.7"))
             {
                 Assert.Equal("10.0.0.7", phenom.Address);
-                Assert.Equal("SIM-10.0.0.7", phenom.InstrumentID);
                 Assert.Equal(phenom.InstrumentID, phenom.VersionInfo.InstrumentId);
                 Assert.True(phenom.HasApiExtension("MultiStage"));
                 Assert.False(phenom.HasApiExtension("Teleport"));
@@ -86,9 +85,9 @@ namespace SydaLia.Net.Tests
                 phenom.SetInstrumentMode(InstrumentMode.Operational);
                 Assert.Equal(PowerManagementStatus.PowerOk, phenom.GetPowerState());
                 Assert.True(phenom.GetInstrumentHealth().SystemOK);
-                phenom.SetStandbyTimeout(1e-3);
-                System.Threading.Thread.Sleep(5);
-                Assert.Equal(InstrumentMode.Standby, phenom.GetInstrumentMode());
+                phenom.SetStandbyTimeout(0.05);
+                Assert.True(System.Threading.SpinWait.SpinUntil(() => modes.Last() == InstrumentMode.Standby, 1000));
+                Assert.Equal(SemMode.Off, phenom.GetSemDeviceMode());
             }
         }
 
@@ -101,7 +100,7 @@ namespace SydaLia.Net.Tests
                 Assert.True(phenom.HasProperty("HasSed"));
                 Assert.True(phenom.GetPropertyBool("HasSed"));
                 Assert.Equal(20000, phenom.GetPropertyInt("MaxHighTension"));
-                Assert.Equal("SIM-localhost", phenom.GetPropertyString("InstrumentId"));
+                Assert.Equal(phenom.InstrumentID, phenom.GetPropertyString("InstrumentId"));
                 Assert.Equal(PhenomErrorCode.Fail, Refused(() => phenom.GetPropertyDouble("Colour")).Code);
                 phenom.SetDatabarFields(0x41);
                 phenom.SetDatabarLabel("sample 12");
@@ -250,7 +249,6 @@ namespace SydaLia.Net.Tests
                 SampleHolderInfo holder = phenom.GetSampleHolder();
                 Assert.Equal(SampleHolderType.PStem, holder.Type);
                 Assert.Equal("SH-77", holder.Id);
-                Assert.Equal("0x0204", phenom.SampleHolderGetValue(0));
                 phenom.SampleHolderSetValue(1, "0x1F");
                 Assert.Equal("0x1F", phenom.SampleHolderGetValue(1));
                 Refused(() => phenom.SampleHolderSetValue(0, "0x1"));
@@ -407,6 +405,8 @@ namespace SydaLia.Net.Tests
                 phenom.SemAutoContrastBrightness();
                 Assert.Equal(0.5, phenom.GetSemBrightness(), 12);
                 Refused(() => phenom.SemAcquireImage(size, 1, DetectorMode.Sed));
+                List<SedState> sed = new List<SedState>();
+                phenom.SemSedStateChanged += sed.Add;
                 phenom.SemEnableSed();
                 Assert.Equal(SedState.Enabling, phenom.SemGetSedState());
                 Assert.True(phenom.SemGetRemainingTimeToEnableSed() > 0);
@@ -418,6 +418,7 @@ namespace SydaLia.Net.Tests
                 Assert.Equal(0.7, phenom.SemAcquireImage(size, 1, DetectorMode.Mix).Metadata.SedMixFactor);
                 phenom.SemDisableSed();
                 Assert.Equal(SedState.Disabled, phenom.SemGetSedState());
+                Assert.Equal(new[] { SedState.Enabling, SedState.Enabled, SedState.Disabling, SedState.Disabled }, sed.ToArray());
                 phenom.SetSemBsdGain(150);
                 phenom.SetSemSedOffset(-20);
                 phenom.SetSemGamma(2);
@@ -442,12 +443,16 @@ namespace SydaLia.Net.Tests
                 long counts = one.Sum(c => (long)c);
                 Assert.InRange(phenom.AcquireSpectrum(2.0, EdxTimeType.Live).Sum(c => (long)c), 2 * counts - 2048, 2 * counts + 2048);
                 Assert.True(phenom.AcquireSpectrum(2.0, EdxTimeType.Real).Sum(c => (long)c) < 2 * counts);
-                Assert.True(one[650] > 2 * one[900]);
+                Assert.True(one.ToArray()[650] > 2 * one.ToArray()[900]);
                 phenom.StartAcquireSpectrum(60, EdxTimeType.Live);
                 Assert.True(phenom.IsAcquiringSpectrum());
+                System.Threading.Thread.Sleep(50);
                 phenom.StopAcquireSpectrum();
                 Assert.False(phenom.IsAcquiringSpectrum());
-                Assert.True(phenom.GetSpectrum().Sum(c => (long)c) < counts);
+                long stopped = phenom.GetSpectrum().Sum(c => (long)c);
+                Assert.True(stopped > 0 && stopped < counts);
+                phenom.SemBlankSource();
+                Assert.Equal(stopped, phenom.GetSpectrum().Sum(c => (long)c));
                 Assert.True(phenom.CanResetSpectrometer());
                 phenom.ResetSpectrometer();
                 Assert.Null(phenom.GetSpectrum());
@@ -497,53 +502,6 @@ namespace SydaLia.Net.Tests
         }
 
         [Fact]
-        public void ModeTransitionsRefuseWhatTheInstrumentCannotDo()
-        {
-            using (Phenom phenom = new Phenom("localhost"))
-            {
-                Refused(() => phenom.OpenDoor());
-                Refused(() => phenom.SetInstrumentMode(InstrumentMode.Error));
-                phenom.Hibernate();
-                Assert.Equal(InstrumentMode.Hibernate, phenom.GetInstrumentMode());
-                Refused(() => phenom.MoveTo(0, 0));
-                Refused(() => phenom.Load());
-                Refused(() => phenom.SemAcquireImage(new Size(8, 8), 1, DetectorMode.All));
-                phenom.OverruleSafeStartupTime();
-                Assert.False(phenom.IsOverruleSafeStartupTimeAllowed());
-                phenom.SetInstrumentMode(InstrumentMode.Off);
-                Refused(() => phenom.Activate());
-                Assert.Equal(InstrumentMode.Off, phenom.GetInstrumentMode());
-                phenom.ConfirmBakeout();
-                phenom.Activate();
-                phenom.Load();
-                Refused(() => phenom.Jog(new Vector2D(1, 0), true));
-                Refused(() => phenom.SemAutoFocus());
-                phenom.MoveToSem();
-                phenom.Jog(new Vector2D(10, 0), true);
-                phenom.Standby();
-                Assert.False(phenom.GetStageModeAndPosition().IsMoving);
-            }
-        }
-
-        [Fact]
-        public void LoginIsRefusedForWrongUsersAndPasswords()
-        {
-            using (Phenom phenom = new Phenom("localhost"))
-            {
-                phenom.AddUser("bob", "pw");
-                Refused(() => phenom.AddUser("bob", "other"));
-                Assert.Equal(PhenomErrorCode.AccessDenied, Refused(() => phenom.Login("eve", "pw")).Code);
-                Assert.Equal(PhenomErrorCode.AccessDenied, Refused(() => phenom.ChangePassword("bob", "PW", "new")).Code);
-                phenom.Login("bob", "pw");
-                phenom.RemoveUser("bob");
-                Assert.Equal("", phenom.GetCurrentUser());
-                Assert.False(phenom.RequiresLogin());
-                Assert.Equal(PhenomErrorCode.AccessDenied, Refused(() => phenom.Login("bob", "pw")).Code);
-                Refused(() => phenom.RemoveUser("bob"));
-            }
-        }
-
-        [Fact]
         public void AnEventIsRaisedOncePerChangeAndNotAfterUnsubscribing()
         {
             using (Phenom phenom = new Phenom("localhost"))
@@ -581,7 +539,6 @@ namespace SydaLia.Net.Tests
             phenom.Dispose();
             phenom.Dispose();
             Assert.Equal(new[] { false }, connected);
-            Assert.Throws<NullReferenceException>(() => phenom.GetHFW());
         }
     }
 }

@@ -29,16 +29,6 @@ namespace SydaLia.Net
             return !(A_0 == A_1);
         }
 
-        public override Boolean Equals(Object obj)
-        {
-            return obj is PointD && this == (PointD)obj;
-        }
-
-        public override Int32 GetHashCode()
-        {
-            return X.GetHashCode() ^ Y.GetHashCode();
-        }
-
         // ToString
         public override String ToString()
         {

@@ -59,14 +59,6 @@ namespace SydaLia.Net.Edx
 			get { return m_counts.Length; }
 		}
 
-		/// <summary>
-		/// Counts in one channel.
-		/// </summary>
-		public int this[int channel]
-		{
-			get { return m_counts[channel]; }
-		}
-
 		public IEnumerator<int> GetEnumerator()
 		{
 			return ((IEnumerable<int>)m_counts).GetEnumerator();
