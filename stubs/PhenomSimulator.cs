@@ -87,7 +87,7 @@ namespace SydaLia
 		internal readonly Net.Edx.ISpectrometer Spectrometer = new SimulatedSpectrometer();
 		internal bool PulseProcessorPreset;
 		private Net.Edx.Spectrum m_spectrum;
-		private double m_edxTarget, m_edxStoppedAt = -1;
+		private double m_edxTarget;
 		private readonly Stopwatch m_edxClock = new Stopwatch();
 		private readonly Timer m_standbyTimer, m_sedTimer, m_edxTimer;
 		private bool m_released;
@@ -1513,31 +1513,30 @@ namespace SydaLia
 		{
 			ResetSpectrometer();
 			m_edxTarget = LiveTime(time, type);
-			m_edxStoppedAt = -1;
 			m_edxClock.Restart();
 			m_edxTimer.Change(TimeSpan.FromSeconds(m_edxTarget / LiveFraction), Timeout.InfiniteTimeSpan);
 		}
 
 		private double AcquiredLiveTime
 		{
-			get { return m_edxStoppedAt >= 0 ? m_edxStoppedAt : Math.Min(m_edxTarget, m_edxClock.Elapsed.TotalSeconds * LiveFraction); }
+			get { return Math.Min(m_edxTarget, m_edxClock.Elapsed.TotalSeconds * LiveFraction); }
 		}
 
 		internal bool IsAcquiringSpectrum
 		{
-			get { return m_edxClock.IsRunning && m_edxStoppedAt < 0 && AcquiredLiveTime < m_edxTarget; }
+			get { return m_edxClock.IsRunning && AcquiredLiveTime < m_edxTarget; }
 		}
 
 		internal void StopAcquireSpectrum()
 		{
 			if (IsAcquiringSpectrum)
 			{
-				m_edxStoppedAt = AcquiredLiveTime;
 				FreezeSpectrum();
 			}
 		}
 
-		// The counts taken stay as taken: the spectrum no longer follows the instrument's state.
+		// The counts taken stay as taken: the spectrum no longer follows the instrument's state, and the
+		// stopped clock keeps the live time acquired.
 		private void FreezeSpectrum()
 		{
 			m_spectrum = ComputeSpectrum(AcquiredLiveTime);
