@@ -478,6 +478,7 @@ namespace SydaLia.Net
                     GC.RemoveMemoryPressure((long)m_size);
                 }
             }
+            m_size = 0ul;
         }
         public void Dispose()
         {
