@@ -982,7 +982,7 @@ internal partial class Module1
 		int width = Module1.tol(widthValue);
 		int x = Module1.tol(xValue);
 		double percent = Module1.too(percentValue);
-		Module1.InvokeMeasurementCallback((SydaLia.Net.NativeImageHandle*)target, percent, x, width, height);
+		Module1.InvokeMeasurementCallback((SydaLia.Net.MeasurementCallbackHandle*)target, percent, x, width, height);
 	}
 
 	internal unsafe static void VisitTrackedObjectsCvi(boost.Bind.BindBlock16_04* self, boost.signals2.detail.tracked_objects_visitor* visitor)
@@ -1001,7 +1001,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void InvokeMeasurementCallback(SydaLia.Net.NativeImageHandle* self, double percentValue, int xValue, int widthValue, int heightValue)
+	internal unsafe static void InvokeMeasurementCallback(SydaLia.Net.MeasurementCallbackHandle* self, double percentValue, int xValue, int widthValue, int heightValue)
 	{
 		System.Action<double, int, int, int> action = Module1.GetMeasurementCallbackFromHandle((Block8O*)self);
 		int height = Module1.tol(heightValue);
@@ -1151,7 +1151,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void InvokeFiberMeasurementCallback(SydaLia.Net.NativeEventHandle* _Obj, SydaLia.App.FiberMeasurementData* _Arg1)
+	internal unsafe static void InvokeFiberMeasurementCallback(SydaLia.Net.FiberCallbackHandle* _Obj, SydaLia.App.FiberMeasurementData* _Arg1)
 	{
 		SydaLia.Net.FiberMeasurementData arg;
 		SydaLia.App.FiberMeasurementData fiberMeasurementData = *_Arg1;
@@ -1160,7 +1160,7 @@ internal partial class Module1
 		action.Invoke(arg);
 	}
 
-	internal unsafe static void InvokePoreMeasurementCallback(SydaLia.Net.NativeBufferHandle* _Obj, SydaLia.App.PoreMeasurementData* _Arg1)
+	internal unsafe static void InvokePoreMeasurementCallback(SydaLia.Net.PoreCallbackHandle* _Obj, SydaLia.App.PoreMeasurementData* _Arg1)
 	{
 		SydaLia.Net.PoreMeasurementData arg;
 		SydaLia.App.PoreMeasurementData poreMeasurementData = *_Arg1;

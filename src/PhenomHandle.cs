@@ -9,8 +9,8 @@ internal struct PhenomHandle
 	private long m_value;
 
 
-	public static unsafe void ResetPhenomHandle(PhenomHandle* A_0)
+	public static unsafe void ResetPhenomHandle(PhenomHandle* handle)
 	{
-		Module1.FreePhenomHandle(A_0);
+		Module1.FreePhenomHandle(handle);
 	}
 }

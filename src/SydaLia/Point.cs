@@ -19,15 +19,15 @@ namespace SydaLia
         }
 
         // operator ==
-        public static Boolean operator ==(Point A_0, Point A_1)
+        public static Boolean operator ==(Point left, Point right)
         {
-            return A_0.X == A_1.X && A_0.Y == A_1.Y;
+            return left.X == right.X && left.Y == right.Y;
         }
 
         // operator !=
-        public static Boolean operator !=(Point A_0, Point A_1)
+        public static Boolean operator !=(Point left, Point right)
         {
-            return !(A_0 == A_1);
+            return !(left == right);
         }
 
         // ToString

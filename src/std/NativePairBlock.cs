@@ -11,9 +11,9 @@ namespace std
 		private long m_value;
 
 
-		public static unsafe void ResetNativePairBlock(NativePairBlock* A_0)
+		public static unsafe void ResetNativePairBlock(NativePairBlock* block)
 		{
-			Module1.ReleaseBlock((Block16Layout77*)A_0, (NativeBlockNode*)A_0);
+			Module1.ReleaseBlock((Block16Layout77*)block, (NativeBlockNode*)block);
 		}
 	}
 }

@@ -1035,7 +1035,7 @@ namespace SydaLia.Net
 
 		protected virtual void Dispose(bool disposing)
 		{
-			vhr();
+			DeletePointer();
 		}
 
 		public void Dispose()

@@ -35,7 +35,7 @@ namespace SydaLia.Net
 		protected virtual void 
 		Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			zal();
+			DeletePointer();
 		}
 
 		public void 
@@ -183,7 +183,7 @@ namespace SydaLia.Net
 		protected virtual void 
 		Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			zau();
+			DeletePointer();
 		}
 
 		public void 

@@ -22,16 +22,16 @@ namespace SydaLia.Net
             return new Color(alpha: byte.MaxValue, red: red, green: green, blue: blue);
         }
 
-        public static bool operator ==(Color A_0, Color A_1)
+        public static bool operator ==(Color left, Color right)
         {
-            if (A_0.Alpha == A_1.Alpha && A_0.Red2 == A_1.Red2 && A_0.Green2 == A_1.Green2)
-                return A_0.Blue2 == A_1.Blue2;
+            if (left.Alpha == right.Alpha && left.Red2 == right.Red2 && left.Green2 == right.Green2)
+                return left.Blue2 == right.Blue2;
             return false;
         }
 
-        public static bool operator !=(Color A_0, Color A_1)
+        public static bool operator !=(Color left, Color right)
         {
-            if (!(A_0 == A_1))
+            if (!(left == right))
                 return true;
             return false;
         }

@@ -5,14 +5,14 @@ namespace SydaLia.Net
 {
     internal partial class ComplexImageView : ImageView<Complex>, IDisposable
     {
-        private readonly NativeViewHandle m_pView;
+        private readonly ComplexViewHandle m_pView;
         private ImageRef m_pImageRef;
         #region Specialized ImageView methods
 
         /// <inheritdoc />
-        public unsafe int Width { get { var ret = NativeMethods.GetWidth((Memory2D*)NativeViewHandle.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
+        public unsafe int Width { get { var ret = NativeMethods.GetWidth((Memory2D*)ComplexViewHandle.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
         /// <inheritdoc />
-        public unsafe int Height { get { var ret = NativeMethods.GetHeight((Memory2D*)NativeViewHandle.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
+        public unsafe int Height { get { var ret = NativeMethods.GetHeight((Memory2D*)ComplexViewHandle.op_MemberSelection(m_pView)); GC.KeepAlive(this); return ret; } }
 
         /// <inheritdoc />
         public Complex this[Point pt]
@@ -24,7 +24,7 @@ namespace SydaLia.Net
 
         private unsafe void CheckIndex(int y, int x)
         {
-            if (x < 0 || x >= NativeMethods.GetWidth((Memory2D*)NativeViewHandle.op_MemberSelection(m_pView)) || y < 0 || y >= NativeMethods.GetHeight((Memory2D*)NativeViewHandle.op_MemberSelection(m_pView)))
+            if (x < 0 || x >= NativeMethods.GetWidth((Memory2D*)ComplexViewHandle.op_MemberSelection(m_pView)) || y < 0 || y >= NativeMethods.GetHeight((Memory2D*)ComplexViewHandle.op_MemberSelection(m_pView)))
                 throw new IndexOutOfRangeException();
             GC.KeepAlive(this);
         }

@@ -450,30 +450,30 @@ namespace SydaLia.Net
         }
     } // End of class FloatImageView
 
-    public class NativeViewHandle : IDisposable
+    public class ComplexViewHandle : IDisposable
     {
         private unsafe NativeViewData* m_p;
 
         // ctor
-        public unsafe NativeViewHandle(NativeViewData* p)
+        public unsafe ComplexViewHandle(NativeViewData* p)
         {
             m_p = p;
         }
 
         // finalizer
-        ~NativeViewHandle()
+        ~ComplexViewHandle()
         {
             Dispose(false);
         }
 
         // op ->
-        public static unsafe NativeViewData* op_MemberSelection(NativeViewHandle sp)
+        public static unsafe NativeViewData* op_MemberSelection(ComplexViewHandle sp)
         {
             return sp.m_p;
         }
 
         // op *
-        public static unsafe NativeViewData* op_PointerDereference(NativeViewHandle sp)
+        public static unsafe NativeViewData* op_PointerDereference(ComplexViewHandle sp)
         {
             return sp.m_p;
         }
@@ -506,5 +506,5 @@ namespace SydaLia.Net
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
-    } // End of NativeViewHandle
+    } // End of ComplexViewHandle
 } // End of namespace SydaLia.Net

@@ -83,7 +83,7 @@ namespace SydaLia.Net
 
     public partial class AsbestFiberDataHandle
     {
-        unsafe void zal()
+        unsafe void DeletePointer()
         {
             if (m_p != null)
             {
@@ -95,7 +95,7 @@ namespace SydaLia.Net
 
     public partial class AsbestFilterInfoHandle
     {
-        unsafe void zau()
+        unsafe void DeletePointer()
         {
             if (m_p != null)
             {
@@ -135,7 +135,7 @@ namespace SydaLia.Net
 
     public partial class SpectrometerCalibrationHandle
     {
-        unsafe void yyd()
+        unsafe void DeletePointer()
         {
             if (m_p != null)
             {

@@ -173,7 +173,7 @@ namespace SydaLia.Net
 
     public partial class NativePlacerHandle
     {
-        private unsafe void zlj()
+        private unsafe void DeletePointer()
         {
             if (m_p != null)
             {
@@ -186,7 +186,7 @@ namespace SydaLia.Net
 
     public partial class AnnotationPointer
     {
-        private unsafe void vhr()
+        private unsafe void DeletePointer()
         {
             if (m_p != null)
             {

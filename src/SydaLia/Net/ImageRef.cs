@@ -17,33 +17,33 @@ namespace SydaLia.Net
         }
 
         // operator ==
-        public static Boolean operator ==(RangeD A_0, RangeD A_1)
+        public static Boolean operator ==(RangeD left, RangeD right)
         {
-            return A_0.Min == A_1.Min && A_0.Max == A_1.Max;
+            return left.Min == right.Min && left.Max == right.Max;
         }
 
         // operator !=
-        public static Boolean operator !=(RangeD A_0, RangeD A_1)
+        public static Boolean operator !=(RangeD left, RangeD right)
         {
-            return !(A_0 == A_1);
+            return !(left == right);
         }
 
         // operator +
-        public static RangeD operator +(RangeD A_0, double A_1)
+        public static RangeD operator +(RangeD range, double offset)
         {
-            RangeD _return_value_;
-            _return_value_.Min = (A_0.Min + A_1);
-            _return_value_.Max = (A_0.Max + A_1);
-            return _return_value_;
+            RangeD result;
+            result.Min = (range.Min + offset);
+            result.Max = (range.Max + offset);
+            return result;
         }
 
         // operator -
-        public static RangeD operator -(RangeD A_0, double A_1)
+        public static RangeD operator -(RangeD range, double offset)
         {
-            RangeD _return_value_;
-            _return_value_.Min = (A_0.Min - A_1);
-            _return_value_.Max = (A_0.Max - A_1);
-            return _return_value_;
+            RangeD result;
+            result.Min = (range.Min - offset);
+            result.Max = (range.Max - offset);
+            return result;
         }
 
         // ToString
@@ -66,15 +66,15 @@ namespace SydaLia.Net
         }
 
         // operator ==
-        public static Boolean operator ==(Size A_0, Size A_1)
+        public static Boolean operator ==(Size left, Size right)
         {
-            return A_0.Width == A_1.Width && A_0.Height == A_1.Height;
+            return left.Width == right.Width && left.Height == right.Height;
         }
 
         // operator !=
-        public static Boolean operator !=(Size A_0, Size A_1)
+        public static Boolean operator !=(Size left, Size right)
         {
-            return !(A_0 == A_1);
+            return !(left == right);
         }
 
         // ToString
@@ -104,15 +104,15 @@ namespace SydaLia.Net
         }
 
         // operator ==
-        public static Boolean operator ==(Rectangle A_0, Rectangle A_1)
+        public static Boolean operator ==(Rectangle left, Rectangle right)
         {
-            return A_0.TopLeft == A_1.TopLeft && A_0.Size == A_1.Size;
+            return left.TopLeft == right.TopLeft && left.Size == right.Size;
         }
 
         // operator !=
-        public static Boolean operator !=(Rectangle A_0, Rectangle A_1)
+        public static Boolean operator !=(Rectangle left, Rectangle right)
         {
-            return !(A_0 == A_1);
+            return !(left == right);
         }
 
         // ToString
@@ -171,24 +171,24 @@ namespace SydaLia.Net
         }
 
         // Intersects
-        public Boolean Intersects(Rectangle A_0)
+        public Boolean Intersects(Rectangle rect)
         {
-            return (this.TopLeft.X < A_0.Right) && (A_0.TopLeft.X < this.Right)
-                && (this.TopLeft.Y < A_0.Bottom) && (A_0.TopLeft.Y < this.Bottom) ;
+            return (this.TopLeft.X < rect.Right) && (rect.TopLeft.X < this.Right)
+                && (this.TopLeft.Y < rect.Bottom) && (rect.TopLeft.Y < this.Bottom) ;
         }
 
         // Contains
-        public Boolean Contains(Point A_0)
+        public Boolean Contains(Point pt)
         {
-            return (A_0.X >= this.TopLeft.X) &&  (A_0.Y >= this.TopLeft.Y)
-                && (A_0.X < this.Right) && (A_0.Y < this.Bottom) ;
+            return (pt.X >= this.TopLeft.X) &&  (pt.Y >= this.TopLeft.Y)
+                && (pt.X < this.Right) && (pt.Y < this.Bottom) ;
         }
 
         // Contains
-        public Boolean Contains(Rectangle A_0)
+        public Boolean Contains(Rectangle rect)
         {
-            return (A_0.TopLeft.X >= this.TopLeft.X) && (A_0.TopLeft.Y >= this.TopLeft.Y) &&
-                (A_0.Right <= this.Right) && (A_0.Bottom <= this.Bottom);
+            return (rect.TopLeft.X >= this.TopLeft.X) && (rect.TopLeft.Y >= this.TopLeft.Y) &&
+                (rect.Right <= this.Right) && (rect.Bottom <= this.Bottom);
         }
 
         // GrowBy
@@ -225,15 +225,15 @@ namespace SydaLia.Net
         }
 
         // operator ==
-        public static Boolean operator ==(SizeD A_0, SizeD A_1)
+        public static Boolean operator ==(SizeD left, SizeD right)
         {
-            return A_0.Width == A_1.Width && A_0.Height == A_1.Height;
+            return left.Width == right.Width && left.Height == right.Height;
         }
 
         // operator !=
-        public static Boolean operator !=(SizeD A_0, SizeD A_1)
+        public static Boolean operator !=(SizeD left, SizeD right)
         {
-            return !(A_0 == A_1);
+            return !(left == right);
         }
 
         // ToString
@@ -256,15 +256,15 @@ namespace SydaLia.Net
         }
 
         // operator ==
-        public static Boolean operator ==(RectangleD A_0, RectangleD A_1)
+        public static Boolean operator ==(RectangleD left, RectangleD right)
         {
-            return A_0.TopLeft == A_1.TopLeft && A_0.Size == A_1.Size;
+            return left.TopLeft == right.TopLeft && left.Size == right.Size;
         }
 
         // operator !=
-        public static Boolean operator !=(RectangleD A_0, RectangleD A_1)
+        public static Boolean operator !=(RectangleD left, RectangleD right)
         {
-            return !(A_0 == A_1);
+            return !(left == right);
         }
 
         // ToString
@@ -323,24 +323,24 @@ namespace SydaLia.Net
         }
 
         // Intersects
-        public Boolean Intersects(RectangleD A_0)
+        public Boolean Intersects(RectangleD rect)
         {
-            return (this.TopLeft.X < A_0.Right) && (A_0.TopLeft.X < this.Right)
-                && (this.TopLeft.Y < A_0.Bottom) && (A_0.TopLeft.Y < this.Bottom);
+            return (this.TopLeft.X < rect.Right) && (rect.TopLeft.X < this.Right)
+                && (this.TopLeft.Y < rect.Bottom) && (rect.TopLeft.Y < this.Bottom);
         }
 
         // Contains
-        public Boolean Contains(PointD A_0)
+        public Boolean Contains(PointD pt)
         {
-            return (A_0.X >= this.TopLeft.X) && (A_0.Y >= this.TopLeft.Y)
-                && (A_0.X < this.Right) && (A_0.Y < this.Bottom);
+            return (pt.X >= this.TopLeft.X) && (pt.Y >= this.TopLeft.Y)
+                && (pt.X < this.Right) && (pt.Y < this.Bottom);
         }
 
         // Contains
-        public Boolean Contains(RectangleD A_0)
+        public Boolean Contains(RectangleD rect)
         {
-            return (A_0.TopLeft.X >= this.TopLeft.X) && (A_0.TopLeft.Y >= this.TopLeft.Y) &&
-                (A_0.Right <= this.Right) && (A_0.Bottom <= this.Bottom);
+            return (rect.TopLeft.X >= this.TopLeft.X) && (rect.TopLeft.Y >= this.TopLeft.Y) &&
+                (rect.Right <= this.Right) && (rect.Bottom <= this.Bottom);
         }
 
         // GrowBy

@@ -116,7 +116,7 @@ namespace SydaLia.Net
             get
             {
                 CheckIndex(y, x);
-                byte* p = Module1.PixelAt((Memory2D*)NativeViewHandle.op_MemberSelection(m_pView), y, x);
+                byte* p = Module1.PixelAt((Memory2D*)ComplexViewHandle.op_MemberSelection(m_pView), y, x);
                 Complex ret = new Complex(((float*)p)[0], ((float*)p)[1]);
                 GC.KeepAlive(this);
                 return ret;
@@ -124,7 +124,7 @@ namespace SydaLia.Net
             set
             {
                 CheckIndex(y, x);
-                byte* p = Module1.PixelAt((Memory2D*)NativeViewHandle.op_MemberSelection(m_pView), y, x);
+                byte* p = Module1.PixelAt((Memory2D*)ComplexViewHandle.op_MemberSelection(m_pView), y, x);
                 ((float*)p)[0] = (float)value.Real;
                 ((float*)p)[1] = (float)value.Imaginary;
                 GC.KeepAlive(this);
@@ -134,7 +134,7 @@ namespace SydaLia.Net
         /// <inheritdoc />
         public unsafe IntPtr Ptr()
         {
-            IntPtr ret = (IntPtr)Module1.PixelAt((Memory2D*)NativeViewHandle.op_MemberSelection(m_pView), 0, 0);
+            IntPtr ret = (IntPtr)Module1.PixelAt((Memory2D*)ComplexViewHandle.op_MemberSelection(m_pView), 0, 0);
             GC.KeepAlive(this);
             return ret;
         }

@@ -11,16 +11,16 @@ namespace SydaLia.Net
             this.End = end;
         }
 
-        public static bool operator ==(LineD A_0, LineD A_1)
+        public static bool operator ==(LineD left, LineD right)
         {
-            if (A_0.Begin == A_1.Begin)
-                return A_0.End == A_1.End;
+            if (left.Begin == right.Begin)
+                return left.End == right.End;
             return false;
         }
 
-        public static bool operator !=(LineD A_0, LineD A_1)
+        public static bool operator !=(LineD left, LineD right)
         {
-            if (!(A_0 == A_1))
+            if (!(left == right))
                 return true;
             return false;
         }

@@ -28,7 +28,7 @@ namespace SydaLia.Net
 			return sp.m_p;
 		}
 
-		protected virtual void Dispose(bool A_0)
+		protected virtual void Dispose(bool disposing)
 		{
 			Cleanup();
 		}

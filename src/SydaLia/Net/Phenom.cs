@@ -148,9 +148,9 @@ namespace SydaLia.Net
 			GC.KeepAlive(this);
 		}
 
-		internal void OnOperationalModeChanged(SydaLia.OperationalMode instrumentMode)
+		internal void OnOperationalModeChanged(SydaLia.OperationalMode operationalMode)
 		{
-			raise_OperationalModeChanged(Module1.ToManaged(instrumentMode));
+			raise_OperationalModeChanged(Module1.ToManaged(operationalMode));
 			GC.KeepAlive(this);
 		}
 
@@ -208,16 +208,16 @@ namespace SydaLia.Net
 			raise_NavCamWorkingDistanceChanged(value);
 		}
 
-		internal unsafe void OnNavCamWorkingDistanceRangeChanged(NativeRangeD* A_0)
+		internal unsafe void OnNavCamWorkingDistanceRangeChanged(NativeRangeD* value)
 		{
-			RangeD rangeD = Module1.ToManaged(*A_0);
+			RangeD rangeD = Module1.ToManaged(*value);
 			raise_NavCamWorkingDistanceRangeChanged(rangeD);
 			GC.KeepAlive(this);
 		}
 
-		internal unsafe void OnNavCamFieldWidthRangeChanged(NativeRangeD* A_0)
+		internal unsafe void OnNavCamFieldWidthRangeChanged(NativeRangeD* value)
 		{
-			RangeD rangeD = Module1.ToManaged(*A_0);
+			RangeD rangeD = Module1.ToManaged(*value);
 			raise_NavCamFieldWidthRangeChanged(rangeD);
 			GC.KeepAlive(this);
 		}
@@ -227,9 +227,9 @@ namespace SydaLia.Net
 			raise_FieldWidthChanged(value);
 		}
 
-		internal unsafe void OnFieldWidthRangeChanged(NativeRangeD* A_0)
+		internal unsafe void OnFieldWidthRangeChanged(NativeRangeD* value)
 		{
-			RangeD rangeD = Module1.ToManaged(*A_0);
+			RangeD rangeD = Module1.ToManaged(*value);
 			raise_FieldWidthRangeChanged(rangeD);
 			GC.KeepAlive(this);
 		}
@@ -244,9 +244,9 @@ namespace SydaLia.Net
 			raise_VfwCalibRatioChanged(value);
 		}
 
-		internal unsafe void OnSemImageShiftChanged(NativePoint2D* A_0)
+		internal unsafe void OnSemImageShiftChanged(NativePoint2D* value)
 		{
-			Vector2D vector2D = Module1.ToManaged(A_0);
+			Vector2D vector2D = Module1.ToManaged(value);
 			raise_SemImageShiftChanged(vector2D);
 			GC.KeepAlive(this);
 		}
@@ -312,9 +312,9 @@ namespace SydaLia.Net
 			raise_SemWorkingDistanceChanged(value);
 		}
 
-		internal unsafe void OnSemWorkingDistanceRangeChanged(NativeRangeD* A_0)
+		internal unsafe void OnSemWorkingDistanceRangeChanged(NativeRangeD* value)
 		{
-			RangeD rangeD = Module1.ToManaged(*A_0);
+			RangeD rangeD = Module1.ToManaged(*value);
 			raise_SemWorkingDistanceRangeChanged(rangeD);
 			GC.KeepAlive(this);
 		}
@@ -330,9 +330,9 @@ namespace SydaLia.Net
 			raise_SemSpotSizeChanged(value);
 		}
 
-		internal unsafe void OnSemSpotSizeRangeChanged(NativeRangeD* A_0)
+		internal unsafe void OnSemSpotSizeRangeChanged(NativeRangeD* value)
 		{
-			RangeD rangeD = Module1.ToManaged(*A_0);
+			RangeD rangeD = Module1.ToManaged(*value);
 			raise_SemSpotSizeRangeChanged(rangeD);
 			GC.KeepAlive(this);
 		}
@@ -447,9 +447,9 @@ namespace SydaLia.Net
 			GC.KeepAlive(this);
 		}
 
-		protected virtual void Dispose(bool A_0)
+		protected virtual void Dispose(bool disposing)
 		{
-			if (A_0)
+			if (disposing)
 			{
 				try
 				{

@@ -18,15 +18,15 @@ namespace SydaLia.Net
         }
 
         // operator ==
-        public static Boolean operator ==(PointD A_0, PointD A_1)
+        public static Boolean operator ==(PointD left, PointD right)
         {
-            return A_0.X == A_1.X && A_0.Y == A_1.Y;
+            return left.X == right.X && left.Y == right.Y;
         }
 
         // operator !=
-        public static Boolean operator !=(PointD A_0, PointD A_1)
+        public static Boolean operator !=(PointD left, PointD right)
         {
-            return !(A_0 == A_1);
+            return !(left == right);
         }
 
         // ToString

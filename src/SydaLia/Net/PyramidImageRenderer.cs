@@ -138,15 +138,15 @@ namespace SydaLia.Net
             WhiteLevel = whiteLevel;
         }
     }
-    public unsafe class NativeBufferHandle2 : IDisposable
+    public unsafe class DoubleFunctionHandle : IDisposable
     {
         private unsafe std.NativeBuffer* m_p;
-        public unsafe NativeBufferHandle2(std.NativeBuffer* p)
+        public unsafe DoubleFunctionHandle(std.NativeBuffer* p)
         {
             m_p = p;
         }
 
-        public static unsafe std.NativeBuffer* op_PointerDereference(NativeBufferHandle2 sp)
+        public static unsafe std.NativeBuffer* op_PointerDereference(DoubleFunctionHandle sp)
         {
             return sp.m_p;
         }
@@ -180,14 +180,14 @@ namespace SydaLia.Net
     }
     public unsafe class ValueCallbackHandler : IDisposable
     {
-        private readonly NativeBufferHandle2 m_pAction;
+        private readonly DoubleFunctionHandle m_pAction;
         internal Action<double> CreateCallback()
         {
             return new Action<double>(ForwardsUnmanagedMethodPointer);
         }
         private unsafe void ForwardsUnmanagedMethodPointer(double value)
         {
-            std.NativeBuffer* function = NativeBufferHandle2.op_PointerDereference(m_pAction);
+            std.NativeBuffer* function = DoubleFunctionHandle.op_PointerDereference(m_pAction);
             double converted = Module1.ssi(value);
             Module1.tns((std.NativeBlock64N34*)function, converted);
             GC.KeepAlive(this);
@@ -228,7 +228,7 @@ namespace SydaLia.Net
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            zlj();
+            DeletePointer();
         }
 
         public void Dispose()

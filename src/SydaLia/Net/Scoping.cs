@@ -18,14 +18,14 @@ namespace SydaLia.Net
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    internal struct NativeEventHandle
+    internal struct FiberCallbackHandle
     {
         private long handle;
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    internal struct NativeBufferHandle
+    internal struct PoreCallbackHandle
     {
         private long handle;
     }
@@ -39,7 +39,7 @@ namespace SydaLia.Net
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    internal struct NativeImageHandle
+    internal struct MeasurementCallbackHandle
     {
         private long handle;
     }

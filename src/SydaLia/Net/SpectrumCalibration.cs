@@ -51,7 +51,7 @@ namespace SydaLia.Net
 		protected virtual void 
 		Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			yyd();
+			DeletePointer();
 		}
 
 		public void 
@@ -77,7 +77,7 @@ namespace SydaLia.Net
 
 			IPhenom                                              m_pPhenom;
 			ISpectrometer                                        m_pSpectrometer;
-			readonly global::SydaLia.Net.cma                m_pPhenomWrapper;
+			readonly global::SydaLia.Net.PhenomWrapper                m_pPhenomWrapper;
 			readonly global::SydaLia.Net.SpectrometerCalibrationHandle m_pCalibration;
 
 

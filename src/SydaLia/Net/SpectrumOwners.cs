@@ -24,7 +24,7 @@ namespace SydaLia.Net
 	/// <summary>
 	/// Owns a native line spectrum (unique_ptr&lt;LineSpectrum&gt;).
 	/// </summary>
-	internal class cly : IDisposable
+	internal class NativeLineSpectrum : IDisposable
 	{
 		unsafe std.LineSpectrumHolder* m_p;
 
@@ -43,7 +43,7 @@ namespace SydaLia.Net
 	/// <summary>
 	/// Owns the gcroot&lt;IPhenom&gt; through which native calibration code reaches the instrument.
 	/// </summary>
-	internal class cma : IDisposable
+	internal class PhenomWrapper : IDisposable
 	{
 		unsafe global::Block8D* m_p;
 

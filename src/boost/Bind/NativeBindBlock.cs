@@ -11,9 +11,9 @@ namespace boost.Bind
 		private long m_value;
 
 
-		public static unsafe void ResetNativeBindBlock(NativeBindBlock* A_0)
+		public static unsafe void ResetNativeBindBlock(NativeBindBlock* block)
 		{
-			Module1.FreePhenomHandle((PhenomHandle*)A_0);
+			Module1.FreePhenomHandle((PhenomHandle*)block);
 		}
 	}
 }

@@ -83,12 +83,12 @@ namespace SydaLia
                         GC.KeepAlive(this);
                     }
                 }
-                protected void raise_EdxFailure(string value0)
+                protected void raise_EdxFailure(string failureMessage)
                 {
                     EdxFailureHandler copy = EdxFailureEvent;
                     if (copy != null)
                     {
-                        copy(value0);
+                        copy(failureMessage);
                     }
                 }
                 internal void OnEdxSynchronisationLost()

@@ -25,7 +25,7 @@ namespace SydaLia.Net.Edx
 	{
 		#region fields
 
-		readonly global::SydaLia.Net.cly m_pLineSpectrum;
+		readonly global::SydaLia.Net.NativeLineSpectrum m_pLineSpectrum;
 		readonly global::SydaLia.Net.NativeSpectrumHandle m_pLineSpectrumView;
 
 		#endregion
