@@ -179,12 +179,12 @@ internal partial class Module1
 
     internal static unsafe void FreeCppString(SydaLia.Net.ToCppString* self)
     {
-        FreeStringHandle((Block8S*)self);
+        FreeStringHandle((StringHandleSlot*)self);
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void FreeStringHandle(Block8S* self)
+    internal static unsafe void FreeStringHandle(StringHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -192,7 +192,7 @@ internal partial class Module1
         *(long*)self = 0L;
     }
 
-    internal static unsafe void DestroyAcquisitionState(std.Block8Item30* self)
+    internal static unsafe void DestroyAcquisitionState(std.AcquisitionStateHolder* self)
     {
         SydaLia.AcquisitionState* state = *(SydaLia.AcquisitionState**)self;
         if (state != null)
@@ -362,7 +362,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void Destroy(SydaLia.Block8B* self)
+    internal static unsafe void Destroy(SydaLia.SpectrometerHandleSlot* self)
     {
     }
 
@@ -371,7 +371,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe SydaLia.Net.Annotation GetAnnotation(Block8A* self)
+    internal static unsafe SydaLia.Net.Annotation GetAnnotation(AnnotationHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -380,7 +380,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe Block8A* SetAnnotation(Block8A* self, SydaLia.Net.Annotation t)
+    internal static unsafe AnnotationHandleSlot* SetAnnotation(AnnotationHandleSlot* self, SydaLia.Net.Annotation t)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -390,7 +390,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void FreeAnnotationHandle(Block8A* self)
+    internal static unsafe void FreeAnnotationHandle(AnnotationHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -400,7 +400,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal static unsafe Block8A* AllocAnnotationHandle(Block8A* self)
+    internal static unsafe AnnotationHandleSlot* AllocAnnotationHandle(AnnotationHandleSlot* self)
     {
         IntPtr value = (IntPtr)GCHandle.Alloc(null);
         *(void**)self = value.ToPointer();
@@ -468,7 +468,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReplaceAcquisitionState(std.Block8Item30* self, SydaLia.AcquisitionState* _Ptr)
+    internal static unsafe void ReplaceAcquisitionState(std.AcquisitionStateHolder* self, SydaLia.AcquisitionState* _Ptr)
     {
         SydaLia.AcquisitionState* previous = *(SydaLia.AcquisitionState**)self;
         *(SydaLia.AcquisitionState**)self = _Ptr;
@@ -489,7 +489,7 @@ internal partial class Module1
         *(long*)self = 0L;
     }
 
-    internal static unsafe void Destroy(SydaLia.Block16_01* self)
+    internal static unsafe void Destroy(SydaLia.NativeColorMap* self)
     {
         lil((std.Block16Layout73*)self, (std.NodeAllocator*)self);
     }
@@ -727,7 +727,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe System.Drawing.Imaging.BitmapData GetBitmapData(Block8R* self)
+    internal static unsafe System.Drawing.Imaging.BitmapData GetBitmapData(BitmapDataHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -735,7 +735,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe System.Drawing.Imaging.BitmapData GetBitmapDataCopy(Block8R* self)
+    internal static unsafe System.Drawing.Imaging.BitmapData GetBitmapDataCopy(BitmapDataHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -744,7 +744,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe Block8R* SetBitmapData(Block8R* self, System.Drawing.Imaging.BitmapData t)
+    internal static unsafe BitmapDataHandleSlot* SetBitmapData(BitmapDataHandleSlot* self, System.Drawing.Imaging.BitmapData t)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -754,7 +754,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void FreeBitmapDataHandle(Block8R* self)
+    internal static unsafe void FreeBitmapDataHandle(BitmapDataHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -764,7 +764,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal static unsafe Block8R* AllocBitmapDataHandle(Block8R* self)
+    internal static unsafe BitmapDataHandleSlot* AllocBitmapDataHandle(BitmapDataHandleSlot* self)
     {
         IntPtr value = (IntPtr)GCHandle.Alloc(null);
         *(void**)self = value.ToPointer();
@@ -772,7 +772,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe System.Drawing.Bitmap GetBitmap(Block8Q* self)
+    internal static unsafe System.Drawing.Bitmap GetBitmap(BitmapHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -781,7 +781,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void FreeBitmapHandle(Block8Q* self)
+    internal static unsafe void FreeBitmapHandle(BitmapHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -791,7 +791,7 @@ internal partial class Module1
 
     internal static unsafe SydaLia.ImageRef* ReadBackBuffer(SydaLia.Net.LockedWriteableBitmap* self, SydaLia.ImageRef* imageRef)
     {
-        WriteableBitmap bitmap = GetWriteableBitmap((Block8U*)self);
+        WriteableBitmap bitmap = GetWriteableBitmap((WriteableBitmapHandleSlot*)self);
         void* buffer = bitmap.BackBuffer.ToPointer();
         int stride = bitmap.BackBufferStride;
         int pixelSize = lol(bitmap.Format);
@@ -804,14 +804,14 @@ internal partial class Module1
 
     internal static unsafe void AddFullDirtyRect(SydaLia.Net.LockedWriteableBitmap* self)
     {
-        WriteableBitmap bitmap = GetWriteableBitmap((Block8U*)self);
+        WriteableBitmap bitmap = GetWriteableBitmap((WriteableBitmapHandleSlot*)self);
         int height = bitmap.PixelHeight;
         int width = bitmap.PixelWidth;
         bitmap.AddDirtyRect(new Int32Rect(0, 0, width, height));
     }
 
     [SecuritySafeCritical]
-    internal static unsafe WriteableBitmap GetWriteableBitmap(Block8U* self)
+    internal static unsafe WriteableBitmap GetWriteableBitmap(WriteableBitmapHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -820,7 +820,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void FreeWriteableBitmapHandle(Block8U* self)
+    internal static unsafe void FreeWriteableBitmapHandle(WriteableBitmapHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -828,31 +828,31 @@ internal partial class Module1
         *(long*)self = 0L;
     }
 
-    internal static unsafe void DestroyProjectBlock(std.Block8Item42* self)
+    internal static unsafe void DestroyProjectBlock(std.RoughnessProjectHolder* self)
     {
         SydaLia.RoughnessReconstruction.Project* project = *(SydaLia.RoughnessReconstruction.Project**)self;
         if (project != null)
         {
-            low((std.NativeSequenceC*)project);
+            low((std.MeasurementVector*)project);
             @delete(project, 24UL);
         }
     }
 
-    internal static unsafe void Destroy(std.NativeSequenceC* self)
+    internal static unsafe void Destroy(std.MeasurementVector* self)
     {
         low(self);
     }
 
     internal static unsafe void Destroy(SydaLia.RoughnessReconstruction.Project* self)
     {
-        low((std.NativeSequenceC*)self);
+        low((std.MeasurementVector*)self);
     }
 
     internal static unsafe void Destroy(std.NativeItemB* self)
     {
     }
 
-    internal static unsafe std.Block16Item17* AllocateReconstructionBlocks(std.ReconstructionBlockAllocator* allocator, ulong _Count)
+    internal static unsafe std.SharedMeasurement* AllocateReconstructionBlocks(std.ReconstructionBlockAllocator* allocator, ulong _Count)
     {
         if (_Count > 1152921504606846975UL)
         {
@@ -873,10 +873,10 @@ internal partial class Module1
         {
             _Ptr = null;
         }
-        return (std.Block16Item17*)_Ptr;
+        return (std.SharedMeasurement*)_Ptr;
     }
 
-    internal static unsafe void DestroyMeasurementBlock(std.Block8Item41* self)
+    internal static unsafe void DestroyMeasurementBlock(std.MeasurementHolder* self)
     {
         SydaLia.RoughnessReconstruction.Measurement* measurement = *(SydaLia.RoughnessReconstruction.Measurement**)self;
         if (measurement != null)
@@ -933,17 +933,17 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.NativeBuffer* self)
     {
-        lro((std.NativeBlock64N34*)self);
+        lro((std.DoubleFunction*)self);
     }
 
-    internal static unsafe void Destroy(std.NativeBlock64N34* self)
+    internal static unsafe void Destroy(std.DoubleFunction* self)
     {
         lro(self);
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void FreeDoubleActionHandle(Block8P* self)
+    internal static unsafe void FreeDoubleActionHandle(DoubleActionHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -952,7 +952,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Action<double> GetDoubleAction(Block8P* self)
+    internal static unsafe Action<double> GetDoubleAction(DoubleActionHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -969,7 +969,7 @@ internal partial class Module1
 
     internal static unsafe void InvokeDoubleAction(std.FixedBlock8Slot124* self, double* value)
     {
-        Block8P* target = *(Block8P**)self;
+        DoubleActionHandleSlot* target = *(DoubleActionHandleSlot**)self;
         double argument = *value;
         Action<double> action = GetDoubleAction(target);
         double converted = too(argument);
@@ -1022,13 +1022,13 @@ internal partial class Module1
         mhv(self);
     }
 
-    internal static unsafe void Destroy(std.Block24Item16* self)
+    internal static unsafe void Destroy(std.MultiStageAxisCapabilityVector* self)
     {
         mhw(self);
     }
 
     [SecuritySafeCritical]
-    internal static unsafe SydaLia.Net.PhenomEventReceiver GetEventReceiver(Block8J* self)
+    internal static unsafe SydaLia.Net.PhenomEventReceiver GetEventReceiver(EventReceiverHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -1037,7 +1037,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void FreeEventReceiverHandle(Block8J* self)
+    internal static unsafe void FreeEventReceiverHandle(EventReceiverHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -1046,7 +1046,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe SydaLia.Net.IPhenom GetPhenom(Block8D* self)
+    internal static unsafe SydaLia.Net.IPhenom GetPhenom(PhenomInterfaceHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;
@@ -1055,7 +1055,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void FreePhenomHandle(Block8D* self)
+    internal static unsafe void FreePhenomHandle(PhenomInterfaceHandleSlot* self)
     {
         IntPtr value = new IntPtr(*(long*)self);
         GCHandle gCHandle = (GCHandle)value;

@@ -26,7 +26,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void DeleteCriticalSection(_RTL_CRITICAL_SECTION* p0);
 
-    internal static unsafe Block56Layout15* AllocateBlocks56([In] awr* self, ulong _Count)
+    internal static unsafe Block56Layout15* AllocateBlocks56([In] Block56Allocator* self, ulong _Count)
     {
         if (_Count > 329406144173384850L)
         {
@@ -203,7 +203,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe SydaLia.VacuumChargeReduction* AllocateVacuumChargeReductions([In] aoz* self, ulong _Count)
+    internal static unsafe SydaLia.VacuumChargeReduction* AllocateVacuumChargeReductions([In] VacuumChargeReductionAllocator* self, ulong _Count)
     {
         if (_Count > 4611686018427387903L)
         {
@@ -226,7 +226,7 @@ internal partial class Module1
         return (SydaLia.VacuumChargeReduction*)result;
     }
 
-    internal static unsafe SydaLia.SampleHolderCapability* AllocateSampleHolderCapabilities([In] apa* self, ulong _Count)
+    internal static unsafe SydaLia.SampleHolderCapability* AllocateSampleHolderCapabilities([In] SampleHolderCapabilityAllocator* self, ulong _Count)
     {
         if (_Count > 164703072086692425L)
         {
@@ -249,7 +249,7 @@ internal partial class Module1
         return (SydaLia.SampleHolderCapability*)result;
     }
 
-    internal static unsafe SydaLia.MultiStageAxisCapability* AllocateMultiStageAxisCapabilities([In] apb* self, ulong _Count)
+    internal static unsafe SydaLia.MultiStageAxisCapability* AllocateMultiStageAxisCapabilities([In] MultiStageAxisCapabilityAllocator* self, ulong _Count)
     {
         if (_Count > 768614336404564650L)
         {
@@ -272,7 +272,7 @@ internal partial class Module1
         return (SydaLia.MultiStageAxisCapability*)result;
     }
 
-    internal static unsafe InlineBlock16_105* AllocateBlocks16([In] ars* self, ulong _Count)
+    internal static unsafe InlineBlock16_105* AllocateBlocks16([In] Block16Allocator* self, ulong _Count)
     {
         if (_Count > 1152921504606846975L)
         {
@@ -295,7 +295,7 @@ internal partial class Module1
         return (InlineBlock16_105*)result;
     }
 
-    internal static unsafe InlineBlock24_01* AllocateBlocks24([In] ahp* self, ulong _Count)
+    internal static unsafe InlineBlock24_01* AllocateBlocks24([In] Block24Allocator* self, ulong _Count)
     {
         if (_Count > 768614336404564650L)
         {
@@ -438,7 +438,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe Block8Item29* BindAdh([In] Block8Item29* self, _Exact_args_t exactArgs, Block24Item16* _This_arg)
+    internal static unsafe Block8Item29* BindAdh([In] Block8Item29* self, _Exact_args_t exactArgs, MultiStageAxisCapabilityVector* _This_arg)
     {
         *(long*)self = (long)_This_arg;
         return self;
@@ -468,7 +468,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe SydaLia.LoginEvent* AllocateLoginEvents([In] agf* self, ulong _Count)
+    internal static unsafe SydaLia.LoginEvent* AllocateLoginEvents([In] LoginEventAllocator* self, ulong _Count)
     {
         if (_Count > 384307168202282325L)
         {
@@ -491,263 +491,263 @@ internal partial class Module1
         return (SydaLia.LoginEvent*)result;
     }
 
-    internal static unsafe void ResetInvocationState1([In] InlineBlock16_61* ppx, [In] agg.invocation_state* p)
+    internal static unsafe void ResetInvocationState1([In] InlineBlock16_61* ppx, [In] SignalState1.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState2([In] InlineBlock16_89* ppx, [In] agh.invocation_state* p)
+    internal static unsafe void ResetInvocationState2([In] InlineBlock16_89* ppx, [In] SignalState2.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState3([In] InlineBlock16_65* ppx, [In] agi.invocation_state* p)
+    internal static unsafe void ResetInvocationState3([In] InlineBlock16_65* ppx, [In] SignalState3.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState4([In] InlineBlock16_69* ppx, [In] agj.invocation_state* p)
+    internal static unsafe void ResetInvocationState4([In] InlineBlock16_69* ppx, [In] SignalState4.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState5([In] InlineBlock16_81* ppx, [In] agk.invocation_state* p)
+    internal static unsafe void ResetInvocationState5([In] InlineBlock16_81* ppx, [In] SignalState5.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState6([In] InlineBlock16_43* ppx, [In] agl.invocation_state* p)
+    internal static unsafe void ResetInvocationState6([In] InlineBlock16_43* ppx, [In] SignalState6.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState7([In] InlineBlock16_99* ppx, [In] agm.invocation_state* p)
+    internal static unsafe void ResetInvocationState7([In] InlineBlock16_99* ppx, [In] SignalState7.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState8([In] InlineBlock16_45* ppx, [In] agn.invocation_state* p)
+    internal static unsafe void ResetInvocationState8([In] InlineBlock16_45* ppx, [In] SignalState8.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState9([In] InlineBlock16_85* ppx, [In] ago.invocation_state* p)
+    internal static unsafe void ResetInvocationState9([In] InlineBlock16_85* ppx, [In] SignalState9.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState10([In] InlineBlock16_87* ppx, [In] agp.invocation_state* p)
+    internal static unsafe void ResetInvocationState10([In] InlineBlock16_87* ppx, [In] SignalState10.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState11([In] InlineBlock16_95* ppx, [In] agq.invocation_state* p)
+    internal static unsafe void ResetInvocationState11([In] InlineBlock16_95* ppx, [In] SignalState11.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState12([In] InlineBlock16_97* ppx, [In] agr.invocation_state* p)
+    internal static unsafe void ResetInvocationState12([In] InlineBlock16_97* ppx, [In] SignalState12.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState13([In] InlineBlock16_83* ppx, [In] ags.invocation_state* p)
+    internal static unsafe void ResetInvocationState13([In] InlineBlock16_83* ppx, [In] SignalState13.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState14([In] InlineBlock16_55* ppx, [In] agt.invocation_state* p)
+    internal static unsafe void ResetInvocationState14([In] InlineBlock16_55* ppx, [In] SignalState14.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState15([In] InlineBlock16_77* ppx, [In] agu.invocation_state* p)
+    internal static unsafe void ResetInvocationState15([In] InlineBlock16_77* ppx, [In] SignalState15.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState16([In] InlineBlock16_63* ppx, [In] agv.invocation_state* p)
+    internal static unsafe void ResetInvocationState16([In] InlineBlock16_63* ppx, [In] SignalState16.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState17([In] InlineBlock16_39* ppx, [In] agw.invocation_state* p)
+    internal static unsafe void ResetInvocationState17([In] InlineBlock16_39* ppx, [In] SignalState17.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState18([In] InlineBlock16_53* ppx, [In] agx.invocation_state* p)
+    internal static unsafe void ResetInvocationState18([In] InlineBlock16_53* ppx, [In] SignalState18.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState19([In] InlineBlock16_51* ppx, [In] agy.invocation_state* p)
+    internal static unsafe void ResetInvocationState19([In] InlineBlock16_51* ppx, [In] SignalState19.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState20([In] InlineBlock16_93* ppx, [In] agz.invocation_state* p)
+    internal static unsafe void ResetInvocationState20([In] InlineBlock16_93* ppx, [In] SignalState20.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState21([In] InlineBlock16_49* ppx, [In] aha.invocation_state* p)
+    internal static unsafe void ResetInvocationState21([In] InlineBlock16_49* ppx, [In] SignalState21.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState22([In] InlineBlock16_67* ppx, [In] ahb.invocation_state* p)
+    internal static unsafe void ResetInvocationState22([In] InlineBlock16_67* ppx, [In] SignalState22.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState23([In] InlineBlock16_59* ppx, [In] ahc.invocation_state* p)
+    internal static unsafe void ResetInvocationState23([In] InlineBlock16_59* ppx, [In] SignalState23.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState24([In] InlineBlock16_57* ppx, [In] ahd.invocation_state* p)
+    internal static unsafe void ResetInvocationState24([In] InlineBlock16_57* ppx, [In] SignalState24.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState25([In] InlineBlock16_71* ppx, [In] ahe.invocation_state* p)
+    internal static unsafe void ResetInvocationState25([In] InlineBlock16_71* ppx, [In] SignalState25.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState26([In] InlineBlock16_47* ppx, [In] ahf.invocation_state* p)
+    internal static unsafe void ResetInvocationState26([In] InlineBlock16_47* ppx, [In] SignalState26.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState27([In] InlineBlock16_75* ppx, [In] ahg.invocation_state* p)
+    internal static unsafe void ResetInvocationState27([In] InlineBlock16_75* ppx, [In] SignalState27.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState28([In] InlineBlock16_91* ppx, [In] ahh.invocation_state* p)
+    internal static unsafe void ResetInvocationState28([In] InlineBlock16_91* ppx, [In] SignalState28.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState29([In] InlineBlock16_41* ppx, [In] ahi.invocation_state* p)
+    internal static unsafe void ResetInvocationState29([In] InlineBlock16_41* ppx, [In] SignalState29.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState30([In] InlineBlock16_79* ppx, [In] ahj.invocation_state* p)
+    internal static unsafe void ResetInvocationState30([In] InlineBlock16_79* ppx, [In] SignalState30.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState31([In] InlineBlock16_73* ppx, [In] ahk.invocation_state* p)
+    internal static unsafe void ResetInvocationState31([In] InlineBlock16_73* ppx, [In] SignalState31.invocation_state* p)
     {
     }
 
-    internal static unsafe void ResetInvocationState32([In] InlineBlock16_101* ppx, [In] ahn.invocation_state* p)
+    internal static unsafe void ResetInvocationState32([In] InlineBlock16_101* ppx, [In] SignalState32.invocation_state* p)
     {
     }
 
-    internal static unsafe void DisposeInvocationState1([In] ahn.invocation_state* self)
+    internal static unsafe void DisposeInvocationState1([In] SignalState32.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState2([In] ahk.invocation_state* self)
+    internal static unsafe void DisposeInvocationState2([In] SignalState31.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState3([In] ahj.invocation_state* self)
+    internal static unsafe void DisposeInvocationState3([In] SignalState30.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState4([In] ahi.invocation_state* self)
+    internal static unsafe void DisposeInvocationState4([In] SignalState29.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState5([In] ahh.invocation_state* self)
+    internal static unsafe void DisposeInvocationState5([In] SignalState28.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState6([In] ahg.invocation_state* self)
+    internal static unsafe void DisposeInvocationState6([In] SignalState27.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState7([In] ahf.invocation_state* self)
+    internal static unsafe void DisposeInvocationState7([In] SignalState26.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState8([In] ahe.invocation_state* self)
+    internal static unsafe void DisposeInvocationState8([In] SignalState25.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState9([In] ahd.invocation_state* self)
+    internal static unsafe void DisposeInvocationState9([In] SignalState24.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState10([In] ahc.invocation_state* self)
+    internal static unsafe void DisposeInvocationState10([In] SignalState23.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState11([In] ahb.invocation_state* self)
+    internal static unsafe void DisposeInvocationState11([In] SignalState22.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState12([In] aha.invocation_state* self)
+    internal static unsafe void DisposeInvocationState12([In] SignalState21.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState13([In] agz.invocation_state* self)
+    internal static unsafe void DisposeInvocationState13([In] SignalState20.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState14([In] agy.invocation_state* self)
+    internal static unsafe void DisposeInvocationState14([In] SignalState19.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState15([In] agx.invocation_state* self)
+    internal static unsafe void DisposeInvocationState15([In] SignalState18.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState16([In] agw.invocation_state* self)
+    internal static unsafe void DisposeInvocationState16([In] SignalState17.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState17([In] agv.invocation_state* self)
+    internal static unsafe void DisposeInvocationState17([In] SignalState16.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState18([In] agu.invocation_state* self)
+    internal static unsafe void DisposeInvocationState18([In] SignalState15.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState19([In] agt.invocation_state* self)
+    internal static unsafe void DisposeInvocationState19([In] SignalState14.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState20([In] ags.invocation_state* self)
+    internal static unsafe void DisposeInvocationState20([In] SignalState13.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState21([In] agr.invocation_state* self)
+    internal static unsafe void DisposeInvocationState21([In] SignalState12.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState22([In] agq.invocation_state* self)
+    internal static unsafe void DisposeInvocationState22([In] SignalState11.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState23([In] agp.invocation_state* self)
+    internal static unsafe void DisposeInvocationState23([In] SignalState10.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState24([In] ago.invocation_state* self)
+    internal static unsafe void DisposeInvocationState24([In] SignalState9.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState25([In] agn.invocation_state* self)
+    internal static unsafe void DisposeInvocationState25([In] SignalState8.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState26([In] agm.invocation_state* self)
+    internal static unsafe void DisposeInvocationState26([In] SignalState7.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState27([In] agl.invocation_state* self)
+    internal static unsafe void DisposeInvocationState27([In] SignalState6.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState28([In] agk.invocation_state* self)
+    internal static unsafe void DisposeInvocationState28([In] SignalState5.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState29([In] agj.invocation_state* self)
+    internal static unsafe void DisposeInvocationState29([In] SignalState4.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState30([In] agi.invocation_state* self)
+    internal static unsafe void DisposeInvocationState30([In] SignalState3.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState31([In] agh.invocation_state* self)
+    internal static unsafe void DisposeInvocationState31([In] SignalState2.invocation_state* self)
     {
     }
 
-    internal static unsafe void DisposeInvocationState32([In] agg.invocation_state* self)
+    internal static unsafe void DisposeInvocationState32([In] SignalState1.invocation_state* self)
     {
     }
 
-    internal static unsafe void FreeSignalState1([In] agg* x)
+    internal static unsafe void FreeSignalState1([In] SignalState1* x)
     {
         if (x != null)
         {
@@ -756,7 +756,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState2([In] agh* x)
+    internal static unsafe void FreeSignalState2([In] SignalState2* x)
     {
         if (x != null)
         {
@@ -765,7 +765,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState3([In] agi* x)
+    internal static unsafe void FreeSignalState3([In] SignalState3* x)
     {
         if (x != null)
         {
@@ -774,7 +774,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState4([In] agj* x)
+    internal static unsafe void FreeSignalState4([In] SignalState4* x)
     {
         if (x != null)
         {
@@ -783,7 +783,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState5([In] agk* x)
+    internal static unsafe void FreeSignalState5([In] SignalState5* x)
     {
         if (x != null)
         {
@@ -792,7 +792,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState6([In] agl* x)
+    internal static unsafe void FreeSignalState6([In] SignalState6* x)
     {
         if (x != null)
         {
@@ -801,7 +801,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState7([In] agm* x)
+    internal static unsafe void FreeSignalState7([In] SignalState7* x)
     {
         if (x != null)
         {
@@ -810,7 +810,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState8([In] agn* x)
+    internal static unsafe void FreeSignalState8([In] SignalState8* x)
     {
         if (x != null)
         {
@@ -819,7 +819,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState9([In] ago* x)
+    internal static unsafe void FreeSignalState9([In] SignalState9* x)
     {
         if (x != null)
         {
@@ -828,7 +828,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState10([In] agp* x)
+    internal static unsafe void FreeSignalState10([In] SignalState10* x)
     {
         if (x != null)
         {
@@ -837,7 +837,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState11([In] agq* x)
+    internal static unsafe void FreeSignalState11([In] SignalState11* x)
     {
         if (x != null)
         {
@@ -846,7 +846,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState12([In] agr* x)
+    internal static unsafe void FreeSignalState12([In] SignalState12* x)
     {
         if (x != null)
         {
@@ -855,7 +855,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState13([In] ags* x)
+    internal static unsafe void FreeSignalState13([In] SignalState13* x)
     {
         if (x != null)
         {
@@ -864,7 +864,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState14([In] agt* x)
+    internal static unsafe void FreeSignalState14([In] SignalState14* x)
     {
         if (x != null)
         {
@@ -873,7 +873,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState15([In] agu* x)
+    internal static unsafe void FreeSignalState15([In] SignalState15* x)
     {
         if (x != null)
         {
@@ -882,7 +882,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState16([In] agv* x)
+    internal static unsafe void FreeSignalState16([In] SignalState16* x)
     {
         if (x != null)
         {
@@ -891,7 +891,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState17([In] agw* x)
+    internal static unsafe void FreeSignalState17([In] SignalState17* x)
     {
         if (x != null)
         {
@@ -900,7 +900,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState18([In] agx* x)
+    internal static unsafe void FreeSignalState18([In] SignalState18* x)
     {
         if (x != null)
         {
@@ -909,7 +909,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState19([In] agy* x)
+    internal static unsafe void FreeSignalState19([In] SignalState19* x)
     {
         if (x != null)
         {
@@ -918,7 +918,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState20([In] agz* x)
+    internal static unsafe void FreeSignalState20([In] SignalState20* x)
     {
         if (x != null)
         {
@@ -927,7 +927,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState21([In] aha* x)
+    internal static unsafe void FreeSignalState21([In] SignalState21* x)
     {
         if (x != null)
         {
@@ -936,7 +936,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState22([In] ahb* x)
+    internal static unsafe void FreeSignalState22([In] SignalState22* x)
     {
         if (x != null)
         {
@@ -945,7 +945,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState23([In] ahc* x)
+    internal static unsafe void FreeSignalState23([In] SignalState23* x)
     {
         if (x != null)
         {
@@ -954,7 +954,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState24([In] ahd* x)
+    internal static unsafe void FreeSignalState24([In] SignalState24* x)
     {
         if (x != null)
         {
@@ -963,7 +963,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState25([In] ahe* x)
+    internal static unsafe void FreeSignalState25([In] SignalState25* x)
     {
         if (x != null)
         {
@@ -972,7 +972,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState26([In] ahf* x)
+    internal static unsafe void FreeSignalState26([In] SignalState26* x)
     {
         if (x != null)
         {
@@ -981,7 +981,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState27([In] ahg* x)
+    internal static unsafe void FreeSignalState27([In] SignalState27* x)
     {
         if (x != null)
         {
@@ -990,7 +990,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState28([In] ahh* x)
+    internal static unsafe void FreeSignalState28([In] SignalState28* x)
     {
         if (x != null)
         {
@@ -999,7 +999,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState29([In] ahi* x)
+    internal static unsafe void FreeSignalState29([In] SignalState29* x)
     {
         if (x != null)
         {
@@ -1008,7 +1008,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState30([In] ahj* x)
+    internal static unsafe void FreeSignalState30([In] SignalState30* x)
     {
         if (x != null)
         {
@@ -1017,7 +1017,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState31([In] ahk* x)
+    internal static unsafe void FreeSignalState31([In] SignalState31* x)
     {
         if (x != null)
         {
@@ -1026,7 +1026,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FreeSignalState32([In] ahn* x)
+    internal static unsafe void FreeSignalState32([In] SignalState32* x)
     {
         if (x != null)
         {
@@ -1048,7 +1048,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void ReleaseSignalRef1([In] ake* x)
+    internal static unsafe void ReleaseSignalRef1([In] SignalRef1* x)
     {
         if (x != null)
         {
@@ -1061,7 +1061,7 @@ internal partial class Module1
         delete(x, 1uL);
     }
 
-    internal static unsafe void ReleaseSignalRef2([In] akc* x)
+    internal static unsafe void ReleaseSignalRef2([In] SignalRef2* x)
     {
         if (x != null)
         {
@@ -1069,7 +1069,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef3([In] aka* x)
+    internal static unsafe void ReleaseSignalRef3([In] SignalRef3* x)
     {
         if (x != null)
         {
@@ -1077,7 +1077,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef4([In] ajy* x)
+    internal static unsafe void ReleaseSignalRef4([In] SignalRef4* x)
     {
         if (x != null)
         {
@@ -1085,7 +1085,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef5([In] ajw* x)
+    internal static unsafe void ReleaseSignalRef5([In] SignalRef5* x)
     {
         if (x != null)
         {
@@ -1093,7 +1093,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef6([In] aju* x)
+    internal static unsafe void ReleaseSignalRef6([In] SignalRef6* x)
     {
         if (x != null)
         {
@@ -1101,7 +1101,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef7([In] ajs* x)
+    internal static unsafe void ReleaseSignalRef7([In] SignalRef7* x)
     {
         if (x != null)
         {
@@ -1109,7 +1109,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef8([In] ajq* x)
+    internal static unsafe void ReleaseSignalRef8([In] SignalRef8* x)
     {
         if (x != null)
         {
@@ -1117,7 +1117,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef9([In] ajo* x)
+    internal static unsafe void ReleaseSignalRef9([In] SignalRef9* x)
     {
         if (x != null)
         {
@@ -1125,7 +1125,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef10([In] ajm* x)
+    internal static unsafe void ReleaseSignalRef10([In] SignalRef10* x)
     {
         if (x != null)
         {
@@ -1133,7 +1133,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef11([In] ajk* x)
+    internal static unsafe void ReleaseSignalRef11([In] SignalRef11* x)
     {
         if (x != null)
         {
@@ -1141,7 +1141,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef12([In] aji* x)
+    internal static unsafe void ReleaseSignalRef12([In] SignalRef12* x)
     {
         if (x != null)
         {
@@ -1149,7 +1149,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef13([In] ajg* x)
+    internal static unsafe void ReleaseSignalRef13([In] SignalRef13* x)
     {
         if (x != null)
         {
@@ -1157,7 +1157,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef14([In] aje* x)
+    internal static unsafe void ReleaseSignalRef14([In] SignalRef14* x)
     {
         if (x != null)
         {
@@ -1165,7 +1165,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef15([In] ajb* x)
+    internal static unsafe void ReleaseSignalRef15([In] SignalRef15* x)
     {
         if (x != null)
         {
@@ -1173,7 +1173,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef16([In] aja* x)
+    internal static unsafe void ReleaseSignalRef16([In] SignalRef16* x)
     {
         if (x != null)
         {
@@ -1181,7 +1181,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef17([In] aiy* x)
+    internal static unsafe void ReleaseSignalRef17([In] SignalRef17* x)
     {
         if (x != null)
         {
@@ -1189,7 +1189,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef18([In] aiw* x)
+    internal static unsafe void ReleaseSignalRef18([In] SignalRef18* x)
     {
         if (x != null)
         {
@@ -1197,7 +1197,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef19([In] aiu* x)
+    internal static unsafe void ReleaseSignalRef19([In] SignalRef19* x)
     {
         if (x != null)
         {
@@ -1205,7 +1205,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef20([In] ais* x)
+    internal static unsafe void ReleaseSignalRef20([In] SignalRef20* x)
     {
         if (x != null)
         {
@@ -1213,7 +1213,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef21([In] aiq* x)
+    internal static unsafe void ReleaseSignalRef21([In] SignalRef21* x)
     {
         if (x != null)
         {
@@ -1221,7 +1221,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef22([In] aio* x)
+    internal static unsafe void ReleaseSignalRef22([In] SignalRef22* x)
     {
         if (x != null)
         {
@@ -1229,7 +1229,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef23([In] aim* x)
+    internal static unsafe void ReleaseSignalRef23([In] SignalRef23* x)
     {
         if (x != null)
         {
@@ -1237,7 +1237,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef24([In] aik* x)
+    internal static unsafe void ReleaseSignalRef24([In] SignalRef24* x)
     {
         if (x != null)
         {
@@ -1245,7 +1245,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef25([In] aii* x)
+    internal static unsafe void ReleaseSignalRef25([In] SignalRef25* x)
     {
         if (x != null)
         {
@@ -1253,7 +1253,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef26([In] aig* x)
+    internal static unsafe void ReleaseSignalRef26([In] SignalRef26* x)
     {
         if (x != null)
         {
@@ -1261,7 +1261,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef27([In] aie* x)
+    internal static unsafe void ReleaseSignalRef27([In] SignalRef27* x)
     {
         if (x != null)
         {
@@ -1269,7 +1269,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef28([In] aic* x)
+    internal static unsafe void ReleaseSignalRef28([In] SignalRef28* x)
     {
         if (x != null)
         {
@@ -1277,7 +1277,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef29([In] aia* x)
+    internal static unsafe void ReleaseSignalRef29([In] SignalRef29* x)
     {
         if (x != null)
         {
@@ -1285,7 +1285,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef30([In] ahy* x)
+    internal static unsafe void ReleaseSignalRef30([In] SignalRef30* x)
     {
         if (x != null)
         {
@@ -1293,7 +1293,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef31([In] ahw* x)
+    internal static unsafe void ReleaseSignalRef31([In] SignalRef31* x)
     {
         if (x != null)
         {
@@ -1301,7 +1301,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ReleaseSignalRef32([In] ahr* x)
+    internal static unsafe void ReleaseSignalRef32([In] SignalRef32* x)
     {
         if (x != null)
         {

@@ -70,7 +70,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe SydaLia.Net.Edx.ISpectrometer GetSpectrometer(Block8B* a)
+    internal static unsafe SydaLia.Net.Edx.ISpectrometer GetSpectrometer(SpectrometerHandleSlot* a)
     {
         IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
         GCHandle typedHandle2 = (GCHandle)typedHandle;
@@ -79,7 +79,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void FreeSpectrometerHandle(Block8B* a)
+    internal static unsafe void FreeSpectrometerHandle(SpectrometerHandleSlot* a)
     {
         IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
         GCHandle typedHandle2 = (GCHandle)typedHandle;
@@ -132,7 +132,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe SydaLia.EdsEvent* AllocateEdsEvents(std.auf* a, ulong _Count)
+    internal static unsafe SydaLia.EdsEvent* AllocateEdsEvents(std.EdsEventAllocator* a, ulong _Count)
     {
         if (_Count > 3074457345618258602L)
         {
@@ -227,13 +227,13 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void VisitCfkBinder(boost.Bind.BindBlock16_10* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void VisitCfkBinder(boost.Bind.AcquisitionBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
     internal static unsafe void InvokeAcquisitionBinder(function_buffer* function_obj_ptr, SydaLia.Acquisition* a0)
     {
-        qvi((boost.Bind.BindBlock16_10*)(void*)function_obj_ptr, a0);
+        qvi((boost.Bind.AcquisitionBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void DestroyCfjBinderBuffer(function_buffer* function_obj_ptr)
@@ -255,7 +255,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe SydaLia.Net.LogFilter GetLogFilter(Block8I* a)
+    internal static unsafe SydaLia.Net.LogFilter GetLogFilter(LogFilterHandleSlot* a)
     {
         IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
         GCHandle typedHandle2 = (GCHandle)typedHandle;
@@ -263,7 +263,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe SydaLia.Net.LogFilter GetLogFilterCopy(Block8I* a)
+    internal static unsafe SydaLia.Net.LogFilter GetLogFilterCopy(LogFilterHandleSlot* a)
     {
         IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
         GCHandle typedHandle2 = (GCHandle)typedHandle;
@@ -272,7 +272,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe void FreeLogFilterHandle(Block8I* a)
+    internal static unsafe void FreeLogFilterHandle(LogFilterHandleSlot* a)
     {
         IntPtr typedHandle = new IntPtr(*(long*)(void*)a);
         GCHandle typedHandle2 = (GCHandle)typedHandle;
@@ -285,7 +285,7 @@ internal partial class Module1
         qvz(a);
     }
 
-    internal static unsafe SydaLia.Net.Adapters.LogFilterAdapter* AllocateLogFilterAdapters(std.cgd* a, ulong _Count)
+    internal static unsafe SydaLia.Net.Adapters.LogFilterAdapter* AllocateLogFilterAdapters(std.LogFilterAdapterAllocator* a, ulong _Count)
     {
         if (_Count > 1152921504606846975L)
         {
@@ -309,7 +309,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe Block8I* AssignLogFilterHandle(Block8I* a, Block8I* r)
+    internal static unsafe LogFilterHandleSlot* AssignLogFilterHandle(LogFilterHandleSlot* a, LogFilterHandleSlot* r)
     {
         IntPtr typedHandle = new IntPtr(*(long*)(void*)r);
         IntPtr value = (IntPtr)GCHandle.Alloc(((GCHandle)typedHandle).Target);
@@ -317,7 +317,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void InvokeCfxBinder(function_buffer* function_obj_ptr, int a0, std.bj* a1, std.bj* a2)
+    internal static unsafe void InvokeCfxBinder(function_buffer* function_obj_ptr, int a0, std.StdString* a1, std.StdString* a2)
     {
         qvp((SydaLia.Net.ai.__l2.LogFilterBinder*)(void*)function_obj_ptr, a0, a1, a2);
     }
@@ -693,7 +693,7 @@ internal partial class Module1
         rew(a);
     }
 
-    internal static unsafe void DisposeScanLines(SydaLia.Scanning.ScanLine* _First, SydaLia.Scanning.ScanLine* _Last, std.cii* _Al)
+    internal static unsafe void DisposeScanLines(SydaLia.Scanning.ScanLine* _First, SydaLia.Scanning.ScanLine* _Last, std.ScanLineAllocator* _Al)
     {
     }
 
@@ -713,7 +713,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe SydaLia.Scanning.ScanLine* AllocateScanLines(std.cii* a, ulong _Count)
+    internal static unsafe SydaLia.Scanning.ScanLine* AllocateScanLines(std.ScanLineAllocator* a, ulong _Count)
     {
         if (_Count > 461168601842738790L)
         {
@@ -764,11 +764,11 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void VisitCgxBinder(boost.Bind.Buffer16Slot02* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void VisitCgxBinder(boost.Bind.StageModeAndPositionBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitCgyBinder(boost.Bind.Buffer16Slot03* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void VisitCgyBinder(boost.Bind.StageStrokeBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
@@ -776,7 +776,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void VisitChaBinder(boost.Bind.Buffer16Slot01* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void VisitChaBinder(boost.Bind.ScanOptionsBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
@@ -784,7 +784,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void VisitChcBinder(boost.Bind.BindBlock16_18* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void VisitChcBinder(boost.Bind.ScanSettingsBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
@@ -800,11 +800,11 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void VisitChgBinder(boost.Bind.BindBlock16_19* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void VisitChgBinder(boost.Bind.SemViewingModeBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChhBinder(boost.Bind.BindBlock16_12* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void VisitChhBinder(boost.Bind.DetectorMixFactorsBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
@@ -832,11 +832,11 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void VisitChoBinder(boost.Bind.BindBlock16_15* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void VisitChoBinder(boost.Bind.MultiStageActualsBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChpBinder(boost.Bind.Buffer16Slot23* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void VisitChpBinder(boost.Bind.MultiStageCapabilitiesBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
@@ -860,32 +860,32 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void VisitChvBinder(boost.Bind.BindBlock16_20* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void VisitChvBinder(boost.Bind.SemViewingModeExBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChwBinder(boost.Bind.Buffer16Slot04* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void VisitChwBinder(boost.Bind.StemSegmentSelectionBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
     internal static unsafe void InvokeStemSegmentSelection(function_buffer* function_obj_ptr, SydaLia.StemSegmentSelection* a0)
     {
-        rvq((boost.Bind.Buffer16Slot04*)(void*)function_obj_ptr, a0);
+        rvq((boost.Bind.StemSegmentSelectionBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeSemViewingModeEx(function_buffer* function_obj_ptr, SemViewingModeEx* a0)
     {
-        rvr((boost.Bind.BindBlock16_20*)(void*)function_obj_ptr, a0);
+        rvr((boost.Bind.SemViewingModeExBinder*)(void*)function_obj_ptr, a0);
     }
 
-    internal static unsafe void InvokeAdhBinder(function_buffer* function_obj_ptr, std.Block24Item16* a0)
+    internal static unsafe void InvokeAdhBinder(function_buffer* function_obj_ptr, std.MultiStageAxisCapabilityVector* a0)
     {
-        rvw((boost.Bind.Buffer16Slot23*)(void*)function_obj_ptr, a0);
+        rvw((boost.Bind.MultiStageCapabilitiesBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeMultiStageActuals(function_buffer* function_obj_ptr, MultiStageActuals* a0)
     {
-        rvx((boost.Bind.BindBlock16_15*)(void*)function_obj_ptr, a0);
+        rvx((boost.Bind.MultiStageActualsBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void DestroyChkBinderBuffer(function_buffer* function_obj_ptr)
@@ -895,12 +895,12 @@ internal partial class Module1
 
     internal static unsafe void InvokeDetectorMixFactors(function_buffer* function_obj_ptr, DetectorMixFactors* a0)
     {
-        rwd((boost.Bind.BindBlock16_12*)(void*)function_obj_ptr, a0);
+        rwd((boost.Bind.DetectorMixFactorsBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeSemViewingMode(function_buffer* function_obj_ptr, SemViewingMode* a0)
     {
-        rwe((boost.Bind.BindBlock16_19*)(void*)function_obj_ptr, a0);
+        rwe((boost.Bind.SemViewingModeBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeSpectralSettingsChd(function_buffer* function_obj_ptr, SpectralSettings* a0)
@@ -910,22 +910,22 @@ internal partial class Module1
 
     internal static unsafe void InvokeScanSettingsChc(function_buffer* function_obj_ptr, ScanSettings* a0)
     {
-        rwi((boost.Bind.BindBlock16_18*)(void*)function_obj_ptr, a0);
+        rwi((boost.Bind.ScanSettingsBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeScanOptionsCha(function_buffer* function_obj_ptr, ScanOptions* a0)
     {
-        rwk((boost.Bind.Buffer16Slot01*)(void*)function_obj_ptr, a0);
+        rwk((boost.Bind.ScanOptionsBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeStageStroke(function_buffer* function_obj_ptr, SydaLia.StageStroke* a0)
     {
-        rwm((boost.Bind.Buffer16Slot03*)(void*)function_obj_ptr, a0);
+        rwm((boost.Bind.StageStrokeBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeStageModeAndPosition(function_buffer* function_obj_ptr, SydaLia.StageModeAndPosition* a0)
     {
-        rwn((boost.Bind.Buffer16Slot02*)(void*)function_obj_ptr, a0);
+        rwn((boost.Bind.StageModeAndPositionBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeSpectralSettingsCgv(function_buffer* function_obj_ptr, SpectralSettings* a0)
@@ -950,12 +950,12 @@ internal partial class Module1
 
     internal static unsafe void ReleaseCjxBuffer(std.cjx* a)
     {
-        rxy((std.Block16Layout75*)(void*)a, (std.ckg*)(void*)a);
+        rxy((std.Block16Layout75*)(void*)a, (std.OpaqueBlock64Allocator*)(void*)a);
     }
 
     internal static unsafe void ReleaseCjyBuffer(std.cjy* a)
     {
-        rxx((std.Block16Layout76*)(void*)a, (std.ckd*)(void*)a);
+        rxx((std.Block16Layout76*)(void*)a, (std.OpaqueBlock40Allocator*)(void*)a);
     }
 
     internal static unsafe void ReleaseCkbBuffer(std.ckb* a)
@@ -965,19 +965,19 @@ internal partial class Module1
 
     internal static unsafe void CopyCjzPointer(std.cjz* a)
     {
-        *(long*)(void*)a = (long)ryc((std.ckd*)(void*)a);
+        *(long*)(void*)a = (long)ryc((std.OpaqueBlock40Allocator*)(void*)a);
     }
 
     internal static unsafe void CopyCkaPointer(std.cka* a)
     {
-        *(long*)(void*)a = (long)ryd((std.ckg*)(void*)a);
+        *(long*)(void*)a = (long)ryd((std.OpaqueBlock64Allocator*)(void*)a);
     }
 
-    internal static unsafe void DisposeElements(SydaLia.Spectroscopy.Element* _First, SydaLia.Spectroscopy.Element* _Last, std.ckh* _Al)
+    internal static unsafe void DisposeElements(SydaLia.Spectroscopy.Element* _First, SydaLia.Spectroscopy.Element* _Last, std.SpectroscopyElementAllocator* _Al)
     {
     }
 
-    internal static unsafe std.OpaqueBlock40_01* AllocateCksArray(std.ckd* a, ulong _Count)
+    internal static unsafe std.OpaqueBlock40_01* AllocateCksArray(std.OpaqueBlock40Allocator* a, ulong _Count)
     {
         if (_Count > 461168601842738790L)
         {
@@ -1000,7 +1000,7 @@ internal partial class Module1
         return (std.OpaqueBlock40_01*)ptr;
     }
 
-    internal static unsafe std.OpaqueBlock64_01* AllocateCktArray(std.ckg* a, ulong _Count)
+    internal static unsafe std.OpaqueBlock64_01* AllocateCktArray(std.OpaqueBlock64Allocator* a, ulong _Count)
     {
         if (_Count > 288230376151711743L)
         {
@@ -1078,7 +1078,7 @@ internal partial class Module1
         sai(a);
     }
 
-    internal static unsafe void DisposeIdentifiedElements(SydaLia.Spectroscopy.IdentifiedElement* _First, SydaLia.Spectroscopy.IdentifiedElement* _Last, std.clv* _Al)
+    internal static unsafe void DisposeIdentifiedElements(SydaLia.Spectroscopy.IdentifiedElement* _First, SydaLia.Spectroscopy.IdentifiedElement* _Last, std.IdentifiedElementAllocator* _Al)
     {
     }
 
@@ -1091,7 +1091,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe SydaLia.Spectroscopy.Element* AllocateElements(std.ckh* a, ulong _Count)
+    internal static unsafe SydaLia.Spectroscopy.Element* AllocateElements(std.SpectroscopyElementAllocator* a, ulong _Count)
     {
         if (_Count > 4611686018427387903L)
         {
@@ -1114,7 +1114,7 @@ internal partial class Module1
         return (SydaLia.Spectroscopy.Element*)ptr;
     }
 
-    internal static unsafe SydaLia.Spectroscopy.IdentifiedElement* AllocateIdentifiedElements(std.clv* a, ulong _Count)
+    internal static unsafe SydaLia.Spectroscopy.IdentifiedElement* AllocateIdentifiedElements(std.IdentifiedElementAllocator* a, ulong _Count)
     {
         if (_Count > 1152921504606846975L)
         {
@@ -1242,7 +1242,7 @@ internal partial class Module1
         ics = Math.Sqrt(Math.Log(2.0) * 2.0) * 2.0;
     }
 
-    internal static unsafe ChronoBlock8A* ConvertSecondsToMilliseconds(ChronoBlock8A* a, ChronoBlock8B* _Dur)
+    internal static unsafe Milliseconds* ConvertSecondsToMilliseconds(Milliseconds* a, Seconds* _Dur)
     {
         *(long*)(void*)a = (long)((*(double*)(void*)_Dur) * 1.0E+3);
         return a;

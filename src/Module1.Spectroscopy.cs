@@ -166,7 +166,7 @@ internal partial class Module1
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal unsafe static System.ValueType GetValueTypeFromHandle(Block8T* slot)
+	internal unsafe static System.ValueType GetValueTypeFromHandle(ValueTypeHandleSlot* slot)
 	{
 		System.IntPtr intPtr = new System.IntPtr(*(long*)slot);
 		System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
@@ -174,7 +174,7 @@ internal partial class Module1
 	}
 
 	[System.Diagnostics.DebuggerStepThrough, System.Security.SecurityCritical]
-	internal unsafe static void FreeValueTypeHandle(Block8T* slot)
+	internal unsafe static void FreeValueTypeHandle(ValueTypeHandleSlot* slot)
 	{
 		System.IntPtr intPtr = new System.IntPtr(*(long*)slot);
 		System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
@@ -241,23 +241,23 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static std.Block16Item08* AllocateCplArray(std.BlockAllocator01* allocator, ulong _Count)
+	internal unsafe static std.SharedEdxImage* AllocateCplArray(std.BlockAllocator01* allocator, ulong _Count)
 	{
 		if (_Count > 1152921504606846975uL)
 		{
 			Module1.ker();
 		}
 		ulong _Bytes = _Count * 16uL;
-		std.Block16Item08* result;
+		std.SharedEdxImage* result;
 		if (_Bytes >= 4096uL)
 		{
-			result = (std.Block16Item08*)Module1.kfw(_Bytes);
+			result = (std.SharedEdxImage*)Module1.kfw(_Bytes);
 		}
 		else
 		{
 			if (_Bytes != 0uL)
 			{
-				result = (std.Block16Item08*)Module1.@new(_Bytes);
+				result = (std.SharedEdxImage*)Module1.@new(_Bytes);
 			}
 			else
 			{
@@ -346,7 +346,7 @@ internal partial class Module1
 		Module1.ivr = System.Math.Sqrt(System.Math.Log(2.0) * 2.0) * 2.0;
 	}
 
-	internal unsafe static std.chrono.ChronoBlock8B* ConvertDurationToSeconds(std.chrono.ChronoBlock8B* self, std.chrono.ChronoBlock8C* _Dur)
+	internal unsafe static std.chrono.Seconds* ConvertDurationToSeconds(std.chrono.Seconds* self, std.chrono.HundredNanoseconds* _Dur)
 	{
 		*(double*)self = (double)(ulong)(*(long*)_Dur) / 1.0E+07;
 		return self;
@@ -525,7 +525,7 @@ internal partial class Module1
 	}
 
 	[System.Diagnostics.DebuggerStepThrough, System.Security.SecurityCritical]
-	internal unsafe static void FreeActionHandle(Block8N* slot)
+	internal unsafe static void FreeActionHandle(StatusCallbackHandleSlot* slot)
 	{
 		System.IntPtr intPtr = new System.IntPtr(*(long*)slot);
 		System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
@@ -534,7 +534,7 @@ internal partial class Module1
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal unsafe static System.Action<double, string> GetStatusCallbackFromHandle(Block8N* slot)
+	internal unsafe static System.Action<double, string> GetStatusCallbackFromHandle(StatusCallbackHandleSlot* slot)
 	{
 		System.IntPtr intPtr = new System.IntPtr(*(long*)slot);
 		System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
@@ -959,7 +959,7 @@ internal partial class Module1
 	}
 
 	[System.Diagnostics.DebuggerStepThrough, System.Security.SecurityCritical]
-	internal unsafe static void FreeMeasurementHandle(Block8O* slot)
+	internal unsafe static void FreeMeasurementHandle(MeasurementCallbackHandleSlot* slot)
 	{
 		System.IntPtr intPtr = new System.IntPtr(*(long*)slot);
 		System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
@@ -968,7 +968,7 @@ internal partial class Module1
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal unsafe static System.Action<double, int, int, int> GetMeasurementCallbackFromHandle(Block8O* slot)
+	internal unsafe static System.Action<double, int, int, int> GetMeasurementCallbackFromHandle(MeasurementCallbackHandleSlot* slot)
 	{
 		System.IntPtr intPtr = new System.IntPtr(*(long*)slot);
 		System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
@@ -1003,7 +1003,7 @@ internal partial class Module1
 
 	internal unsafe static void InvokeMeasurementCallback(SydaLia.Net.MeasurementCallbackHandle* self, double percentValue, int xValue, int widthValue, int heightValue)
 	{
-		System.Action<double, int, int, int> action = Module1.GetMeasurementCallbackFromHandle((Block8O*)self);
+		System.Action<double, int, int, int> action = Module1.GetMeasurementCallbackFromHandle((MeasurementCallbackHandleSlot*)self);
 		int height = Module1.tol(heightValue);
 		int width = Module1.tol(widthValue);
 		int x = Module1.tol(xValue);
@@ -1102,7 +1102,7 @@ internal partial class Module1
 	}
 
 	[System.Diagnostics.DebuggerStepThrough, System.Security.SecurityCritical]
-	internal unsafe static void FreePoreCallbackHandle(Block8M* slot)
+	internal unsafe static void FreePoreCallbackHandle(PoreCallbackHandleSlot* slot)
 	{
 		System.IntPtr intPtr = new System.IntPtr(*(long*)slot);
 		System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
@@ -1111,7 +1111,7 @@ internal partial class Module1
 	}
 
 	[System.Diagnostics.DebuggerStepThrough, System.Security.SecurityCritical]
-	internal unsafe static void FreeFiberCallbackHandle(Block8L* slot)
+	internal unsafe static void FreeFiberCallbackHandle(FiberCallbackHandleSlot* slot)
 	{
 		System.IntPtr intPtr = new System.IntPtr(*(long*)slot);
 		System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
@@ -1120,7 +1120,7 @@ internal partial class Module1
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal unsafe static System.Action<SydaLia.Net.PoreMeasurementData> GetPoreCallbackFromHandle(Block8M* slot)
+	internal unsafe static System.Action<SydaLia.Net.PoreMeasurementData> GetPoreCallbackFromHandle(PoreCallbackHandleSlot* slot)
 	{
 		System.IntPtr intPtr = new System.IntPtr(*(long*)slot);
 		System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
@@ -1128,7 +1128,7 @@ internal partial class Module1
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal unsafe static System.Action<SydaLia.Net.FiberMeasurementData> GetFiberCallbackFromHandle(Block8L* slot)
+	internal unsafe static System.Action<SydaLia.Net.FiberMeasurementData> GetFiberCallbackFromHandle(FiberCallbackHandleSlot* slot)
 	{
 		System.IntPtr intPtr = new System.IntPtr(*(long*)slot);
 		System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
@@ -1155,7 +1155,7 @@ internal partial class Module1
 	{
 		SydaLia.Net.FiberMeasurementData arg;
 		SydaLia.App.FiberMeasurementData fiberMeasurementData = *_Arg1;
-		System.Action<SydaLia.Net.FiberMeasurementData> action = Module1.GetFiberCallbackFromHandle((Block8L*)_Obj);
+		System.Action<SydaLia.Net.FiberMeasurementData> action = Module1.GetFiberCallbackFromHandle((FiberCallbackHandleSlot*)_Obj);
 		arg = Module1.kqc(fiberMeasurementData);
 		action.Invoke(arg);
 	}
@@ -1164,7 +1164,7 @@ internal partial class Module1
 	{
 		SydaLia.Net.PoreMeasurementData arg;
 		SydaLia.App.PoreMeasurementData poreMeasurementData = *_Arg1;
-		System.Action<SydaLia.Net.PoreMeasurementData> action = Module1.GetPoreCallbackFromHandle((Block8M*)_Obj);
+		System.Action<SydaLia.Net.PoreMeasurementData> action = Module1.GetPoreCallbackFromHandle((PoreCallbackHandleSlot*)_Obj);
 		arg = Module1.kqc(poreMeasurementData);
 		action.Invoke(arg);
 	}

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 [StructLayout(LayoutKind.Sequential, Size = 16)]
 [NativeCppClass]
-public struct Block16Item18
+public struct SharedRoughnessProject
 {
 }
 
@@ -198,13 +198,13 @@ internal struct Block56Layout15
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Block8A
+internal struct AnnotationHandleSlot
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Block8D
+internal struct PhenomInterfaceHandleSlot
 {
 }
 
@@ -216,7 +216,7 @@ internal struct Block8H
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Block8I
+internal struct LogFilterHandleSlot
 {
 }
 
@@ -372,7 +372,7 @@ internal struct Block8Item29
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Block8J
+internal struct EventReceiverHandleSlot
 {
 }
 
@@ -384,61 +384,61 @@ internal struct Block8K
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Block8L
+internal struct FiberCallbackHandleSlot
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Block8M
+internal struct PoreCallbackHandleSlot
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Block8N
+internal struct StatusCallbackHandleSlot
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Block8O
+internal struct MeasurementCallbackHandleSlot
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Block8P
+internal struct DoubleActionHandleSlot
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Block8Q
+internal struct BitmapHandleSlot
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Block8R
+internal struct BitmapDataHandleSlot
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Block8S
+internal struct StringHandleSlot
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Block8T
+internal struct ValueTypeHandleSlot
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct Block8U
+internal struct WriteableBitmapHandleSlot
 {
 }
 
@@ -732,13 +732,13 @@ internal struct _RTL_CRITICAL_SECTION
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct agf
+internal struct LoginEventAllocator
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agg
+internal struct SignalState1
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -749,7 +749,7 @@ internal struct agg
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agh
+internal struct SignalState2
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -760,7 +760,7 @@ internal struct agh
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agi
+internal struct SignalState3
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -771,7 +771,7 @@ internal struct agi
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agj
+internal struct SignalState4
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -782,7 +782,7 @@ internal struct agj
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agk
+internal struct SignalState5
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -793,7 +793,7 @@ internal struct agk
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agl
+internal struct SignalState6
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -804,7 +804,7 @@ internal struct agl
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agm
+internal struct SignalState7
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -815,7 +815,7 @@ internal struct agm
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agn
+internal struct SignalState8
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -826,7 +826,7 @@ internal struct agn
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct ago
+internal struct SignalState9
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -837,7 +837,7 @@ internal struct ago
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agp
+internal struct SignalState10
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -848,7 +848,7 @@ internal struct agp
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agq
+internal struct SignalState11
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -859,7 +859,7 @@ internal struct agq
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agr
+internal struct SignalState12
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -870,7 +870,7 @@ internal struct agr
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct ags
+internal struct SignalState13
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -881,7 +881,7 @@ internal struct ags
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agt
+internal struct SignalState14
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -892,7 +892,7 @@ internal struct agt
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agu
+internal struct SignalState15
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -903,7 +903,7 @@ internal struct agu
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agv
+internal struct SignalState16
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -914,7 +914,7 @@ internal struct agv
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agw
+internal struct SignalState17
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -925,7 +925,7 @@ internal struct agw
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agx
+internal struct SignalState18
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -936,7 +936,7 @@ internal struct agx
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agy
+internal struct SignalState19
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -947,7 +947,7 @@ internal struct agy
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct agz
+internal struct SignalState20
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -958,7 +958,7 @@ internal struct agz
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct aha
+internal struct SignalState21
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -969,7 +969,7 @@ internal struct aha
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct ahb
+internal struct SignalState22
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -980,7 +980,7 @@ internal struct ahb
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct ahc
+internal struct SignalState23
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -991,7 +991,7 @@ internal struct ahc
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct ahd
+internal struct SignalState24
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -1002,7 +1002,7 @@ internal struct ahd
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct ahe
+internal struct SignalState25
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -1013,7 +1013,7 @@ internal struct ahe
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct ahf
+internal struct SignalState26
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -1024,7 +1024,7 @@ internal struct ahf
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct ahg
+internal struct SignalState27
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -1035,7 +1035,7 @@ internal struct ahg
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct ahh
+internal struct SignalState28
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -1046,7 +1046,7 @@ internal struct ahh
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct ahi
+internal struct SignalState29
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -1057,7 +1057,7 @@ internal struct ahi
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct ahj
+internal struct SignalState30
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -1068,7 +1068,7 @@ internal struct ahj
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct ahk
+internal struct SignalState31
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -1079,7 +1079,7 @@ internal struct ahk
 
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
-internal struct ahn
+internal struct SignalState32
 {
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
@@ -1090,229 +1090,229 @@ internal struct ahn
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ahp
+internal struct Block24Allocator
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ahr
+internal struct SignalRef32
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ahw
+internal struct SignalRef31
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ahy
+internal struct SignalRef30
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aia
+internal struct SignalRef29
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aic
+internal struct SignalRef28
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aie
+internal struct SignalRef27
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aig
+internal struct SignalRef26
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aii
+internal struct SignalRef25
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aik
+internal struct SignalRef24
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aim
+internal struct SignalRef23
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aio
+internal struct SignalRef22
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aiq
+internal struct SignalRef21
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ais
+internal struct SignalRef20
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aiu
+internal struct SignalRef19
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aiw
+internal struct SignalRef18
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aiy
+internal struct SignalRef17
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aja
+internal struct SignalRef16
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ajb
+internal struct SignalRef15
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aje
+internal struct SignalRef14
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ajg
+internal struct SignalRef13
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aji
+internal struct SignalRef12
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ajk
+internal struct SignalRef11
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ajm
+internal struct SignalRef10
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ajo
+internal struct SignalRef9
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ajq
+internal struct SignalRef8
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ajs
+internal struct SignalRef7
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aju
+internal struct SignalRef6
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ajw
+internal struct SignalRef5
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ajy
+internal struct SignalRef4
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aka
+internal struct SignalRef3
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct akc
+internal struct SignalRef2
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ake
+internal struct SignalRef1
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct aoz
+internal struct VacuumChargeReductionAllocator
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct apa
+internal struct SampleHolderCapabilityAllocator
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct apb
+internal struct MultiStageAxisCapabilityAllocator
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct ars
+internal struct Block16Allocator
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 [NativeCppClass]
-internal struct awr
+internal struct Block56Allocator
 {
 }
 

@@ -216,12 +216,12 @@ internal partial class Module1
     }
 
     // ~vector<shared_ptr<Measurement>>: releases each measurement, then frees the buffer
-    internal static unsafe void low(std.NativeSequenceC* measurements)
+    internal static unsafe void low(std.MeasurementVector* measurements)
     {
-        for (std.Block16Item17* it = measurements->First; it < measurements->Last; it++)
+        for (std.SharedMeasurement* it = measurements->First; it < measurements->Last; it++)
         {
             SydaLia.RoughnessReconstruction.Measurement* measurement = (SydaLia.RoughnessReconstruction.Measurement*)ReleaseShared(it);
-            DestroyMeasurementBlock((std.Block8Item41*)&measurement);
+            DestroyMeasurementBlock((std.MeasurementHolder*)&measurement);
         }
         delete(measurements->First, (ulong)((byte*)measurements->End - (byte*)measurements->First));
         measurements->First = measurements->Last = measurements->End = null;
@@ -240,13 +240,13 @@ internal partial class Module1
     }
 
     // the log sink: the binder holds a gcroot to the LogMessageHandler
-    internal static unsafe void qvp(SydaLia.Net.ai.__l2.LogFilterBinder* binder, int level, std.bj* context, std.bj* message)
+    internal static unsafe void qvp(SydaLia.Net.ai.__l2.LogFilterBinder* binder, int level, std.StdString* context, std.StdString* message)
     {
         LogMessageHandler handler = (LogMessageHandler)((GCHandle)new IntPtr(*(long*)binder)).Target;
         handler(level, ReadStdString(context), ReadStdString(message));
     }
 
-    internal static unsafe string ReadStdString(std.bj* text)
+    internal static unsafe string ReadStdString(std.StdString* text)
     {
         sbyte* chars = text->Capacity >= 16 ? *(sbyte**)text : text->Buffer;
         return new string(chars, 0, (int)text->Size, Encoding.UTF8);

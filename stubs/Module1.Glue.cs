@@ -341,259 +341,259 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void qeg(agg* p0)
+    internal static unsafe void qeg(SignalState1* p0)
     {
     }
 
-    internal static unsafe void qeh(agh* p0)
+    internal static unsafe void qeh(SignalState2* p0)
     {
     }
 
-    internal static unsafe void qei(agi* p0)
+    internal static unsafe void qei(SignalState3* p0)
     {
     }
 
-    internal static unsafe void qej(agj* p0)
+    internal static unsafe void qej(SignalState4* p0)
     {
     }
 
-    internal static unsafe void qek(agk* p0)
+    internal static unsafe void qek(SignalState5* p0)
     {
     }
 
-    internal static unsafe void qel(agl* p0)
+    internal static unsafe void qel(SignalState6* p0)
     {
     }
 
-    internal static unsafe void qem(agm* p0)
+    internal static unsafe void qem(SignalState7* p0)
     {
     }
 
-    internal static unsafe void qen(agn* p0)
+    internal static unsafe void qen(SignalState8* p0)
     {
     }
 
-    internal static unsafe void qeo(ago* p0)
+    internal static unsafe void qeo(SignalState9* p0)
     {
     }
 
-    internal static unsafe void qep(agp* p0)
+    internal static unsafe void qep(SignalState10* p0)
     {
     }
 
-    internal static unsafe void qeq(agq* p0)
+    internal static unsafe void qeq(SignalState11* p0)
     {
     }
 
-    internal static unsafe void qer(agr* p0)
+    internal static unsafe void qer(SignalState12* p0)
     {
     }
 
-    internal static unsafe void qes(ags* p0)
+    internal static unsafe void qes(SignalState13* p0)
     {
     }
 
-    internal static unsafe void qet(agt* p0)
+    internal static unsafe void qet(SignalState14* p0)
     {
     }
 
-    internal static unsafe void qeu(agu* p0)
+    internal static unsafe void qeu(SignalState15* p0)
     {
     }
 
-    internal static unsafe void qev(agv* p0)
+    internal static unsafe void qev(SignalState16* p0)
     {
     }
 
-    internal static unsafe void qew(agw* p0)
+    internal static unsafe void qew(SignalState17* p0)
     {
     }
 
-    internal static unsafe void qex(agx* p0)
+    internal static unsafe void qex(SignalState18* p0)
     {
     }
 
-    internal static unsafe void qey(agy* p0)
+    internal static unsafe void qey(SignalState19* p0)
     {
     }
 
-    internal static unsafe void qez(agz* p0)
+    internal static unsafe void qez(SignalState20* p0)
     {
     }
 
-    internal static unsafe void qfa(aha* p0)
+    internal static unsafe void qfa(SignalState21* p0)
     {
     }
 
-    internal static unsafe void qfb(ahb* p0)
+    internal static unsafe void qfb(SignalState22* p0)
     {
     }
 
-    internal static unsafe void qfc(ahc* p0)
+    internal static unsafe void qfc(SignalState23* p0)
     {
     }
 
-    internal static unsafe void qfd(ahd* p0)
+    internal static unsafe void qfd(SignalState24* p0)
     {
     }
 
-    internal static unsafe void qfe(ahe* p0)
+    internal static unsafe void qfe(SignalState25* p0)
     {
     }
 
-    internal static unsafe void qff(ahf* p0)
+    internal static unsafe void qff(SignalState26* p0)
     {
     }
 
-    internal static unsafe void qfg(ahg* p0)
+    internal static unsafe void qfg(SignalState27* p0)
     {
     }
 
-    internal static unsafe void qfh(ahh* p0)
+    internal static unsafe void qfh(SignalState28* p0)
     {
     }
 
-    internal static unsafe void qfi(ahi* p0)
+    internal static unsafe void qfi(SignalState29* p0)
     {
     }
 
-    internal static unsafe void qfj(ahj* p0)
+    internal static unsafe void qfj(SignalState30* p0)
     {
     }
 
-    internal static unsafe void qfk(ahk* p0)
+    internal static unsafe void qfk(SignalState31* p0)
     {
     }
 
-    internal static unsafe void qfl(ahn* p0)
+    internal static unsafe void qfl(SignalState32* p0)
     {
     }
 
-    internal static unsafe void qkp(ake* p0, uint p1)
+    internal static unsafe void qkp(SignalRef1* p0, uint p1)
     {
     }
 
-    internal static unsafe void qkq(akc* p0, uint p1)
+    internal static unsafe void qkq(SignalRef2* p0, uint p1)
     {
     }
 
-    internal static unsafe void qkr(aka* p0, uint p1)
+    internal static unsafe void qkr(SignalRef3* p0, uint p1)
     {
     }
 
-    internal static unsafe void qks(ajy* p0, uint p1)
+    internal static unsafe void qks(SignalRef4* p0, uint p1)
     {
     }
 
-    internal static unsafe void qkt(ajw* p0, uint p1)
+    internal static unsafe void qkt(SignalRef5* p0, uint p1)
     {
     }
 
-    internal static unsafe void qku(aju* p0, uint p1)
+    internal static unsafe void qku(SignalRef6* p0, uint p1)
     {
     }
 
-    internal static unsafe void qkv(ajs* p0, uint p1)
+    internal static unsafe void qkv(SignalRef7* p0, uint p1)
     {
     }
 
-    internal static unsafe void qkw(ajq* p0, uint p1)
+    internal static unsafe void qkw(SignalRef8* p0, uint p1)
     {
     }
 
-    internal static unsafe void qkx(ajo* p0, uint p1)
+    internal static unsafe void qkx(SignalRef9* p0, uint p1)
     {
     }
 
-    internal static unsafe void qky(ajm* p0, uint p1)
+    internal static unsafe void qky(SignalRef10* p0, uint p1)
     {
     }
 
-    internal static unsafe void qkz(ajk* p0, uint p1)
+    internal static unsafe void qkz(SignalRef11* p0, uint p1)
     {
     }
 
-    internal static unsafe void qla(aji* p0, uint p1)
+    internal static unsafe void qla(SignalRef12* p0, uint p1)
     {
     }
 
-    internal static unsafe void qlb(ajg* p0, uint p1)
+    internal static unsafe void qlb(SignalRef13* p0, uint p1)
     {
     }
 
-    internal static unsafe void qlc(aje* p0, uint p1)
+    internal static unsafe void qlc(SignalRef14* p0, uint p1)
     {
     }
 
-    internal static unsafe void qld(ajb* p0, uint p1)
+    internal static unsafe void qld(SignalRef15* p0, uint p1)
     {
     }
 
-    internal static unsafe void qle(aja* p0, uint p1)
+    internal static unsafe void qle(SignalRef16* p0, uint p1)
     {
     }
 
-    internal static unsafe void qlf(aiy* p0, uint p1)
+    internal static unsafe void qlf(SignalRef17* p0, uint p1)
     {
     }
 
-    internal static unsafe void qlg(aiw* p0, uint p1)
+    internal static unsafe void qlg(SignalRef18* p0, uint p1)
     {
     }
 
-    internal static unsafe void qlh(aiu* p0, uint p1)
+    internal static unsafe void qlh(SignalRef19* p0, uint p1)
     {
     }
 
-    internal static unsafe void qli(ais* p0, uint p1)
+    internal static unsafe void qli(SignalRef20* p0, uint p1)
     {
     }
 
-    internal static unsafe void qlj(aiq* p0, uint p1)
+    internal static unsafe void qlj(SignalRef21* p0, uint p1)
     {
     }
 
-    internal static unsafe void qlk(aio* p0, uint p1)
+    internal static unsafe void qlk(SignalRef22* p0, uint p1)
     {
     }
 
-    internal static unsafe void qll(aim* p0, uint p1)
+    internal static unsafe void qll(SignalRef23* p0, uint p1)
     {
     }
 
-    internal static unsafe void qlm(aik* p0, uint p1)
+    internal static unsafe void qlm(SignalRef24* p0, uint p1)
     {
     }
 
-    internal static unsafe void qln(aii* p0, uint p1)
+    internal static unsafe void qln(SignalRef25* p0, uint p1)
     {
     }
 
-    internal static unsafe void qlo(aig* p0, uint p1)
+    internal static unsafe void qlo(SignalRef26* p0, uint p1)
     {
     }
 
-    internal static unsafe void qlp(aie* p0, uint p1)
+    internal static unsafe void qlp(SignalRef27* p0, uint p1)
     {
     }
 
-    internal static unsafe void qlq(aic* p0, uint p1)
+    internal static unsafe void qlq(SignalRef28* p0, uint p1)
     {
     }
 
-    internal static unsafe void qlr(aia* p0, uint p1)
+    internal static unsafe void qlr(SignalRef29* p0, uint p1)
     {
     }
 
-    internal static unsafe void qls(ahy* p0, uint p1)
+    internal static unsafe void qls(SignalRef30* p0, uint p1)
     {
     }
 
-    internal static unsafe void qlt(ahw* p0, uint p1)
+    internal static unsafe void qlt(SignalRef31* p0, uint p1)
     {
     }
 
-    internal static unsafe void qlu(ahr* p0, uint p1)
+    internal static unsafe void qlu(SignalRef32* p0, uint p1)
     {
     }
 
@@ -605,7 +605,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void qvi(boost.Bind.BindBlock16_10* p0, SydaLia.Acquisition* p1)
+    internal static unsafe void qvi(boost.Bind.AcquisitionBinder* p0, SydaLia.Acquisition* p1)
     {
     }
 
@@ -745,11 +745,11 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void rwi(boost.Bind.BindBlock16_18* p0, SydaLia.ScanSettings* p1)
+    internal static unsafe void rwi(boost.Bind.ScanSettingsBinder* p0, SydaLia.ScanSettings* p1)
     {
     }
 
-    internal static unsafe void rwk(boost.Bind.Buffer16Slot01* p0, SydaLia.ScanOptions* p1)
+    internal static unsafe void rwk(boost.Bind.ScanOptionsBinder* p0, SydaLia.ScanOptions* p1)
     {
     }
 
@@ -773,11 +773,11 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void rxx(std.Block16Layout76* p0, std.ckd* p1)
+    internal static unsafe void rxx(std.Block16Layout76* p0, std.OpaqueBlock40Allocator* p1)
     {
     }
 
-    internal static unsafe void rxy(std.Block16Layout75* p0, std.ckg* p1)
+    internal static unsafe void rxy(std.Block16Layout75* p0, std.OpaqueBlock64Allocator* p1)
     {
     }
 

@@ -193,7 +193,7 @@ internal partial class Module1
     internal static unsafe void uss(SydaLia.Stitch.PyramidImage* pyramid, bool value) { pyramid->Interpolate = value; }
 
     // ~std::function<void(double)>: the stand-in holds a GCHandle to an Action<double> in its first 8 bytes
-    internal static unsafe void lro(std.NativeBlock64N34* function)
+    internal static unsafe void lro(std.DoubleFunction* function)
     {
         IntPtr value = new IntPtr(*(long*)function);
         if (value != IntPtr.Zero)
@@ -204,7 +204,7 @@ internal partial class Module1
     }
 
     // std::function<void(double)>::operator()
-    internal static unsafe void tns(std.NativeBlock64N34* function, double value)
+    internal static unsafe void tns(std.DoubleFunction* function, double value)
     {
         GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)function);
         ((Action<double>)gCHandle.Target).Invoke(value);
@@ -214,7 +214,7 @@ internal partial class Module1
 
     // std::list<ColorMapEntry> destructor and clear: the stand-in list never holds a node
     internal static unsafe void lil(std.Block16Layout73* list, void* allocator) { }
-    internal static unsafe void lig(std.ow* list) { }
+    internal static unsafe void lig(std.ColorMapList* list) { }
 
     // new SydaLia::MovieWriter(size, url, fps, quality): creates (truncates) the output file, kept in a GCHandle;
     // the library offers no way to add frames, so nothing more is written
@@ -259,7 +259,7 @@ internal partial class Module1
     internal static unsafe SydaLia.Annotation* CreateAnnotation(SydaLia.Net.Annotation annotation)
     {
         SydaLia.Annotation* native = (SydaLia.Annotation*)@new(8ul);
-        SetAnnotation(AllocAnnotationHandle((Block8A*)native), annotation);
+        SetAnnotation(AllocAnnotationHandle((AnnotationHandleSlot*)native), annotation);
         return native;
     }
 }

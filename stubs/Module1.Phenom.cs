@@ -186,7 +186,7 @@ internal partial class Module1
         self->First = self->Last = self->End = null;
     }
 
-    internal static unsafe ICollection<MultiStageAxisCapability> ToManaged(std.Block24Item16* value)
+    internal static unsafe ICollection<MultiStageAxisCapability> ToManaged(std.MultiStageAxisCapabilityVector* value)
     {
         List<MultiStageAxisCapability> capabilities = new List<MultiStageAxisCapability>();
         for (SydaLia.MultiStageAxisCapability* p = value->First; p != value->Last; p++)
@@ -196,9 +196,9 @@ internal partial class Module1
         return capabilities;
     }
 
-    internal static unsafe std.Block24Item16 ToNative(List<SydaLia.MultiStageAxisCapability> value)
+    internal static unsafe std.MultiStageAxisCapabilityVector ToNative(List<SydaLia.MultiStageAxisCapability> value)
     {
-        std.Block24Item16 vector;
+        std.MultiStageAxisCapabilityVector vector;
         vector.First = (SydaLia.MultiStageAxisCapability*)@new((ulong)(24 * value.Count));
         vector.Last = vector.End = vector.First + value.Count;
         for (int i = 0; i < value.Count; i++)
@@ -209,7 +209,7 @@ internal partial class Module1
     }
 
     // ~vector<MultiStageAxisCapability>()
-    internal static unsafe void mhw(std.Block24Item16* capabilities)
+    internal static unsafe void mhw(std.MultiStageAxisCapabilityVector* capabilities)
     {
         delete(capabilities->First, (ulong)((byte*)capabilities->End - (byte*)capabilities->First));
         capabilities->First = capabilities->Last = capabilities->End = null;
@@ -252,42 +252,42 @@ internal partial class Module1
     }
 
     // the bound thunks: call the handler of the Phenom whose gcroot the binder holds
-    internal static unsafe void rvq(boost.Bind.Buffer16Slot04* binder, SydaLia.StemSegmentSelection* value)
+    internal static unsafe void rvq(boost.Bind.StemSegmentSelectionBinder* binder, SydaLia.StemSegmentSelection* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnStemSegmentSelectionChanged(value);
     }
 
-    internal static unsafe void rvr(boost.Bind.BindBlock16_20* binder, SydaLia.SemViewingModeEx* value)
+    internal static unsafe void rvr(boost.Bind.SemViewingModeExBinder* binder, SydaLia.SemViewingModeEx* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnSemViewingModeExChanged(value);
     }
 
-    internal static unsafe void rvw(boost.Bind.Buffer16Slot23* binder, std.Block24Item16* value)
+    internal static unsafe void rvw(boost.Bind.MultiStageCapabilitiesBinder* binder, std.MultiStageAxisCapabilityVector* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnMultiStageCapabilitiesChanged(value);
     }
 
-    internal static unsafe void rvx(boost.Bind.BindBlock16_15* binder, SydaLia.MultiStageActuals* value)
+    internal static unsafe void rvx(boost.Bind.MultiStageActualsBinder* binder, SydaLia.MultiStageActuals* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnMultiStageActualsChanged(value);
     }
 
-    internal static unsafe void rwd(boost.Bind.BindBlock16_12* binder, SydaLia.DetectorMixFactors* value)
+    internal static unsafe void rwd(boost.Bind.DetectorMixFactorsBinder* binder, SydaLia.DetectorMixFactors* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnSemDetectorMixFactorsChanged(value);
     }
 
-    internal static unsafe void rwe(boost.Bind.BindBlock16_19* binder, SydaLia.SemViewingMode* value)
+    internal static unsafe void rwe(boost.Bind.SemViewingModeBinder* binder, SydaLia.SemViewingMode* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnSemViewingModeChanged(value);
     }
 
-    internal static unsafe void rwm(boost.Bind.Buffer16Slot03* binder, SydaLia.StageStroke* value)
+    internal static unsafe void rwm(boost.Bind.StageStrokeBinder* binder, SydaLia.StageStroke* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnStageStrokeChanged(value);
     }
 
-    internal static unsafe void rwn(boost.Bind.Buffer16Slot02* binder, SydaLia.StageModeAndPosition* value)
+    internal static unsafe void rwn(boost.Bind.StageModeAndPositionBinder* binder, SydaLia.StageModeAndPosition* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnStageModeAndPositionChanged(value);
     }

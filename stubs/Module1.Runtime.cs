@@ -63,12 +63,12 @@ internal partial class Module1
     }
 
     // the sentinel node of an empty container: the stand-in containers have none
-    internal static unsafe long ryc(std.ckd* self)
+    internal static unsafe long ryc(std.OpaqueBlock40Allocator* self)
     {
         return 0L;
     }
 
-    internal static unsafe long ryd(std.ckg* self)
+    internal static unsafe long ryd(std.OpaqueBlock64Allocator* self)
     {
         return 0L;
     }

@@ -29,7 +29,7 @@ namespace std
 	// std::string: a 16-byte inline buffer, or a pointer when the capacity exceeds it
 	[StructLayout(LayoutKind.Sequential, Size = 32)]
 	[NativeCppClass]
-	internal unsafe struct bj
+	internal unsafe struct StdString
 	{
 		public fixed sbyte Buffer[16];
 		public ulong Size;
@@ -39,11 +39,11 @@ namespace std
 	// std::vector<shared_ptr<RoughnessReconstruction::Measurement>>
 	[StructLayout(LayoutKind.Sequential, Size = 24)]
 	[NativeCppClass]
-	internal unsafe struct NativeSequenceC
+	internal unsafe struct MeasurementVector
 	{
-		public Block16Item17* First;
-		public Block16Item17* Last;
-		public Block16Item17* End;
+		public SharedMeasurement* First;
+		public SharedMeasurement* Last;
+		public SharedMeasurement* End;
 	}
 }
 

@@ -38,7 +38,7 @@ namespace std
 	// std::vector<SydaLia::MultiStageAxisCapability>
 	[StructLayout(LayoutKind.Sequential, Size = 24)]
 	[NativeCppClass]
-	internal unsafe struct Block24Item16
+	internal unsafe struct MultiStageAxisCapabilityVector
 	{
 		internal SydaLia.MultiStageAxisCapability* First;
 		internal SydaLia.MultiStageAxisCapability* Last;
@@ -376,7 +376,7 @@ namespace SydaLia
 		internal static void SetNavCamRotationCalibration(Phenom* self, double value) { Sim(self).NavCamRotation = value; }
 		internal static void MultiStageMoveTo(Phenom* self, MultiStageAxisPosition* positions, int count) { Sim(self).MultiStageMoveTo(positions, count); }
 		internal static MultiStageActuals MultiStageGetActuals(Phenom* self) { return Sim(self).Actuals; }
-		internal static std.Block24Item16 MultiStageGetCapabilities(Phenom* self) { return Module1.ToNative(Sim(self).Capabilities); }
+		internal static std.MultiStageAxisCapabilityVector MultiStageGetCapabilities(Phenom* self) { return Module1.ToNative(Sim(self).Capabilities); }
 		internal static void MultiStageSetSampleRadius(Phenom* self, double value) { Sim(self).SampleRadius = value; }
 		internal static double MultiStageGetSampleRadius(Phenom* self) { return Sim(self).SampleRadius; }
 		internal static double MultiStageGetSampleHeight(Phenom* self) { return Sim(self).SampleHeight; }

@@ -832,7 +832,7 @@ namespace SydaLia
 			}
 			if (Listening)
 			{
-				std.Block24Item16 capabilities = Module1.ToNative(Capabilities);
+				std.MultiStageAxisCapabilityVector capabilities = Module1.ToNative(Capabilities);
 				try
 				{
 					Module1.InvokeAdhBinder(Phenom.Slot(m_native), &capabilities);

@@ -38,7 +38,7 @@ namespace SydaLia
 
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
 	[NativeCppClass]
-	public struct Block16_01
+	public struct NativeColorMap
 	{
 	}
 
@@ -56,7 +56,7 @@ namespace SydaLia
 
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
-	internal struct Block8B
+	internal struct SpectrometerHandleSlot
 	{
 	}
 

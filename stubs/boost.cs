@@ -675,7 +675,7 @@ namespace boost
 
 		[StructLayout(LayoutKind.Sequential, Size = 16)]
 		[NativeCppClass]
-		internal struct BindBlock16_10
+		internal struct AcquisitionBinder
 		{
 		}
 
@@ -687,7 +687,7 @@ namespace boost
 
 		[StructLayout(LayoutKind.Sequential, Size = 16)]
 		[NativeCppClass]
-		internal struct BindBlock16_12
+		internal struct DetectorMixFactorsBinder
 		{
 		}
 
@@ -705,7 +705,7 @@ namespace boost
 
 		[StructLayout(LayoutKind.Sequential, Size = 16)]
 		[NativeCppClass]
-		internal struct BindBlock16_15
+		internal struct MultiStageActualsBinder
 		{
 		}
 
@@ -723,43 +723,43 @@ namespace boost
 
 		[StructLayout(LayoutKind.Sequential, Size = 16)]
 		[NativeCppClass]
-		internal struct BindBlock16_18
+		internal struct ScanSettingsBinder
 		{
 		}
 
 		[StructLayout(LayoutKind.Sequential, Size = 16)]
 		[NativeCppClass]
-		internal struct BindBlock16_19
+		internal struct SemViewingModeBinder
 		{
 		}
 
 		[StructLayout(LayoutKind.Sequential, Size = 16)]
 		[NativeCppClass]
-		internal struct BindBlock16_20
+		internal struct SemViewingModeExBinder
 		{
 		}
 
 		[StructLayout(LayoutKind.Sequential, Size = 16)]
 		[NativeCppClass]
-		internal struct Buffer16Slot01
+		internal struct ScanOptionsBinder
 		{
 		}
 
 		[StructLayout(LayoutKind.Sequential, Size = 16)]
 		[NativeCppClass]
-		internal struct Buffer16Slot02
+		internal struct StageModeAndPositionBinder
 		{
 		}
 
 		[StructLayout(LayoutKind.Sequential, Size = 16)]
 		[NativeCppClass]
-		internal struct Buffer16Slot03
+		internal struct StageStrokeBinder
 		{
 		}
 
 		[StructLayout(LayoutKind.Sequential, Size = 16)]
 		[NativeCppClass]
-		internal struct Buffer16Slot04
+		internal struct StemSegmentSelectionBinder
 		{
 		}
 
@@ -873,7 +873,7 @@ namespace boost
 
 		[StructLayout(LayoutKind.Sequential, Size = 16)]
 		[NativeCppClass]
-		internal struct Buffer16Slot23
+		internal struct MultiStageCapabilitiesBinder
 		{
 		}
 

@@ -26,31 +26,31 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
 	[NativeCppClass]
-	public struct Block16Item08
+	public struct SharedEdxImage
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
 	[NativeCppClass]
-	public struct Block16Item12
+	public struct SharedEdxProject
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
 	[NativeCppClass]
-	public struct Block16Item17
+	public struct SharedMeasurement
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
 	[NativeCppClass]
-	public struct Block16Item21
+	public struct SharedGridSpectrumView
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 16)]
 	[NativeCppClass]
-	public struct Block16Item23
+	public struct SharedLineSpectrumView
 	{
 	}
 
@@ -338,7 +338,7 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
-	internal struct Block8Item30
+	internal struct AcquisitionStateHolder
 	{
 	}
 
@@ -362,13 +362,13 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
-	internal struct Block8Item41
+	internal struct MeasurementHolder
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
-	internal struct Block8Item42
+	internal struct RoughnessProjectHolder
 	{
 	}
 
@@ -746,7 +746,7 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 64)]
 	[NativeCppClass]
-	internal struct NativeBlock64N34
+	internal struct DoubleFunction
 	{
 	}
 
@@ -1382,7 +1382,7 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct auf
+	internal struct EdsEventAllocator
 	{
 	}
 
@@ -1406,13 +1406,13 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct cgd
+	internal struct LogFilterAdapterAllocator
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct cii
+	internal struct ScanLineAllocator
 	{
 	}
 
@@ -1460,25 +1460,25 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct ckd
+	internal struct OpaqueBlock40Allocator
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct ckg
+	internal struct OpaqueBlock64Allocator
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct ckh
+	internal struct SpectroscopyElementAllocator
 	{
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct clv
+	internal struct IdentifiedElementAllocator
 	{
 	}
 
@@ -1496,13 +1496,7 @@ namespace std
 
 	[StructLayout(LayoutKind.Sequential, Size = 1)]
 	[NativeCppClass]
-	internal struct ow
-	{
-	}
-
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[NativeCppClass]
-	internal struct oy
+	internal struct ColorMapList
 	{
 	}
 
@@ -1530,19 +1524,19 @@ namespace std
 	{
 		[StructLayout(LayoutKind.Sequential, Size = 8)]
 		[NativeCppClass]
-		internal struct ChronoBlock8A
+		internal struct Milliseconds
 		{
 		}
 
 		[StructLayout(LayoutKind.Sequential, Size = 8)]
 		[NativeCppClass]
-		internal struct ChronoBlock8B
+		internal struct Seconds
 		{
 		}
 
 		[StructLayout(LayoutKind.Sequential, Size = 8)]
 		[NativeCppClass]
-		internal struct ChronoBlock8C
+		internal struct HundredNanoseconds
 		{
 		}
 

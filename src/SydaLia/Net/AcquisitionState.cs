@@ -1349,9 +1349,9 @@ namespace SydaLia.Net
 {
 	public unsafe class NativeColorMapHandle : IDisposable
 	{
-		private Block16_01* m_p;
+		private NativeColorMap* m_p;
 
-		public NativeColorMapHandle(Block16_01* p)
+		public NativeColorMapHandle(NativeColorMap* p)
 		{
 			m_p = p;
 		}
@@ -1361,22 +1361,22 @@ namespace SydaLia.Net
 			Dispose(false);
 		}
 
-		public static Block16_01* op_MemberSelection(NativeColorMapHandle sp)
+		public static NativeColorMap* op_MemberSelection(NativeColorMapHandle sp)
 		{
 			return sp.m_p;
 		}
 
-		public static Block16_01* op_PointerDereference(NativeColorMapHandle sp)
+		public static NativeColorMap* op_PointerDereference(NativeColorMapHandle sp)
 		{
 			return sp.m_p;
 		}
 
 		private void DeleteImpl()
 		{
-			Block16_01* p = m_p;
+			NativeColorMap* p = m_p;
 			if (p != null)
 			{
-				Module1.lil((std.Block16Layout73*)p, (std.oy*)p);
+				Module1.lil((std.Block16Layout73*)p, (std.NodeAllocator*)p);
 				Module1.delete((void*)p, 16ul);
 			}
 			m_p = null;
@@ -1400,7 +1400,7 @@ namespace SydaLia.Net
 
 		public unsafe void Clear()
 		{
-			Module1.lig((std.ow*)NativeColorMapHandle.op_MemberSelection(m_pImpl));
+			Module1.lig((std.ColorMapList*)NativeColorMapHandle.op_MemberSelection(m_pImpl));
 			GC.KeepAlive(this);
 		}
 

@@ -8,8 +8,8 @@ namespace SydaLia
     {
         public partial class ComHandle : IDisposable
         {
-            unsafe std.Block16Item08* m_p;
-            public unsafe ComHandle(std.Block16Item08* p)
+            unsafe std.SharedEdxImage* m_p;
+            public unsafe ComHandle(std.SharedEdxImage* p)
             {
                 m_p = p;
             }
@@ -18,7 +18,7 @@ namespace SydaLia
             {
                 this.__release();
             }
-            public static unsafe std.Block16Item08* op_PointerDereference(ComHandle sp)
+            public static unsafe std.SharedEdxImage* op_PointerDereference(ComHandle sp)
             {
                 return sp.m_p;
             }

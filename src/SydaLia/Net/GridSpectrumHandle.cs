@@ -8,7 +8,7 @@ namespace SydaLia
     {
         public partial class GridSpectrumHandle : IDisposable
         {
-            unsafe std.Block16Item21* m_p;
+            unsafe std.SharedGridSpectrumView* m_p;
             void
              __dtor()
             {
@@ -32,11 +32,11 @@ namespace SydaLia
                 GC.SuppressFinalize(this);
                 GC.KeepAlive(this);
             }
-            public unsafe GridSpectrumHandle(std.Block16Item21* p)
+            public unsafe GridSpectrumHandle(std.SharedGridSpectrumView* p)
             {
                 m_p = p;
             }
-            public static unsafe std.Block16Item21* op_PointerDereference(GridSpectrumHandle sp)
+            public static unsafe std.SharedGridSpectrumView* op_PointerDereference(GridSpectrumHandle sp)
             {
                 return sp.m_p;
             }

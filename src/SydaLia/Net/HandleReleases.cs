@@ -112,7 +112,7 @@ namespace SydaLia.Net
             if (m_p != null)
             {
                 global::SydaLia.RoughnessReconstruction.Measurement* measurement = (global::SydaLia.RoughnessReconstruction.Measurement*)Module1.ReleaseShared(m_p);
-                Module1.DestroyMeasurementBlock((std.Block8Item41*)&measurement);
+                Module1.DestroyMeasurementBlock((std.MeasurementHolder*)&measurement);
                 Module1.delete(m_p, 16UL);
             }
             m_p = null;
@@ -126,7 +126,7 @@ namespace SydaLia.Net
             if (m_p != null)
             {
                 global::SydaLia.RoughnessReconstruction.Project* project = (global::SydaLia.RoughnessReconstruction.Project*)Module1.ReleaseShared(m_p);
-                Module1.DestroyProjectBlock((std.Block8Item42*)&project);
+                Module1.DestroyProjectBlock((std.RoughnessProjectHolder*)&project);
                 Module1.delete(m_p, 16UL);
             }
             m_p = null;

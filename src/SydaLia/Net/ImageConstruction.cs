@@ -190,7 +190,7 @@ namespace SydaLia.Net
         {
             if (m_p != null)
             {
-                Module1.FreeAnnotationHandle((global::Block8A*)m_p);
+                Module1.FreeAnnotationHandle((AnnotationHandleSlot*)m_p);
                 Module1.delete(m_p, 8ul);
             }
             m_p = null;

@@ -148,9 +148,9 @@ namespace SydaLia.Net
 
     public partial class MeasurementHandle : IDisposable
     {
-        private unsafe Block16Item17* m_p;
+        private unsafe SharedMeasurement* m_p;
 
-        public unsafe MeasurementHandle(Block16Item17* p)
+        public unsafe MeasurementHandle(SharedMeasurement* p)
         {
             m_p = p;
         }
@@ -160,7 +160,7 @@ namespace SydaLia.Net
             Dispose(false);
         }
 
-        public static unsafe Block16Item17* op_PointerDereference(MeasurementHandle sp)
+        public static unsafe SharedMeasurement* op_PointerDereference(MeasurementHandle sp)
         {
             return sp.m_p;
         }
@@ -180,9 +180,9 @@ namespace SydaLia.Net
 
     public partial class ProjectHandle : IDisposable
     {
-        private unsafe Block16Item18* m_p;
+        private unsafe SharedRoughnessProject* m_p;
 
-        public unsafe ProjectHandle(Block16Item18* p)
+        public unsafe ProjectHandle(SharedRoughnessProject* p)
         {
             m_p = p;
         }
@@ -192,7 +192,7 @@ namespace SydaLia.Net
             Dispose(false);
         }
 
-        public static unsafe Block16Item18* op_PointerDereference(ProjectHandle sp)
+        public static unsafe SharedRoughnessProject* op_PointerDereference(ProjectHandle sp)
         {
             return sp.m_p;
         }

@@ -8,8 +8,8 @@ namespace SydaLia
     {
         public partial class NativeProjectHandle : IDisposable
         {
-            unsafe std.Block16Item12* m_p;
-            public unsafe NativeProjectHandle(std.Block16Item12* p)
+            unsafe std.SharedEdxProject* m_p;
+            public unsafe NativeProjectHandle(std.SharedEdxProject* p)
             {
                 m_p = p;
             }
@@ -18,7 +18,7 @@ namespace SydaLia
             {
                 this.__release();
             }
-            public static unsafe std.Block16Item12* op_PointerDereference(NativeProjectHandle sp)
+            public static unsafe std.SharedEdxProject* op_PointerDereference(NativeProjectHandle sp)
             {
                 return sp.m_p;
             }

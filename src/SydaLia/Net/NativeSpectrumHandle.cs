@@ -8,7 +8,7 @@ namespace SydaLia
     {
         public partial class NativeSpectrumHandle : IDisposable
         {
-            unsafe std.Block16Item23* m_p;
+            unsafe std.SharedLineSpectrumView* m_p;
             void
              __dtor()
             {
@@ -32,11 +32,11 @@ namespace SydaLia
                 GC.SuppressFinalize(this);
                 GC.KeepAlive(this);
             }
-            public unsafe NativeSpectrumHandle(std.Block16Item23* p)
+            public unsafe NativeSpectrumHandle(std.SharedLineSpectrumView* p)
             {
                 m_p = p;
             }
-            public static unsafe std.Block16Item23* op_PointerDereference(NativeSpectrumHandle sp)
+            public static unsafe std.SharedLineSpectrumView* op_PointerDereference(NativeSpectrumHandle sp)
             {
                 return sp.m_p;
             }

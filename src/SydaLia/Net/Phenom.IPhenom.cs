@@ -857,7 +857,7 @@ namespace SydaLia.Net
 
 		public virtual ICollection<MultiStageAxisCapability> MultiStageGetCapabilities()
 		{
-			std.Block24Item16 value = SydaLia.Phenom.MultiStageGetCapabilities(NativeHandle.op_MemberSelection(m_pPhenom));
+			std.MultiStageAxisCapabilityVector value = SydaLia.Phenom.MultiStageGetCapabilities(NativeHandle.op_MemberSelection(m_pPhenom));
 			try
 			{
 				ICollection<MultiStageAxisCapability> result = Module1.ToManaged(&value);

@@ -385,7 +385,7 @@ namespace SydaLia.Net
 			GC.KeepAlive(this);
 		}
 
-		internal unsafe void OnMultiStageCapabilitiesChanged(std.Block24Item16* value)
+		internal unsafe void OnMultiStageCapabilitiesChanged(std.MultiStageAxisCapabilityVector* value)
 		{
 			raise_MultiStageCapabilitiesChanged(Module1.ToManaged(value));
 			GC.KeepAlive(this);

@@ -155,7 +155,7 @@ namespace SydaLia.Net
             std.NativeBuffer* buffer = m_p;
             if (buffer != null)
             {
-                Module1.lro((std.NativeBlock64N34*)buffer);
+                Module1.lro((std.DoubleFunction*)buffer);
                 Module1.delete((void*)buffer, 64ul);
             }
 
@@ -189,7 +189,7 @@ namespace SydaLia.Net
         {
             std.NativeBuffer* function = DoubleFunctionHandle.op_PointerDereference(m_pAction);
             double converted = Module1.ssi(value);
-            Module1.tns((std.NativeBlock64N34*)function, converted);
+            Module1.tns((std.DoubleFunction*)function, converted);
             GC.KeepAlive(this);
         }
         public void ResetState()

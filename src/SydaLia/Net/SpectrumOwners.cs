@@ -45,7 +45,7 @@ namespace SydaLia.Net
 	/// </summary>
 	internal class PhenomWrapper : IDisposable
 	{
-		unsafe global::Block8D* m_p;
+		unsafe PhenomInterfaceHandleSlot* m_p;
 
 		public unsafe void Dispose()
 		{

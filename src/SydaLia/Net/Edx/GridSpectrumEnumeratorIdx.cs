@@ -9,7 +9,7 @@ namespace SydaLia
     {
         namespace Edx
         {
-            namespace al
+            namespace GridSpectrumEnumeration
             {
                 partial class EnumeratorIdx : IEnumerator<Int32>
                 {

@@ -10,7 +10,7 @@ namespace SydaLia.Net
 {
 	namespace Edx
 	{
-		namespace ak
+		namespace LineSpectrumEnumeration
 		{
 			#region using directives
 

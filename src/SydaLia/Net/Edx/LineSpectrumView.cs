@@ -10,7 +10,7 @@ namespace SydaLia.Net.Edx
 {
 	#region using directives
 
-	using SydaLia.Net.Edx.ak;
+	using SydaLia.Net.Edx.LineSpectrumEnumeration;
 	using GC = global::System.GC;
 	using MarshalAs = global::System.Runtime.InteropServices.MarshalAsAttribute;
 	using SEHException = global::System.Runtime.InteropServices.SEHException;

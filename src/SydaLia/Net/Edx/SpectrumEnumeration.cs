@@ -10,7 +10,7 @@ namespace SydaLia.Net.Edx
         /// </summary>
         public unsafe IEnumerator<int> GetEnumerator()
         {
-            IEnumerator<int> result = new al.EnumeratorIdx(*(EdsAcquisitionView**)GridSpectrumHandle.op_PointerDereference(m_pGridSpectrumView));
+            IEnumerator<int> result = new GridSpectrumEnumeration.EnumeratorIdx(*(EdsAcquisitionView**)GridSpectrumHandle.op_PointerDereference(m_pGridSpectrumView));
             GC.KeepAlive(this);
             return result;
         }
@@ -23,13 +23,13 @@ namespace SydaLia.Net.Edx
         /// </summary>
         public unsafe IEnumerator<int> GetEnumerator()
         {
-            IEnumerator<int> result = new ak.EnumeratorIdx(&(*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView))->View);
+            IEnumerator<int> result = new LineSpectrumEnumeration.EnumeratorIdx(&(*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView))->View);
             GC.KeepAlive(this);
             return result;
         }
     }
 
-    namespace ak
+    namespace LineSpectrumEnumeration
     {
         partial class EnumeratorIdx
         {
@@ -38,7 +38,7 @@ namespace SydaLia.Net.Edx
         }
     }
 
-    namespace al
+    namespace GridSpectrumEnumeration
     {
         partial class EnumeratorIdx
         {
