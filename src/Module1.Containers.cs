@@ -40,14 +40,14 @@ internal partial class Module1
     {
         if (_Count > 9223372036854775807UL)
         {
-            ker();
+            ThrowLengthError();
         }
 
         ulong _Bytes = _Count * 2;
         void* _Ptr;
         if (_Bytes >= 4096)
         {
-            _Ptr = kfw(_Bytes);
+            _Ptr = AllocateAligned(_Bytes);
         }
         else if (_Bytes != 0)
         {
@@ -104,7 +104,7 @@ internal partial class Module1
 
     internal static unsafe SydaLia.ProjectionMatrix* SetProjectionMatrix(SydaLia.ProjectionMatrix* self, ref SydaLia.Net.ProjectionMatrix t)
     {
-        kid(self, t.X0_Y0, t.X0_Y1, t.X0_Y2, t.X1_Y0, t.X1_Y1, t.X1_Y2, t.X2_Y0, t.X2_Y1, t.X2_Y2);
+        InitProjectionMatrix(self, t.X0_Y0, t.X0_Y1, t.X0_Y2, t.X1_Y0, t.X1_Y1, t.X1_Y2, t.X2_Y0, t.X2_Y1, t.X2_Y2);
         return self;
     }
 
@@ -121,7 +121,7 @@ internal partial class Module1
 
     internal static unsafe SydaLia.Transformation* SetTransformation(SydaLia.Transformation* self, ref SydaLia.Net.Transformation t)
     {
-        tso(self, t.A11, t.A12, t.A13, t.A21, t.A22, t.A23);
+        InitTransformation(self, t.A11, t.A12, t.A13, t.A21, t.A22, t.A23);
         return self;
     }
 
@@ -197,14 +197,14 @@ internal partial class Module1
         SydaLia.AcquisitionState* state = *(SydaLia.AcquisitionState**)self;
         if (state != null)
         {
-            kow(state);
+            Destroy(state);
             @delete(state, 936UL);
         }
     }
 
     internal static unsafe void Destroy(std.NativeContainerA* self)
     {
-        kpe((std.Block16Layout74*)self, (std.OpaqueBlockAllocator*)self);
+        ReleaseBlock((std.Block16Layout74*)self, (std.OpaqueBlockAllocator*)self);
     }
 
     internal static unsafe void Destroy(std.Block24Item12* self)
@@ -219,8 +219,8 @@ internal partial class Module1
 
     internal static unsafe SydaLia.Net.ImageRef ReadImageRef(SydaLia.ConstImageRef* image)
     {
-        IntPtr data = new IntPtr(tuk(image));
-        return new SydaLia.Net.ImageRefImpl(tuf(image), tug(image), kha(tuh(image)), tui(image), tuj(image), data);
+        IntPtr data = new IntPtr(ConstImageRefPtr(image));
+        return new SydaLia.Net.ImageRefImpl(ConstImageRefWidth(image), ConstImageRefHeight(image), ToManaged(ConstImageRefEncoding(image)), ConstImageRefStrideX(image), ConstImageRefStrideY(image), data);
     }
 
     internal static byte Identity(byte value)
@@ -256,14 +256,14 @@ internal partial class Module1
     {
         if (_Count > 1152921504606846975UL)
         {
-            ker();
+            ThrowLengthError();
         }
 
         ulong _Bytes = _Count * 16;
         void* _Ptr;
         if (_Bytes >= 4096)
         {
-            _Ptr = kfw(_Bytes);
+            _Ptr = AllocateAligned(_Bytes);
         }
         else if (_Bytes != 0)
         {
@@ -280,14 +280,14 @@ internal partial class Module1
     {
         if (_Count > 576460752303423487UL)
         {
-            ker();
+            ThrowLengthError();
         }
 
         ulong _Bytes = _Count * 32;
         void* _Ptr;
         if (_Bytes >= 4096)
         {
-            _Ptr = kfw(_Bytes);
+            _Ptr = AllocateAligned(_Bytes);
         }
         else if (_Bytes != 0)
         {
@@ -304,14 +304,14 @@ internal partial class Module1
     {
         if (_Count > 384307168202282325UL)
         {
-            ker();
+            ThrowLengthError();
         }
 
         ulong _Bytes = _Count * 48;
         void* _Ptr;
         if (_Bytes >= 4096)
         {
-            _Ptr = kfw(_Bytes);
+            _Ptr = AllocateAligned(_Bytes);
         }
         else if (_Bytes != 0)
         {
@@ -326,12 +326,12 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.Block16Layout02* self)
     {
-        ley((std.StdBlock16_34*)self);
+        Destroy((std.StdBlock16_34*)self);
     }
 
     internal static unsafe void Destroy(std.Block16Layout38* self)
     {
-        ley((std.StdBlock16_34*)self);
+        Destroy((std.StdBlock16_34*)self);
     }
 
     internal static unsafe void Destroy(SydaLia.LengthAnnotation* self)
@@ -411,14 +411,14 @@ internal partial class Module1
     {
         if (_Count > 1152921504606846975UL)
         {
-            ker();
+            ThrowLengthError();
         }
 
         ulong _Bytes = _Count * 16;
         void* _Ptr;
         if (_Bytes >= 4096)
         {
-            _Ptr = kfw(_Bytes);
+            _Ptr = AllocateAligned(_Bytes);
         }
         else if (_Bytes != 0)
         {
@@ -439,14 +439,14 @@ internal partial class Module1
     {
         if (_Count > 461168601842738790UL)
         {
-            ker();
+            ThrowLengthError();
         }
 
         ulong _Bytes = _Count * 40;
         void* _Ptr;
         if (_Bytes >= 4096)
         {
-            _Ptr = kfw(_Bytes);
+            _Ptr = AllocateAligned(_Bytes);
         }
         else if (_Bytes != 0)
         {
@@ -464,7 +464,7 @@ internal partial class Module1
         ulong block = (ulong)(*(long*)self);
         if (block != 0)
         {
-            lhn((std.SharedBlockStore*)self, block);
+            FreeBlock((std.SharedBlockStore*)self, block);
         }
     }
 
@@ -474,7 +474,7 @@ internal partial class Module1
         *(SydaLia.AcquisitionState**)self = _Ptr;
         if (previous != null)
         {
-            kow(previous);
+            Destroy(previous);
             @delete(previous, 936UL);
         }
     }
@@ -491,7 +491,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(SydaLia.NativeColorMap* self)
     {
-        lil((std.Block16Layout73*)self, (std.NodeAllocator*)self);
+        DestroyColorMapList((std.Block16Layout73*)self, (std.NodeAllocator*)self);
     }
 
     internal static unsafe std.NodeAllocator* GetNodeAllocator(std.NodeListBase* self)
@@ -507,21 +507,21 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.Block16Layout01* self)
     {
-        liw((std.StdBlock16_33*)self);
+        Destroy((std.StdBlock16_33*)self);
     }
 
     internal static unsafe std.OpaqueBlock48_01* AllocateNodes(std.NodeAllocator* allocator, ulong _Count)
     {
         if (_Count > 384307168202282325UL)
         {
-            ker();
+            ThrowLengthError();
         }
 
         ulong _Bytes = _Count * 48;
         void* _Ptr;
         if (_Bytes >= 4096)
         {
-            _Ptr = kfw(_Bytes);
+            _Ptr = AllocateAligned(_Bytes);
         }
         else if (_Bytes != 0)
         {
@@ -536,7 +536,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.Block16Layout37* self)
     {
-        liw((std.StdBlock16_33*)self);
+        Destroy((std.StdBlock16_33*)self);
     }
 
     internal static unsafe void Destroy(std.NativeSequenceA* self)
@@ -561,14 +561,14 @@ internal partial class Module1
     {
         if (_Count > 4611686018427387903UL)
         {
-            ker();
+            ThrowLengthError();
         }
 
         ulong _Bytes = _Count * 4;
         void* _Ptr;
         if (_Bytes >= 4096)
         {
-            _Ptr = kfw(_Bytes);
+            _Ptr = AllocateAligned(_Bytes);
         }
         else if (_Bytes != 0)
         {
@@ -660,14 +660,14 @@ internal partial class Module1
     {
         if (_Count > 2305843009213693951UL)
         {
-            ker();
+            ThrowLengthError();
         }
 
         ulong _Bytes = _Count * 8;
         void* _Ptr;
         if (_Bytes >= 4096)
         {
-            _Ptr = kfw(_Bytes);
+            _Ptr = AllocateAligned(_Bytes);
         }
         else if (_Bytes != 0)
         {
@@ -684,14 +684,14 @@ internal partial class Module1
     {
         if (_Count > 1152921504606846975UL)
         {
-            ker();
+            ThrowLengthError();
         }
 
         ulong _Bytes = _Count * 16;
         void* _Ptr;
         if (_Bytes >= 4096)
         {
-            _Ptr = kfw(_Bytes);
+            _Ptr = AllocateAligned(_Bytes);
         }
         else if (_Bytes != 0)
         {
@@ -717,7 +717,7 @@ internal partial class Module1
         double offsetX = matrix.OffsetX;
         double m21 = matrix.M21;
         double m11 = matrix.M11;
-        tso(self, m11, m21, offsetX, m12, m22, offsetY);
+        InitTransformation(self, m11, m21, offsetX, m12, m22, offsetY);
         return self;
     }
 
@@ -794,11 +794,11 @@ internal partial class Module1
         WriteableBitmap bitmap = GetWriteableBitmap((WriteableBitmapHandleSlot*)self);
         void* buffer = bitmap.BackBuffer.ToPointer();
         int stride = bitmap.BackBufferStride;
-        int pixelSize = lol(bitmap.Format);
-        SydaLia.PixelType pixelType = lok(bitmap.Format);
+        int pixelSize = PixelSize(bitmap.Format);
+        SydaLia.PixelType pixelType = ToPixelType(bitmap.Format);
         int height = bitmap.PixelHeight;
         int width = bitmap.PixelWidth;
-        ttu(imageRef, width, height, pixelType, pixelSize, stride, buffer);
+        InitImageRef(imageRef, width, height, pixelType, pixelSize, stride, buffer);
         return imageRef;
     }
 
@@ -833,19 +833,19 @@ internal partial class Module1
         SydaLia.RoughnessReconstruction.Project* project = *(SydaLia.RoughnessReconstruction.Project**)self;
         if (project != null)
         {
-            low((std.MeasurementVector*)project);
+            DestroyMeasurements((std.MeasurementVector*)project);
             @delete(project, 24UL);
         }
     }
 
     internal static unsafe void Destroy(std.MeasurementVector* self)
     {
-        low(self);
+        DestroyMeasurements(self);
     }
 
     internal static unsafe void Destroy(SydaLia.RoughnessReconstruction.Project* self)
     {
-        low((std.MeasurementVector*)self);
+        DestroyMeasurements((std.MeasurementVector*)self);
     }
 
     internal static unsafe void Destroy(std.NativeItemB* self)
@@ -856,14 +856,14 @@ internal partial class Module1
     {
         if (_Count > 1152921504606846975UL)
         {
-            ker();
+            ThrowLengthError();
         }
 
         ulong _Bytes = _Count * 16;
         void* _Ptr;
         if (_Bytes >= 4096)
         {
-            _Ptr = kfw(_Bytes);
+            _Ptr = AllocateAligned(_Bytes);
         }
         else if (_Bytes != 0)
         {
@@ -881,7 +881,7 @@ internal partial class Module1
         SydaLia.RoughnessReconstruction.Measurement* measurement = *(SydaLia.RoughnessReconstruction.Measurement**)self;
         if (measurement != null)
         {
-            lpz(measurement);
+            Destroy(measurement);
             @delete(measurement, 256UL);
         }
     }
@@ -903,14 +903,14 @@ internal partial class Module1
     {
         if (_Count > 576460752303423487UL)
         {
-            ker();
+            ThrowLengthError();
         }
 
         ulong _Bytes = _Count * 32;
         void* _Ptr;
         if (_Bytes >= 4096)
         {
-            _Ptr = kfw(_Bytes);
+            _Ptr = AllocateAligned(_Bytes);
         }
         else if (_Bytes != 0)
         {
@@ -933,12 +933,12 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.NativeBuffer* self)
     {
-        lro((std.DoubleFunction*)self);
+        DestroyDoubleFunction((std.DoubleFunction*)self);
     }
 
     internal static unsafe void Destroy(std.DoubleFunction* self)
     {
-        lro(self);
+        DestroyDoubleFunction(self);
     }
 
     [SecurityCritical]
@@ -972,7 +972,7 @@ internal partial class Module1
         DoubleActionHandleSlot* target = *(DoubleActionHandleSlot**)self;
         double argument = *value;
         Action<double> action = GetDoubleAction(target);
-        double converted = too(argument);
+        double converted = Forward(argument);
         action.Invoke(converted);
     }
 
@@ -985,7 +985,7 @@ internal partial class Module1
         ulong counter = (ulong)(*(long*)self);
         if (counter != 0)
         {
-            lsu(counter);
+            ReleaseCounter(counter);
         }
     }
 
@@ -1004,7 +1004,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.FixedBlock16Slot01* self)
     {
-        npe((std.Block16Layout78*)self, (std.NativeAllocatorA*)self);
+        ReleaseBlock((std.Block16Layout78*)self, (std.NativeAllocatorA*)self);
     }
 
     internal static unsafe void Destroy(std.Block24Item33* self)
@@ -1024,7 +1024,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(std.MultiStageAxisCapabilityVector* self)
     {
-        mhw(self);
+        DestroyAxisCapabilities(self);
     }
 
     [SecuritySafeCritical]

@@ -30,13 +30,13 @@ internal partial class Module1
     {
         if (_Count > 329406144173384850L)
         {
-            ker();
+            ThrowLengthError();
         }
         ulong num = _Count * 56;
         void* result;
         if (num >= 4096)
         {
-            result = kfw(num);
+            result = AllocateAligned(num);
         }
         else if (num != 0L)
         {
@@ -51,152 +51,152 @@ internal partial class Module1
 
     internal static unsafe void DestroyHandle1([In] Block16Layout72* self)
     {
-        okb((NativeBlock16N18*)self);
+        Destroy((NativeBlock16N18*)self);
     }
 
     internal static unsafe void DestroyHandle2([In] Block16Layout58* self)
     {
-        okc((NativeBlock16N04*)self);
+        Destroy((NativeBlock16N04*)self);
     }
 
     internal static unsafe void DestroyHandle3([In] Block16Layout61* self)
     {
-        okd((NativeBlock16N07*)self);
+        Destroy((NativeBlock16N07*)self);
     }
 
     internal static unsafe void DestroyHandle4([In] Block16Layout44* self)
     {
-        oke((StdBlock16_40*)self);
+        Destroy((StdBlock16_40*)self);
     }
 
     internal static unsafe void DestroyHandle5([In] Block16Layout67* self)
     {
-        okf((NativeBlock16N13*)self);
+        Destroy((NativeBlock16N13*)self);
     }
 
     internal static unsafe void DestroyHandle6([In] Block16Layout59* self)
     {
-        okg((NativeBlock16N05*)self);
+        Destroy((NativeBlock16N05*)self);
     }
 
     internal static unsafe void DestroyHandle7([In] Block16Layout47* self)
     {
-        okh((StdBlock16_43*)self);
+        Destroy((StdBlock16_43*)self);
     }
 
     internal static unsafe void DestroyHandle8([In] Block16Layout57* self)
     {
-        oki((NativeBlock16N03*)self);
+        Destroy((NativeBlock16N03*)self);
     }
 
     internal static unsafe void DestroyHandle9([In] Block16Layout51* self)
     {
-        okj((StdBlock16_48*)self);
+        Destroy((StdBlock16_48*)self);
     }
 
     internal static unsafe void DestroyHandle10([In] Block16Layout52* self)
     {
-        okk((StdBlock16_49*)self);
+        Destroy((StdBlock16_49*)self);
     }
 
     internal static unsafe void DestroyHandle11([In] Block16Layout55* self)
     {
-        okl((NativeBlock16N01*)self);
+        Destroy((NativeBlock16N01*)self);
     }
 
     internal static unsafe void DestroyHandle12([In] Block16Layout48* self)
     {
-        okm((StdBlock16_44*)self);
+        Destroy((StdBlock16_44*)self);
     }
 
     internal static unsafe void DestroyHandle13([In] Block16Layout68* self)
     {
-        okn((NativeBlock16N14*)self);
+        Destroy((NativeBlock16N14*)self);
     }
 
     internal static unsafe void DestroyHandle14([In] Block16Layout49* self)
     {
-        oko((StdBlock16_45*)self);
+        Destroy((StdBlock16_45*)self);
     }
 
     internal static unsafe void DestroyHandle15([In] Block16Layout43* self)
     {
-        okp((StdBlock16_39*)self);
+        Destroy((StdBlock16_39*)self);
     }
 
     internal static unsafe void DestroyHandle16([In] Block16Layout53* self)
     {
-        okq((StdBlock16_51*)self);
+        Destroy((StdBlock16_51*)self);
     }
 
     internal static unsafe void DestroyHandle17([In] Block16Layout60* self)
     {
-        okr((NativeBlock16N06*)self);
+        Destroy((NativeBlock16N06*)self);
     }
 
     internal static unsafe void DestroyHandle18([In] Block16Layout50* self)
     {
-        oks((StdBlock16_47*)self);
+        Destroy((StdBlock16_47*)self);
     }
 
     internal static unsafe void DestroyHandle19([In] Block16Layout63* self)
     {
-        okt((NativeBlock16N09*)self);
+        Destroy((NativeBlock16N09*)self);
     }
 
     internal static unsafe void DestroyHandle20([In] Block16Layout70* self)
     {
-        oku((NativeBlock16N16*)self);
+        Destroy((NativeBlock16N16*)self);
     }
 
     internal static unsafe void DestroyHandle21([In] Block16Layout69* self)
     {
-        okv((NativeBlock16N15*)self);
+        Destroy((NativeBlock16N15*)self);
     }
 
     internal static unsafe void DestroyHandle22([In] Block16Layout65* self)
     {
-        okw((NativeBlock16N11*)self);
+        Destroy((NativeBlock16N11*)self);
     }
 
     internal static unsafe void DestroyHandle23([In] Block16Layout64* self)
     {
-        okx((NativeBlock16N10*)self);
+        Destroy((NativeBlock16N10*)self);
     }
 
     internal static unsafe void DestroyHandle24([In] Block16Layout46* self)
     {
-        oky((StdBlock16_42*)self);
+        Destroy((StdBlock16_42*)self);
     }
 
     internal static unsafe void DestroyHandle25([In] Block16Layout71* self)
     {
-        okz((NativeBlock16N17*)self);
+        Destroy((NativeBlock16N17*)self);
     }
 
     internal static unsafe void DestroyHandle26([In] Block16Layout45* self)
     {
-        ola((StdBlock16_41*)self);
+        Destroy((StdBlock16_41*)self);
     }
 
     internal static unsafe void DestroyHandle27([In] Block16Layout62* self)
     {
-        olb((NativeBlock16N08*)self);
+        Destroy((NativeBlock16N08*)self);
     }
 
     internal static unsafe void DestroyHandle28([In] Block16Layout56* self)
     {
-        olc((NativeBlock16N02*)self);
+        Destroy((NativeBlock16N02*)self);
     }
 
     internal static unsafe void DestroyHandle29([In] Block16Layout54* self)
     {
-        old((StdBlock16_52*)self);
+        Destroy((StdBlock16_52*)self);
     }
 
     internal static unsafe void DestroyHandle30([In] Block16Layout66* self)
     {
-        ole((NativeBlock16N12*)self);
+        Destroy((NativeBlock16N12*)self);
     }
 
     internal static unsafe void ReleaseEmptyHandle([In] bmn* self)
@@ -207,13 +207,13 @@ internal partial class Module1
     {
         if (_Count > 4611686018427387903L)
         {
-            ker();
+            ThrowLengthError();
         }
         ulong num = _Count * 4;
         void* result;
         if (num >= 4096)
         {
-            result = kfw(num);
+            result = AllocateAligned(num);
         }
         else if (num != 0L)
         {
@@ -230,13 +230,13 @@ internal partial class Module1
     {
         if (_Count > 164703072086692425L)
         {
-            ker();
+            ThrowLengthError();
         }
         ulong num = _Count * 112;
         void* result;
         if (num >= 4096)
         {
-            result = kfw(num);
+            result = AllocateAligned(num);
         }
         else if (num != 0L)
         {
@@ -253,13 +253,13 @@ internal partial class Module1
     {
         if (_Count > 768614336404564650L)
         {
-            ker();
+            ThrowLengthError();
         }
         ulong num = _Count * 24;
         void* result;
         if (num >= 4096)
         {
-            result = kfw(num);
+            result = AllocateAligned(num);
         }
         else if (num != 0L)
         {
@@ -276,13 +276,13 @@ internal partial class Module1
     {
         if (_Count > 1152921504606846975L)
         {
-            ker();
+            ThrowLengthError();
         }
         ulong num = _Count * 16;
         void* result;
         if (num >= 4096)
         {
-            result = kfw(num);
+            result = AllocateAligned(num);
         }
         else if (num != 0L)
         {
@@ -299,13 +299,13 @@ internal partial class Module1
     {
         if (_Count > 768614336404564650L)
         {
-            ker();
+            ThrowLengthError();
         }
         ulong num = _Count * 24;
         void* result;
         if (num >= 4096)
         {
-            result = kfw(num);
+            result = AllocateAligned(num);
         }
         else if (num != 0L)
         {
@@ -472,13 +472,13 @@ internal partial class Module1
     {
         if (_Count > 384307168202282325L)
         {
-            ker();
+            ThrowLengthError();
         }
         ulong num = _Count * 48;
         void* result;
         if (num >= 4096)
         {
-            result = kfw(num);
+            result = AllocateAligned(num);
         }
         else if (num != 0L)
         {
@@ -751,7 +751,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qeg(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -760,7 +760,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qeh(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -769,7 +769,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qei(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -778,7 +778,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qej(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -787,7 +787,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qek(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -796,7 +796,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qel(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -805,7 +805,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qem(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -814,7 +814,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qen(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -823,7 +823,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qeo(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -832,7 +832,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qep(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -841,7 +841,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qeq(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -850,7 +850,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qer(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -859,7 +859,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qes(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -868,7 +868,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qet(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -877,7 +877,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qeu(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -886,7 +886,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qev(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -895,7 +895,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qew(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -904,7 +904,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qex(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -913,7 +913,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qey(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -922,7 +922,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qez(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -931,7 +931,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qfa(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -940,7 +940,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qfb(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -949,7 +949,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qfc(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -958,7 +958,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qfd(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -967,7 +967,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qfe(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -976,7 +976,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qff(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -985,7 +985,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qfg(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -994,7 +994,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qfh(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -1003,7 +1003,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qfi(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -1012,7 +1012,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qfj(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -1021,7 +1021,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qfk(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -1030,7 +1030,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qfl(x);
+            Destroy(x);
             delete(x, 40uL);
         }
     }
@@ -1052,7 +1052,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qkp(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1065,7 +1065,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qkq(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1073,7 +1073,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qkr(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1081,7 +1081,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qks(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1089,7 +1089,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qkt(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1097,7 +1097,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qku(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1105,7 +1105,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qkv(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1113,7 +1113,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qkw(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1121,7 +1121,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qkx(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1129,7 +1129,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qky(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1137,7 +1137,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qkz(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1145,7 +1145,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qla(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1153,7 +1153,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qlb(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1161,7 +1161,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qlc(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1169,7 +1169,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qld(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1177,7 +1177,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qle(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1185,7 +1185,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qlf(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1193,7 +1193,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qlg(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1201,7 +1201,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qlh(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1209,7 +1209,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qli(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1217,7 +1217,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qlj(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1225,7 +1225,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qlk(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1233,7 +1233,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qll(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1241,7 +1241,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qlm(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1249,7 +1249,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qln(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1257,7 +1257,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qlo(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1265,7 +1265,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qlp(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1273,7 +1273,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qlq(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1281,7 +1281,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qlr(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1289,7 +1289,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qls(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1297,7 +1297,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qlt(x, 1u);
+            Destroy(x, 1u);
         }
     }
 
@@ -1305,7 +1305,7 @@ internal partial class Module1
     {
         if (x != null)
         {
-            qlu(x, 1u);
+            Destroy(x, 1u);
         }
     }
 

@@ -47,7 +47,7 @@ internal partial class Module1
 
     internal static unsafe void DisconnectSignal(boost.signals2.connection* a)
     {
-        ltp((boost.InlineBlock16_106*)(void*)a);
+        Disconnect((boost.InlineBlock16_106*)(void*)a);
     }
 
     internal static void InitHitFactor()
@@ -61,12 +61,12 @@ internal partial class Module1
 
     internal static unsafe void ReleaseSlotBase(boost.signals2.slot_base* a)
     {
-        qrp((std.Block24Item32*)(void*)a);
+        ReleaseSlot((std.Block24Item32*)(void*)a);
     }
 
     internal static unsafe void ReleaseBindingNode(boost.bwd* a)
     {
-        qrn((boost.bym*)(void*)a);
+        ReleaseBinding((boost.bym*)(void*)a);
     }
 
     [SecuritySafeCritical]
@@ -89,7 +89,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseBindingTarget(boost.bym* a)
     {
-        qrn(a);
+        ReleaseBinding(a);
     }
 
     internal static unsafe void ReleaseSlotPointer(std.cez* a)
@@ -97,7 +97,7 @@ internal partial class Module1
         ulong num = (ulong)(*(long*)(void*)a);
         if (num != 0L)
         {
-            qrp(num);
+            ReleaseSlot(num);
         }
     }
 
@@ -105,13 +105,13 @@ internal partial class Module1
     {
         if (_Count > 768614336404564650L)
         {
-            ker();
+            ThrowLengthError();
         }
         ulong num = _Count * 24;
         void* ptr;
         if (num >= 4096)
         {
-            ptr = kfw(num);
+            ptr = AllocateAligned(num);
         }
         else if (num == 0)
         {
@@ -136,13 +136,13 @@ internal partial class Module1
     {
         if (_Count > 3074457345618258602L)
         {
-            ker();
+            ThrowLengthError();
         }
         ulong num = _Count * 6;
         void* ptr;
         if (num >= 4096)
         {
-            ptr = kfw(num);
+            ptr = AllocateAligned(num);
         }
         else if (num == 0)
         {
@@ -171,7 +171,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyCfoBuffer(boost.cfo* a)
     {
-        quf((boost.cfq*)(void*)a);
+        Destroy((boost.cfq*)(void*)a);
     }
 
     internal static unsafe void DestroyCfpBinder(boost.Bind.cfp* a)
@@ -220,7 +220,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyCfqBuffer(boost.cfq* a)
     {
-        quf(a);
+        Destroy(a);
     }
 
     internal static unsafe void VisitCfjBinder(boost.Bind.BindBlock16_09* a, boost.signals2.detail.tracked_objects_visitor* v)
@@ -233,12 +233,12 @@ internal partial class Module1
 
     internal static unsafe void InvokeAcquisitionBinder(function_buffer* function_obj_ptr, SydaLia.Acquisition* a0)
     {
-        qvi((boost.Bind.AcquisitionBinder*)(void*)function_obj_ptr, a0);
+        Invoke((boost.Bind.AcquisitionBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void DestroyCfjBinderBuffer(function_buffer* function_obj_ptr)
     {
-        qvd((boost.Bind.BindBlock16_09*)(void*)function_obj_ptr);
+        Destroy((boost.Bind.BindBlock16_09*)(void*)function_obj_ptr);
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, s.__clr_placement_new_t A_2)
@@ -251,7 +251,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyCfzBinder(boost.cfz* a)
     {
-        qvz((boost.cgc*)(void*)a);
+        Destroy((boost.cgc*)(void*)a);
     }
 
     [SecuritySafeCritical]
@@ -282,20 +282,20 @@ internal partial class Module1
 
     internal static unsafe void DestroyCgcBinder(boost.cgc* a)
     {
-        qvz(a);
+        Destroy(a);
     }
 
     internal static unsafe SydaLia.Net.Adapters.LogFilterAdapter* AllocateLogFilterAdapters(std.LogFilterAdapterAllocator* a, ulong _Count)
     {
         if (_Count > 1152921504606846975L)
         {
-            ker();
+            ThrowLengthError();
         }
         ulong num = _Count * 16;
         void* ptr;
         if (num >= 4096)
         {
-            ptr = kfw(num);
+            ptr = AllocateAligned(num);
         }
         else if (num == 0)
         {
@@ -319,7 +319,7 @@ internal partial class Module1
 
     internal static unsafe void InvokeCfxBinder(function_buffer* function_obj_ptr, int a0, std.StdString* a1, std.StdString* a2)
     {
-        qvp((SydaLia.Net.ai.__l2.LogFilterBinder*)(void*)function_obj_ptr, a0, a1, a2);
+        Invoke((SydaLia.Net.ai.__l2.LogFilterBinder*)(void*)function_obj_ptr, a0, a1, a2);
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, q.__clr_placement_new_t A_2)
@@ -338,22 +338,22 @@ internal partial class Module1
 
     internal static unsafe void DestroyBweNode(boost.bwe* a)
     {
-        rew((boost.byl*)(void*)a);
+        Destroy((boost.byl*)(void*)a);
     }
 
     internal static unsafe void DestroyBwfNode(boost.bwf* a)
     {
-        rev((boost.byk*)(void*)a);
+        Destroy((boost.byk*)(void*)a);
     }
 
     internal static unsafe void DestroyBwgNode(boost.bwg* a)
     {
-        reu((boost.byj*)(void*)a);
+        Destroy((boost.byj*)(void*)a);
     }
 
     internal static unsafe void DestroyBwhNode(boost.bwh* a)
     {
-        ret((boost.byi*)(void*)a);
+        Destroy((boost.byi*)(void*)a);
     }
 
     internal static unsafe void DestroyChyBinder(boost.Bind.Handle8Slot12* a)
@@ -363,77 +363,77 @@ internal partial class Module1
 
     internal static unsafe void DestroyBwiNode(boost.bwi* a)
     {
-        res((boost.byh*)(void*)a);
+        Destroy((boost.byh*)(void*)a);
     }
 
     internal static unsafe void DestroyBwjNode(boost.bwj* a)
     {
-        rer((boost.byg*)(void*)a);
+        Destroy((boost.byg*)(void*)a);
     }
 
     internal static unsafe void DestroyBwkNode(boost.bwk* a)
     {
-        req((boost.byf*)(void*)a);
+        Destroy((boost.byf*)(void*)a);
     }
 
     internal static unsafe void DestroyBwlNode(boost.bwl* a)
     {
-        rep((boost.bye*)(void*)a);
+        Destroy((boost.bye*)(void*)a);
     }
 
     internal static unsafe void DestroyBwmNode(boost.bwm* a)
     {
-        reo((boost.byd*)(void*)a);
+        Destroy((boost.byd*)(void*)a);
     }
 
     internal static unsafe void DestroyBwtNode(boost.bwt* a)
     {
-        ree((boost.bxw*)(void*)a);
+        Destroy((boost.bxw*)(void*)a);
     }
 
     internal static unsafe void DestroyBwuNode(boost.bwu* a)
     {
-        rec((boost.bxv*)(void*)a);
+        Destroy((boost.bxv*)(void*)a);
     }
 
     internal static unsafe void DestroyBwnNode(boost.bwn* a)
     {
-        ren((boost.byc*)(void*)a);
+        Destroy((boost.byc*)(void*)a);
     }
 
     internal static unsafe void DestroyBwoNode(boost.bwo* a)
     {
-        rem((boost.byb*)(void*)a);
+        Destroy((boost.byb*)(void*)a);
     }
 
     internal static unsafe void DestroyBwsNode(boost.bws* a)
     {
-        reh((boost.bxx*)(void*)a);
+        Destroy((boost.bxx*)(void*)a);
     }
 
     internal static unsafe void DestroyBwpNode(boost.bwp* a)
     {
-        rel((boost.bya*)(void*)a);
+        Destroy((boost.bya*)(void*)a);
     }
 
     internal static unsafe void DestroyBwqNode(boost.bwq* a)
     {
-        rek((boost.bxz*)(void*)a);
+        Destroy((boost.bxz*)(void*)a);
     }
 
     internal static unsafe void DestroyBwrNode(boost.bwr* a)
     {
-        rei((boost.bxy*)(void*)a);
+        Destroy((boost.bxy*)(void*)a);
     }
 
     internal static unsafe void DestroyBwvNode(boost.bwv* a)
     {
-        reb((boost.bxu*)(void*)a);
+        Destroy((boost.bxu*)(void*)a);
     }
 
     internal static unsafe void DestroyBwwNode(boost.bww* a)
     {
-        rea((boost.bxt*)(void*)a);
+        Destroy((boost.bxt*)(void*)a);
     }
 
     internal static unsafe void DestroyChzBinder(boost.Bind.Handle8Slot05* a)
@@ -443,62 +443,62 @@ internal partial class Module1
 
     internal static unsafe void DestroyBwxNode(boost.bwx* a)
     {
-        rdz((boost.bxs*)(void*)a);
+        Destroy((boost.bxs*)(void*)a);
     }
 
     internal static unsafe void DestroyBwyNode(boost.bwy* a)
     {
-        rdy((boost.bxr*)(void*)a);
+        Destroy((boost.bxr*)(void*)a);
     }
 
     internal static unsafe void DestroyBwzNode(boost.bwz* a)
     {
-        rdx((boost.bxq*)(void*)a);
+        Destroy((boost.bxq*)(void*)a);
     }
 
     internal static unsafe void DestroyBxaNode(boost.bxa* a)
     {
-        rdw((boost.bxp*)(void*)a);
+        Destroy((boost.bxp*)(void*)a);
     }
 
     internal static unsafe void DestroyBxbNode(boost.bxb* a)
     {
-        rdv((boost.bxo*)(void*)a);
+        Destroy((boost.bxo*)(void*)a);
     }
 
     internal static unsafe void DestroyBxcNode(boost.bxc* a)
     {
-        rdu((boost.bxn*)(void*)a);
+        Destroy((boost.bxn*)(void*)a);
     }
 
     internal static unsafe void DestroyBxdNode(boost.bxd* a)
     {
-        rdt((boost.bxm*)(void*)a);
+        Destroy((boost.bxm*)(void*)a);
     }
 
     internal static unsafe void DestroyBxeNode(boost.bxe* a)
     {
-        rds((boost.bxl*)(void*)a);
+        Destroy((boost.bxl*)(void*)a);
     }
 
     internal static unsafe void DestroyBxfNode(boost.bxf* a)
     {
-        rdr((boost.bxk*)(void*)a);
+        Destroy((boost.bxk*)(void*)a);
     }
 
     internal static unsafe void DestroyBxgNode(boost.bxg* a)
     {
-        rdq((boost.bxj*)(void*)a);
+        Destroy((boost.bxj*)(void*)a);
     }
 
     internal static unsafe void DestroyCiaNode(boost.cia* a)
     {
-        rej((boost.cif*)(void*)a);
+        Destroy((boost.cif*)(void*)a);
     }
 
     internal static unsafe void DestroyCibNode(boost.cib* a)
     {
-        rdp((boost.cie*)(void*)a);
+        Destroy((boost.cie*)(void*)a);
     }
 
     internal static unsafe void DestroyCidBinder(boost.Bind.NativeBindBlock* a)
@@ -508,7 +508,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseAdiBuffer(std.Block24Item24* a)
     {
-        rdo(a);
+        Destroy(a);
     }
 
     [SecuritySafeCritical]
@@ -540,157 +540,157 @@ internal partial class Module1
 
     internal static unsafe void DestroyCieNode(boost.cie* a)
     {
-        rdp(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxjNode(boost.bxj* a)
     {
-        rdq(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxkNode(boost.bxk* a)
     {
-        rdr(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxlNode(boost.bxl* a)
     {
-        rds(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxmNode(boost.bxm* a)
     {
-        rdt(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxnNode(boost.bxn* a)
     {
-        rdu(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxoNode(boost.bxo* a)
     {
-        rdv(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxpNode(boost.bxp* a)
     {
-        rdw(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxqNode(boost.bxq* a)
     {
-        rdx(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxrNode(boost.bxr* a)
     {
-        rdy(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxsNode(boost.bxs* a)
     {
-        rdz(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxtNode(boost.bxt* a)
     {
-        rea(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxuNode(boost.bxu* a)
     {
-        reb(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxvNode(boost.bxv* a)
     {
-        rec(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxwNode(boost.bxw* a)
     {
-        ree(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxxNode(boost.bxx* a)
     {
-        reh(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxyNode(boost.bxy* a)
     {
-        rei(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyCifNode(boost.cif* a)
     {
-        rej(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBxzNode(boost.bxz* a)
     {
-        rek(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyByaNode(boost.bya* a)
     {
-        rel(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBybNode(boost.byb* a)
     {
-        rem(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBycNode(boost.byc* a)
     {
-        ren(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBydNode(boost.byd* a)
     {
-        reo(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyByeNode(boost.bye* a)
     {
-        rep(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyByfNode(boost.byf* a)
     {
-        req(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBygNode(boost.byg* a)
     {
-        rer(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyByhNode(boost.byh* a)
     {
-        res(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyByiNode(boost.byi* a)
     {
-        ret(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyByjNode(boost.byj* a)
     {
-        reu(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBykNode(boost.byk* a)
     {
-        rev(a);
+        Destroy(a);
     }
 
     internal static unsafe void DestroyBylNode(boost.byl* a)
     {
-        rew(a);
+        Destroy(a);
     }
 
     internal static unsafe void DisposeScanLines(SydaLia.Scanning.ScanLine* _First, SydaLia.Scanning.ScanLine* _Last, std.ScanLineAllocator* _Al)
@@ -717,13 +717,13 @@ internal partial class Module1
     {
         if (_Count > 461168601842738790L)
         {
-            ker();
+            ThrowLengthError();
         }
         ulong num = _Count * 40;
         void* ptr;
         if (num >= 4096)
         {
-            ptr = kfw(num);
+            ptr = AllocateAligned(num);
         }
         else if (num == 0)
         {
@@ -870,77 +870,77 @@ internal partial class Module1
 
     internal static unsafe void InvokeStemSegmentSelection(function_buffer* function_obj_ptr, SydaLia.StemSegmentSelection* a0)
     {
-        rvq((boost.Bind.StemSegmentSelectionBinder*)(void*)function_obj_ptr, a0);
+        Invoke((boost.Bind.StemSegmentSelectionBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeSemViewingModeEx(function_buffer* function_obj_ptr, SemViewingModeEx* a0)
     {
-        rvr((boost.Bind.SemViewingModeExBinder*)(void*)function_obj_ptr, a0);
+        Invoke((boost.Bind.SemViewingModeExBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeAdhBinder(function_buffer* function_obj_ptr, std.MultiStageAxisCapabilityVector* a0)
     {
-        rvw((boost.Bind.MultiStageCapabilitiesBinder*)(void*)function_obj_ptr, a0);
+        Invoke((boost.Bind.MultiStageCapabilitiesBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeMultiStageActuals(function_buffer* function_obj_ptr, MultiStageActuals* a0)
     {
-        rvx((boost.Bind.MultiStageActualsBinder*)(void*)function_obj_ptr, a0);
+        Invoke((boost.Bind.MultiStageActualsBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void DestroyChkBinderBuffer(function_buffer* function_obj_ptr)
     {
-        rtb((boost.Bind.BindBlock16_11*)(void*)function_obj_ptr);
+        Destroy((boost.Bind.BindBlock16_11*)(void*)function_obj_ptr);
     }
 
     internal static unsafe void InvokeDetectorMixFactors(function_buffer* function_obj_ptr, DetectorMixFactors* a0)
     {
-        rwd((boost.Bind.DetectorMixFactorsBinder*)(void*)function_obj_ptr, a0);
+        Invoke((boost.Bind.DetectorMixFactorsBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeSemViewingMode(function_buffer* function_obj_ptr, SemViewingMode* a0)
     {
-        rwe((boost.Bind.SemViewingModeBinder*)(void*)function_obj_ptr, a0);
+        Invoke((boost.Bind.SemViewingModeBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeSpectralSettingsChd(function_buffer* function_obj_ptr, SpectralSettings* a0)
     {
-        rwh((boost.Bind.BindBlock16_16*)(void*)function_obj_ptr, a0);
+        Invoke((boost.Bind.BindBlock16_16*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeScanSettingsChc(function_buffer* function_obj_ptr, ScanSettings* a0)
     {
-        rwi((boost.Bind.ScanSettingsBinder*)(void*)function_obj_ptr, a0);
+        Invoke((boost.Bind.ScanSettingsBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeScanOptionsCha(function_buffer* function_obj_ptr, ScanOptions* a0)
     {
-        rwk((boost.Bind.ScanOptionsBinder*)(void*)function_obj_ptr, a0);
+        Invoke((boost.Bind.ScanOptionsBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeStageStroke(function_buffer* function_obj_ptr, SydaLia.StageStroke* a0)
     {
-        rwm((boost.Bind.StageStrokeBinder*)(void*)function_obj_ptr, a0);
+        Invoke((boost.Bind.StageStrokeBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeStageModeAndPosition(function_buffer* function_obj_ptr, SydaLia.StageModeAndPosition* a0)
     {
-        rwn((boost.Bind.StageModeAndPositionBinder*)(void*)function_obj_ptr, a0);
+        Invoke((boost.Bind.StageModeAndPositionBinder*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void InvokeSpectralSettingsCgv(function_buffer* function_obj_ptr, SpectralSettings* a0)
     {
-        rwp((boost.Bind.BindBlock16_17*)(void*)function_obj_ptr, a0);
+        Invoke((boost.Bind.BindBlock16_17*)(void*)function_obj_ptr, a0);
     }
 
     internal static unsafe void ReleaseCjeBuffer(std.NativePairBlock* a)
     {
-        rwz((std.Block16Layout77*)(void*)a, (std.cjk*)(void*)a);
+        ReleaseBlock((std.Block16Layout77*)(void*)a, (std.cjk*)(void*)a);
     }
 
     internal static unsafe void DestroyCjmBuffer(std.Block24Item19* a)
     {
-        rxe(a);
+        Destroy(a);
     }
 
     internal static void InitHywFactor()
@@ -950,12 +950,12 @@ internal partial class Module1
 
     internal static unsafe void ReleaseCjxBuffer(std.cjx* a)
     {
-        rxy((std.Block16Layout75*)(void*)a, (std.OpaqueBlock64Allocator*)(void*)a);
+        ReleaseBlock((std.Block16Layout75*)(void*)a, (std.OpaqueBlock64Allocator*)(void*)a);
     }
 
     internal static unsafe void ReleaseCjyBuffer(std.cjy* a)
     {
-        rxx((std.Block16Layout76*)(void*)a, (std.OpaqueBlock40Allocator*)(void*)a);
+        ReleaseBlock((std.Block16Layout76*)(void*)a, (std.OpaqueBlock40Allocator*)(void*)a);
     }
 
     internal static unsafe void ReleaseCkbBuffer(std.ckb* a)
@@ -981,13 +981,13 @@ internal partial class Module1
     {
         if (_Count > 461168601842738790L)
         {
-            ker();
+            ThrowLengthError();
         }
         ulong num = _Count * 40;
         void* ptr;
         if (num >= 4096)
         {
-            ptr = kfw(num);
+            ptr = AllocateAligned(num);
         }
         else if (num == 0)
         {
@@ -1004,13 +1004,13 @@ internal partial class Module1
     {
         if (_Count > 288230376151711743L)
         {
-            ker();
+            ThrowLengthError();
         }
         ulong num = _Count * 64;
         void* ptr;
         if (num >= 4096)
         {
-            ptr = kfw(num);
+            ptr = AllocateAligned(num);
         }
         else if (num == 0)
         {
@@ -1025,22 +1025,22 @@ internal partial class Module1
 
     internal static unsafe void DestroyCkyBuffer(std.Block16Layout04* a)
     {
-        ryq((std.StdBlock16_36*)(void*)a);
+        Destroy((std.StdBlock16_36*)(void*)a);
     }
 
     internal static unsafe void DestroyClaBuffer(std.Block16Layout03* a)
     {
-        ryr((std.StdBlock16_35*)(void*)a);
+        Destroy((std.StdBlock16_35*)(void*)a);
     }
 
     internal static unsafe void DestroyClcBuffer(std.Block16Layout40* a)
     {
-        ryq((std.StdBlock16_36*)(void*)a);
+        Destroy((std.StdBlock16_36*)(void*)a);
     }
 
     internal static unsafe void DestroyCldBuffer(std.Block16Layout39* a)
     {
-        ryr((std.StdBlock16_35*)(void*)a);
+        Destroy((std.StdBlock16_35*)(void*)a);
     }
 
     internal static unsafe void delete(void* A_0, void* A_1, z.__clr_placement_new_t A_2)
@@ -1059,12 +1059,12 @@ internal partial class Module1
 
     internal static unsafe void ReleaseCompositionByWeights(CompositionByWeights* a)
     {
-        saj((std.Block24Item31*)(void*)a);
+        Destroy((std.Block24Item31*)(void*)a);
     }
 
     internal static unsafe void ReleaseClsBuffer(std.Block24Item27* a)
     {
-        sah((std.Block24Item27*)(void*)a);
+        Destroy(a);
     }
 
     internal static unsafe SydaLia.Block4_01* ReleaseElementAndReturn(SydaLia.Block4_01* a)
@@ -1075,7 +1075,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseCltBuffer(std.Block24Item28* a)
     {
-        sai(a);
+        Destroy(a);
     }
 
     internal static unsafe void DisposeIdentifiedElements(SydaLia.Spectroscopy.IdentifiedElement* _First, SydaLia.Spectroscopy.IdentifiedElement* _Last, std.IdentifiedElementAllocator* _Al)
@@ -1095,13 +1095,13 @@ internal partial class Module1
     {
         if (_Count > 4611686018427387903L)
         {
-            ker();
+            ThrowLengthError();
         }
         ulong num = _Count * 4;
         void* ptr;
         if (num >= 4096)
         {
-            ptr = kfw(num);
+            ptr = AllocateAligned(num);
         }
         else if (num == 0)
         {
@@ -1118,13 +1118,13 @@ internal partial class Module1
     {
         if (_Count > 1152921504606846975L)
         {
-            ker();
+            ThrowLengthError();
         }
         ulong num = _Count * 16;
         void* ptr;
         if (num >= 4096)
         {
-            ptr = kfw(num);
+            ptr = AllocateAligned(num);
         }
         else if (num == 0)
         {
@@ -1153,7 +1153,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyCmpBuffer(boost.cmp* a)
     {
-        scn((boost.cmu*)(void*)a);
+        Destroy((boost.cmu*)(void*)a);
     }
 
     internal static unsafe void DestroyCmqBinder(boost.Bind.Handle8Slot02* a)
@@ -1211,7 +1211,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyCmuBuffer(boost.cmu* a)
     {
-        scn(a);
+        Destroy(a);
     }
 
     internal static ValueType RequireValue(ValueType p)
@@ -1234,7 +1234,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyCmnBinderBuffer(function_buffer* function_obj_ptr)
     {
-        sdk((boost.Bind.BindBlock16_05*)(void*)function_obj_ptr);
+        Destroy((boost.Bind.BindBlock16_05*)(void*)function_obj_ptr);
     }
 
     internal static void InitIcsFactor()

@@ -15,7 +15,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseCnpBuffer(std.Block24Item29* self)
 	{
-		Module1.shh(self);
+		Module1.Destroy(self);
 	}
 
 	internal static void SetGaussianScaleIhb()
@@ -83,7 +83,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyFunctionBuffer(boost.detail.function.function_buffer* function_obj_ptr)
 	{
-		Module1.sim((boost.Bind.BindBlock16_07*)function_obj_ptr);
+		Module1.Destroy((boost.Bind.BindBlock16_07*)function_obj_ptr);
 	}
 
 	internal static void SetGaussianScaleIif()
@@ -245,13 +245,13 @@ internal partial class Module1
 	{
 		if (_Count > 1152921504606846975uL)
 		{
-			Module1.ker();
+			Module1.ThrowLengthError();
 		}
 		ulong _Bytes = _Count * 16uL;
 		std.SharedEdxImage* result;
 		if (_Bytes >= 4096uL)
 		{
-			result = (std.SharedEdxImage*)Module1.kfw(_Bytes);
+			result = (std.SharedEdxImage*)Module1.AllocateAligned(_Bytes);
 		}
 		else
 		{
@@ -271,13 +271,13 @@ internal partial class Module1
 	{
 		if (_Count > 1152921504606846975uL)
 		{
-			Module1.ker();
+			Module1.ThrowLengthError();
 		}
 		ulong _Bytes = _Count * 16uL;
 		std.Block16Item05* result;
 		if (_Bytes >= 4096uL)
 		{
-			result = (std.Block16Item05*)Module1.kfw(_Bytes);
+			result = (std.Block16Item05*)Module1.AllocateAligned(_Bytes);
 		}
 		else
 		{
@@ -305,8 +305,8 @@ internal partial class Module1
 
 	internal unsafe static ulong ComputeGridSpectrumByteSize(SydaLia.Spectroscopy.GridSpectrum* gridSpectrum)
 	{
-		ulong pixelCount = Module1.ugr(gridSpectrum) * Module1.ugs(gridSpectrum);
-		return Module1.ugt(gridSpectrum) * pixelCount * 4uL;
+		ulong pixelCount = Module1.GridSpectrumWidth(gridSpectrum) * Module1.GridSpectrumHeight(gridSpectrum);
+		return Module1.GridSpectrumChannelCount(gridSpectrum) * pixelCount * 4uL;
 	}
 
 	internal static SydaLia.Net.Edx.EdxMetadata RequireMetadata(SydaLia.Net.Edx.EdxMetadata p)
@@ -323,7 +323,7 @@ internal partial class Module1
 		SydaLia.Spectroscopy.GridSpectrum* ptr = (SydaLia.Spectroscopy.GridSpectrum*)(*(long*)self);
 		if (ptr != null)
 		{
-			Module1.sfs(ptr);
+			Module1.Destroy(ptr);
 			Module1.@delete(ptr, 368uL);
 		}
 	}
@@ -364,7 +364,7 @@ internal partial class Module1
 
 	internal unsafe static ulong ComputeLineSpectrumByteSize(SydaLia.Spectroscopy.LineSpectrum* gridSpectrum)
 	{
-		return Module1.uhw(gridSpectrum) * Module1.uhx(gridSpectrum) * 4uL;
+		return Module1.LineSpectrumPointCount(gridSpectrum) * Module1.LineSpectrumChannelCount(gridSpectrum) * 4uL;
 	}
 
 	internal unsafe static void DestroyLineSpectrum(std.LineSpectrumHolder* self)
@@ -372,7 +372,7 @@ internal partial class Module1
 		SydaLia.Spectroscopy.LineSpectrum* ptr = (SydaLia.Spectroscopy.LineSpectrum*)(*(long*)self);
 		if (ptr != null)
 		{
-			Module1.sft(ptr);
+			Module1.Destroy(ptr);
 			Module1.@delete(ptr, 272uL);
 		}
 	}
@@ -407,10 +407,10 @@ internal partial class Module1
 
 	internal unsafe static SydaLia.Spectroscopy.Oxide* FillOxideFromNet(SydaLia.Spectroscopy.Oxide* self, SydaLia.Net.Edx.Oxide oxide)
 	{
-		int oxygenCount = Module1.rxw(oxide.OxygenCount);
-		int elementCount = Module1.rxw(oxide.ElementCount);
-		SydaLia.Spectroscopy.Element element = Module1.san(oxide.Element);
-		Module1.uix(self, element, elementCount, oxygenCount);
+		int oxygenCount = Module1.Forward(oxide.OxygenCount);
+		int elementCount = Module1.Forward(oxide.ElementCount);
+		SydaLia.Spectroscopy.Element element = Module1.ToNative(oxide.Element);
+		Module1.InitOxide(self, element, elementCount, oxygenCount);
 		return self;
 	}
 
@@ -423,13 +423,13 @@ internal partial class Module1
 	{
 		if (_Count > 121360158379668102uL)
 		{
-			Module1.ker();
+			Module1.ThrowLengthError();
 		}
 		ulong _Bytes = _Count * 152uL;
 		std.OpaqueBlock152_01* result;
 		if (_Bytes >= 4096uL)
 		{
-			result = (std.OpaqueBlock152_01*)Module1.kfw(_Bytes);
+			result = (std.OpaqueBlock152_01*)Module1.AllocateAligned(_Bytes);
 		}
 		else
 		{
@@ -447,7 +447,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyCrr(std.Block16Layout42* self)
 	{
-		Module1.stb((std.StdBlock16_38*)self);
+		Module1.Destroy((std.StdBlock16_38*)self);
 	}
 
 	internal static void SetGaussianScaleIjdt()
@@ -457,7 +457,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyCsb(std.Block24Item26* self)
 	{
-		Module1.suq(self);
+		Module1.Destroy(self);
 	}
 
 	internal unsafe static void ReleaseCscStorage(std.Block8Item44* self)
@@ -465,7 +465,7 @@ internal partial class Module1
 		ulong storage = (ulong)(*(long*)self);
 		if (storage != 0uL)
 		{
-			Module1.sup(storage, 1u);
+			Module1.DeleteQuantMap(storage, 1u);
 		}
 	}
 
@@ -477,13 +477,13 @@ internal partial class Module1
 	{
 		if (_Count > 1152921504606846975uL)
 		{
-			Module1.ker();
+			Module1.ThrowLengthError();
 		}
 		ulong _Bytes = _Count * 16uL;
 		SydaLia.Spectroscopy.ElementColor* result;
 		if (_Bytes >= 4096uL)
 		{
-			result = (SydaLia.Spectroscopy.ElementColor*)Module1.kfw(_Bytes);
+			result = (SydaLia.Spectroscopy.ElementColor*)Module1.AllocateAligned(_Bytes);
 		}
 		else
 		{
@@ -506,7 +506,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyCsi(std.NativeBlock* self)
 	{
-		Module1.swe((std.NativeBlock64N32*)self);
+		Module1.Destroy((std.NativeBlock64N32*)self);
 	}
 
 	internal static void SetGaussianScaleIjhw()
@@ -516,12 +516,12 @@ internal partial class Module1
 
 	internal unsafe static void DestroyCso(std.NativeBlock64N32* self)
 	{
-		Module1.swe(self);
+		Module1.Destroy(self);
 	}
 
 	internal unsafe static void DestroyCsp(std.Block24Item11* self)
 	{
-		Module1.swg(self);
+		Module1.Destroy(self);
 	}
 
 	[System.Diagnostics.DebuggerStepThrough, System.Security.SecurityCritical]
@@ -557,13 +557,13 @@ internal partial class Module1
 	{
 		if (_Count > 1152921504606846975uL)
 		{
-			Module1.ker();
+			Module1.ThrowLengthError();
 		}
 		ulong _Bytes = _Count * 16uL;
 		SydaLia.App.SpectrometerCalibrationPeakInfo* result;
 		if (_Bytes >= 4096uL)
 		{
-			result = (SydaLia.App.SpectrometerCalibrationPeakInfo*)Module1.kfw(_Bytes);
+			result = (SydaLia.App.SpectrometerCalibrationPeakInfo*)Module1.AllocateAligned(_Bytes);
 		}
 		else
 		{
@@ -589,7 +589,7 @@ internal partial class Module1
 		SydaLia.EdsAcquisition* ptr = (SydaLia.EdsAcquisition*)(*(long*)self);
 		if (ptr != null)
 		{
-			Module1.sfr(ptr, 1u);
+			Module1.Destroy(ptr, 1u);
 		}
 	}
 
@@ -608,7 +608,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyCta(std.FixedBlock16Slot02* self)
 	{
-		Module1.sxt((std.Block16Layout79*)self, (std.BlockView01*)self);
+		Module1.ReleaseBlock((std.Block16Layout79*)self, (std.BlockView01*)self);
 	}
 
 	internal static string RequireString(string p)
@@ -650,14 +650,14 @@ internal partial class Module1
 
 	internal unsafe static void DestroyCtz(std.NativeBlockWrapper01* self)
 	{
-		Module1.szc((std.NativeBlock64N33*)self);
+		Module1.Destroy((std.NativeBlock64N33*)self);
 	}
 
 	internal unsafe static SydaLia.App.Levels* FillLevelsFromNet(SydaLia.App.Levels* self, ref SydaLia.Net.Levels levels)
 	{
 		double whiteLevel = levels.WhiteLevel;
 		double blackLevel = levels.BlackLevel;
-		Module1.unb(self, blackLevel, whiteLevel);
+		Module1.InitLevels(self, blackLevel, whiteLevel);
 		return self;
 	}
 
@@ -665,7 +665,7 @@ internal partial class Module1
 	{
 		double highFraction = thresholds.HighFraction;
 		double lowFraction = thresholds.LowFraction;
-		Module1.umk(self, lowFraction, highFraction);
+		Module1.InitThresholds(self, lowFraction, highFraction);
 		return self;
 	}
 
@@ -676,22 +676,22 @@ internal partial class Module1
 
 	internal unsafe static void DestroyCuf(std.NativeBlock64N33* self)
 	{
-		Module1.szc(self);
+		Module1.Destroy(self);
 	}
 
 	internal unsafe static void DestroyCuh(std.Block24Item07* self)
 	{
-		Module1.sze(self);
+		Module1.Destroy(self);
 	}
 
 	internal unsafe static void DestroyCui(std.Block24Item09* self)
 	{
-		Module1.szf(self);
+		Module1.Destroy(self);
 	}
 
 	internal unsafe static void DestroyCuj(std.Block24Item04* self)
 	{
-		Module1.szg(self);
+		Module1.Destroy(self);
 	}
 
 	internal unsafe static void DestroyCuk(std.Block24Item21* self)
@@ -721,13 +721,13 @@ internal partial class Module1
 	{
 		if (_Count > 230584300921369395uL)
 		{
-			Module1.ker();
+			Module1.ThrowLengthError();
 		}
 		ulong _Bytes = _Count * 80uL;
 		std.OpaqueBlock80_01* result;
 		if (_Bytes >= 4096uL)
 		{
-			result = (std.OpaqueBlock80_01*)Module1.kfw(_Bytes);
+			result = (std.OpaqueBlock80_01*)Module1.AllocateAligned(_Bytes);
 		}
 		else
 		{
@@ -745,7 +745,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyCuv(std.Block16Layout41* self)
 	{
-		Module1.szu((std.StdBlock16_37*)self);
+		Module1.Destroy((std.StdBlock16_37*)self);
 	}
 
 	internal unsafe static void ReleaseCuxBlock(std.NativeBlock16N37* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc)
@@ -762,7 +762,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyCva(std.NativeBlockWrapper02* self)
 	{
-		Module1.tbn((std.NativeBlock64N31*)self);
+		Module1.Destroy((std.NativeBlock64N31*)self);
 	}
 
 	internal static void SetGaussianScaleIjnr()
@@ -777,7 +777,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyCvp(boost.BoundWrapper01* self)
 	{
-		Module1.tbq((boost.BoundFunction02*)self);
+		Module1.Destroy((boost.BoundFunction02*)self);
 	}
 
 	internal unsafe static void FreeCvqHandle(boost.Bind.Handle8Slot11* self)
@@ -787,7 +787,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyCvr(boost.BoundWrapper02* self)
 	{
-		Module1.tbp((boost.BoundFunction01*)self);
+		Module1.Destroy((boost.BoundFunction01*)self);
 	}
 
 	internal unsafe static void FreeCvsHandle(boost.Bind.Handle8Slot01* self)
@@ -837,22 +837,22 @@ internal partial class Module1
 
 	internal unsafe static void DestroyCvg(std.Block24Item03* self)
 	{
-		Module1.tbm(self);
+		Module1.Destroy(self);
 	}
 
 	internal unsafe static void DestroyCud(std.NativeBlock64N31* self)
 	{
-		Module1.tbn(self);
+		Module1.Destroy(self);
 	}
 
 	internal unsafe static void DestroyCvx(boost.BoundFunction01* self)
 	{
-		Module1.tbp(self);
+		Module1.Destroy(self);
 	}
 
 	internal unsafe static void DestroyCvy(boost.BoundFunction02* self)
 	{
-		Module1.tbq(self);
+		Module1.Destroy(self);
 	}
 
 	internal unsafe static void DestroyCwc(std.StorageBlock03* self)
@@ -884,13 +884,13 @@ internal partial class Module1
 	{
 		if (_Count > 256204778801521550uL)
 		{
-			Module1.ker();
+			Module1.ThrowLengthError();
 		}
 		ulong _Bytes = _Count * 72uL;
 		SydaLia.App.AsbestFiberData* result;
 		if (_Bytes >= 4096uL)
 		{
-			result = (SydaLia.App.AsbestFiberData*)Module1.kfw(_Bytes);
+			result = (SydaLia.App.AsbestFiberData*)Module1.AllocateAligned(_Bytes);
 		}
 		else
 		{
@@ -910,13 +910,13 @@ internal partial class Module1
 	{
 		if (_Count > 2305843009213693951uL)
 		{
-			Module1.ker();
+			Module1.ThrowLengthError();
 		}
 		ulong _Bytes = _Count * 8uL;
 		SydaLia.PointerSlot* result;
 		if (_Bytes >= 4096uL)
 		{
-			result = (SydaLia.PointerSlot*)Module1.kfw(_Bytes);
+			result = (SydaLia.PointerSlot*)Module1.AllocateAligned(_Bytes);
 		}
 		else
 		{
@@ -936,13 +936,13 @@ internal partial class Module1
 	{
 		if (_Count > 329406144173384850uL)
 		{
-			Module1.ker();
+			Module1.ThrowLengthError();
 		}
 		ulong _Bytes = _Count * 56uL;
 		SydaLia.App.AsbestFilterInfo* result;
 		if (_Bytes >= 4096uL)
 		{
-			result = (SydaLia.App.AsbestFilterInfo*)Module1.kfw(_Bytes);
+			result = (SydaLia.App.AsbestFilterInfo*)Module1.AllocateAligned(_Bytes);
 		}
 		else
 		{
@@ -978,10 +978,10 @@ internal partial class Module1
 	internal unsafe static void ForwardCvvMeasurement(SydaLia.Net.MeasurementReceiver* self, double percentValue, int xValue, int widthValue, int heightValue)
 	{
 		long target = *(long*)self;
-		int height = Module1.tol(heightValue);
-		int width = Module1.tol(widthValue);
-		int x = Module1.tol(xValue);
-		double percent = Module1.too(percentValue);
+		int height = Module1.Forward(heightValue);
+		int width = Module1.Forward(widthValue);
+		int x = Module1.Forward(xValue);
+		double percent = Module1.Forward(percentValue);
 		Module1.InvokeMeasurementCallback((SydaLia.Net.MeasurementCallbackHandle*)target, percent, x, width, height);
 	}
 
@@ -1004,16 +1004,16 @@ internal partial class Module1
 	internal unsafe static void InvokeMeasurementCallback(SydaLia.Net.MeasurementCallbackHandle* self, double percentValue, int xValue, int widthValue, int heightValue)
 	{
 		System.Action<double, int, int, int> action = Module1.GetMeasurementCallbackFromHandle((MeasurementCallbackHandleSlot*)self);
-		int height = Module1.tol(heightValue);
-		int width = Module1.tol(widthValue);
-		int x = Module1.tol(xValue);
-		double percent = Module1.too(percentValue);
+		int height = Module1.Forward(heightValue);
+		int width = Module1.Forward(widthValue);
+		int x = Module1.Forward(xValue);
+		double percent = Module1.Forward(percentValue);
 		action.Invoke(percent, x, width, height);
 	}
 
 	internal unsafe static void DestroyFunctionBufferCvn(boost.detail.function.function_buffer* function_obj_ptr)
 	{
-		Module1.tey((boost.Bind.BindBlock16_01*)function_obj_ptr);
+		Module1.Destroy((boost.Bind.BindBlock16_01*)function_obj_ptr);
 	}
 
 	internal unsafe static void DestroyCwo(std.StorageBlock05* self)
@@ -1029,13 +1029,13 @@ internal partial class Module1
 	{
 		if (_Count > 384307168202282325uL)
 		{
-			Module1.ker();
+			Module1.ThrowLengthError();
 		}
 		ulong _Bytes = _Count * 48uL;
 		SydaLia.App.AsbestosFiberEdxConcentrations* result;
 		if (_Bytes >= 4096uL)
 		{
-			result = (SydaLia.App.AsbestosFiberEdxConcentrations*)Module1.kfw(_Bytes);
+			result = (SydaLia.App.AsbestosFiberEdxConcentrations*)Module1.AllocateAligned(_Bytes);
 		}
 		else
 		{
@@ -1058,7 +1058,7 @@ internal partial class Module1
 		if (storage != 0uL)
 		{
 			ptr = (SydaLia.DatabarRenderer*)storage;
-			Module1.thf(ptr);
+			Module1.Destroy(ptr);
 			Module1.@delete(ptr, 336uL);
 		}
 	}
@@ -1073,32 +1073,32 @@ internal partial class Module1
 
 	internal unsafe static void DestroyCwy(std.NativeBlockWrapper03* self)
 	{
-		Module1.tia((std.NativeBlock64N29*)self);
+		Module1.Destroy((std.NativeBlock64N29*)self);
 	}
 
 	internal unsafe static void DestroyCxa(std.NativeBlockWrapper04* self)
 	{
-		Module1.thw((std.NativeBlock64N30*)self);
+		Module1.Destroy((std.NativeBlock64N30*)self);
 	}
 
 	internal unsafe static void DestroyCxd(std.NativeBlock64N30* self)
 	{
-		Module1.thw(self);
+		Module1.Destroy(self);
 	}
 
 	internal unsafe static void DestroyCxg(std.NativeBlock64N29* self)
 	{
-		Module1.tia(self);
+		Module1.Destroy(self);
 	}
 
 	internal unsafe static void DestroyCxb(std.Block24Item08* self)
 	{
-		Module1.tic(self);
+		Module1.Destroy(self);
 	}
 
 	internal unsafe static void DestroyCxc(std.Block24Item10* self)
 	{
-		Module1.tid(self);
+		Module1.Destroy(self);
 	}
 
 	[System.Diagnostics.DebuggerStepThrough, System.Security.SecurityCritical]
@@ -1156,7 +1156,7 @@ internal partial class Module1
 		SydaLia.Net.FiberMeasurementData arg;
 		SydaLia.App.FiberMeasurementData fiberMeasurementData = *_Arg1;
 		System.Action<SydaLia.Net.FiberMeasurementData> action = Module1.GetFiberCallbackFromHandle((FiberCallbackHandleSlot*)_Obj);
-		arg = Module1.kqc(fiberMeasurementData);
+		arg = Module1.ToManaged(fiberMeasurementData);
 		action.Invoke(arg);
 	}
 
@@ -1165,13 +1165,13 @@ internal partial class Module1
 		SydaLia.Net.PoreMeasurementData arg;
 		SydaLia.App.PoreMeasurementData poreMeasurementData = *_Arg1;
 		System.Action<SydaLia.Net.PoreMeasurementData> action = Module1.GetPoreCallbackFromHandle((PoreCallbackHandleSlot*)_Obj);
-		arg = Module1.kqc(poreMeasurementData);
+		arg = Module1.ToManaged(poreMeasurementData);
 		action.Invoke(arg);
 	}
 
 	internal unsafe static void DestroyCxv(std.Block24Item14* self)
 	{
-		Module1.tjd(self);
+		Module1.Destroy(self);
 	}
 
 	internal static void SetGaussianScaleIjum()

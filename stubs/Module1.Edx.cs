@@ -35,22 +35,22 @@ internal partial class Module1
         ((EdsAcquisitionView*)view)->Dispersion = value;
     }
 
-    internal static unsafe double uij(EdxLineSpectrumView* view)
+    internal static unsafe double LineSpectrumViewGetOffset(EdxLineSpectrumView* view)
     {
         return view->View.Offset;
     }
 
-    internal static unsafe void uik(EdxLineSpectrumView* view, double value)
+    internal static unsafe void LineSpectrumViewSetOffset(EdxLineSpectrumView* view, double value)
     {
         view->View.Offset = value;
     }
 
-    internal static unsafe double uil(EdxLineSpectrumView* view)
+    internal static unsafe double LineSpectrumViewGetDispersion(EdxLineSpectrumView* view)
     {
         return view->View.Dispersion;
     }
 
-    internal static unsafe void uim(EdxLineSpectrumView* view, double value)
+    internal static unsafe void LineSpectrumViewSetDispersion(EdxLineSpectrumView* view, double value)
     {
         view->View.Dispersion = value;
     }
@@ -88,7 +88,7 @@ internal partial class Module1
     }
 
     // scalar deleting destructor: bit 0 of flags frees the memory; the stand-in map holds nothing else
-    internal static unsafe void sup(SydaLia.Spectroscopy.QuantMap* quantMap, uint flags)
+    internal static unsafe void DeleteQuantMap(SydaLia.Spectroscopy.QuantMap* quantMap, uint flags)
     {
         if ((flags & 1) != 0)
         {
@@ -96,42 +96,37 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void sup(ulong quantMap, uint flags)
+    internal static unsafe void DeleteQuantMap(ulong quantMap, uint flags)
     {
-        sup((SydaLia.Spectroscopy.QuantMap*)quantMap, flags);
+        DeleteQuantMap((SydaLia.Spectroscopy.QuantMap*)quantMap, flags);
     }
 
-    internal static unsafe ulong ugr(SydaLia.Spectroscopy.GridSpectrum* spectrum)
+    internal static unsafe ulong GridSpectrumWidth(SydaLia.Spectroscopy.GridSpectrum* spectrum)
     {
         return spectrum->Width;
     }
 
-    internal static unsafe ulong ugs(SydaLia.Spectroscopy.GridSpectrum* spectrum)
+    internal static unsafe ulong GridSpectrumHeight(SydaLia.Spectroscopy.GridSpectrum* spectrum)
     {
         return spectrum->Height;
     }
 
-    internal static unsafe ulong ugt(SydaLia.Spectroscopy.GridSpectrum* spectrum)
+    internal static unsafe ulong GridSpectrumChannelCount(SydaLia.Spectroscopy.GridSpectrum* spectrum)
     {
         return spectrum->ChannelCount;
     }
 
-    internal static unsafe ulong uhw(SydaLia.Spectroscopy.LineSpectrum* spectrum)
+    internal static unsafe ulong LineSpectrumPointCount(SydaLia.Spectroscopy.LineSpectrum* spectrum)
     {
         return spectrum->PointCount;
     }
 
-    internal static unsafe ulong uhx(SydaLia.Spectroscopy.LineSpectrum* spectrum)
+    internal static unsafe ulong LineSpectrumChannelCount(SydaLia.Spectroscopy.LineSpectrum* spectrum)
     {
         return spectrum->ChannelCount;
     }
 
-    internal static int rxw(int value)
-    {
-        return value;
-    }
-
-    internal static SydaLia.Spectroscopy.Element san(SydaLia.Net.Edx.Element element)
+    internal static SydaLia.Spectroscopy.Element ToNative(SydaLia.Net.Edx.Element element)
     {
         SydaLia.Spectroscopy.Element result;
         result.Z = element.AtomicNumber;
@@ -139,7 +134,7 @@ internal partial class Module1
     }
 
     // marshal_as
-    internal static SydaLia.Net.FiberMeasurementData kqc(SydaLia.App.FiberMeasurementData data)
+    internal static SydaLia.Net.FiberMeasurementData ToManaged(SydaLia.App.FiberMeasurementData data)
     {
         SydaLia.Net.FiberMeasurementData result;
         result.LabelNumber = data.LabelNumber;
@@ -149,7 +144,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static SydaLia.Net.PoreMeasurementData kqc(SydaLia.App.PoreMeasurementData data)
+    internal static SydaLia.Net.PoreMeasurementData ToManaged(SydaLia.App.PoreMeasurementData data)
     {
         SydaLia.Net.PoreMeasurementData result;
         result.LabelNumber = data.LabelNumber;
@@ -167,7 +162,7 @@ internal partial class Module1
             int.MaxValue, false, false, new ColorLabelSurrogate());
     }
 
-    internal static AcquisitionState ldx(string xml)
+    internal static AcquisitionState AcquisitionStateFromXml(string xml)
     {
         using (XmlReader reader = XmlReader.Create(new StringReader(xml)))
         {
@@ -175,7 +170,7 @@ internal partial class Module1
         }
     }
 
-    internal static string ldy(AcquisitionState state)
+    internal static string AcquisitionStateToXml(AcquisitionState state)
     {
         StringWriter text = new StringWriter();
         using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { NewLineHandling = NewLineHandling.Entitize }))
@@ -216,7 +211,7 @@ internal partial class Module1
     }
 
     // ~vector<shared_ptr<Measurement>>: releases each measurement, then frees the buffer
-    internal static unsafe void low(std.MeasurementVector* measurements)
+    internal static unsafe void DestroyMeasurements(std.MeasurementVector* measurements)
     {
         for (std.SharedMeasurement* it = measurements->First; it < measurements->Last; it++)
         {
@@ -228,19 +223,19 @@ internal partial class Module1
     }
 
     // ~Measurement: frees its lines
-    internal static unsafe void lpz(SydaLia.RoughnessReconstruction.Measurement* measurement)
+    internal static unsafe void Destroy(SydaLia.RoughnessReconstruction.Measurement* measurement)
     {
         delete(measurement->LinesFirst, (ulong)((byte*)measurement->LinesEnd - (byte*)measurement->LinesFirst));
         measurement->LinesFirst = measurement->LinesLast = measurement->LinesEnd = null;
     }
 
     // ~AcquisitionState: the stand-in state holds nothing
-    internal static unsafe void kow(SydaLia.AcquisitionState* state)
+    internal static unsafe void Destroy(SydaLia.AcquisitionState* state)
     {
     }
 
     // the log sink: the binder holds a gcroot to the LogMessageHandler
-    internal static unsafe void qvp(SydaLia.Net.ai.__l2.LogFilterBinder* binder, int level, std.StdString* context, std.StdString* message)
+    internal static unsafe void Invoke(SydaLia.Net.ai.__l2.LogFilterBinder* binder, int level, std.StdString* context, std.StdString* message)
     {
         LogMessageHandler handler = (LogMessageHandler)((GCHandle)new IntPtr(*(long*)binder)).Target;
         handler(level, ReadStdString(context), ReadStdString(message));

@@ -1,967 +1,967 @@
 // Stand-in for the native glue functions of the SydaLia C++ library, boost and the
-// C++ runtime that only the dead thunks of Module1 call (destructors of signal
-// slots, binders, containers and allocators). The stand-in native structs own
-// nothing, so these destructors have nothing to release.
+// C++ runtime that Module1 and the native handle classes call: destructors of signal
+// slots, binders, containers and allocators, binder invokers and constructors of small
+// value types. The stand-in native structs own nothing, so there is nothing to release.
 
 internal partial class Module1
 {
-    internal static unsafe void kpa(std.Block24Item12* p0)
+    internal static unsafe void kpa(std.Block24Item12* self)
     {
     }
 
-    internal static unsafe void kpb(std.Block24Item35* p0)
+    internal static unsafe void kpb(std.Block24Item35* self)
     {
     }
 
-    internal static unsafe void kpe(std.Block16Layout74* p0, std.OpaqueBlockAllocator* p1)
+    internal static unsafe void ReleaseBlock(std.Block16Layout74* p0, std.OpaqueBlockAllocator* p1)
     {
     }
 
-    internal static unsafe void lcd(ulong p0)
+    internal static unsafe void lcd(ulong address)
     {
     }
 
-    internal static unsafe void lcd(std.Block24Item17* p0)
+    internal static unsafe void lcd(std.Block24Item17* self)
     {
     }
 
-    internal static unsafe void lcf(std.Block24Item34* p0)
+    internal static unsafe void lcf(std.Block24Item34* self)
     {
     }
 
-    internal static unsafe void ley(std.StdBlock16_34* p0)
+    internal static unsafe void Destroy(std.StdBlock16_34* self)
     {
     }
 
-    internal static unsafe void lhn(std.SharedBlockStore* p0, ulong p1)
+    internal static unsafe void FreeBlock(std.SharedBlockStore* store, ulong block)
     {
     }
 
-    internal static unsafe void liw(std.StdBlock16_33* p0)
+    internal static unsafe void Destroy(std.StdBlock16_33* self)
     {
     }
 
-    internal static unsafe void ljm(std.NativeSequenceA* p0)
+    internal static unsafe void ljm(std.NativeSequenceA* self)
     {
     }
 
-    internal static unsafe void ljm(ulong p0)
+    internal static unsafe void ljm(ulong address)
     {
     }
 
-    internal static unsafe void lko(std.Block24Item20* p0)
+    internal static unsafe void lko(std.Block24Item20* self)
     {
     }
 
-    internal static unsafe void lkp(std.Block24Item22* p0)
+    internal static unsafe void lkp(std.Block24Item22* self)
     {
     }
 
-    internal static unsafe void lkq(std.NativeSequenceB* p0)
+    internal static unsafe void lkq(std.NativeSequenceB* self)
     {
     }
 
-    internal static unsafe void lpy(std.NativeItemC* p0)
+    internal static unsafe void lpy(std.NativeItemC* self)
     {
     }
 
-    internal static unsafe void lsu(ulong p0)
+    internal static unsafe void ReleaseCounter(ulong counter)
     {
     }
 
-    internal static unsafe void mht(std.Block24Item33* p0)
+    internal static unsafe void mht(std.Block24Item33* self)
     {
     }
 
-    internal static unsafe void mhu(std.Block24Item23* p0)
+    internal static unsafe void mhu(std.Block24Item23* self)
     {
     }
 
-    internal static unsafe void mhv(std.Block24Item15* p0)
+    internal static unsafe void mhv(std.Block24Item15* self)
     {
     }
 
-    internal static unsafe void mkh(std.Block24Item25* p0)
+    internal static unsafe void mkh(std.Block24Item25* self)
     {
     }
 
-    internal static unsafe void mrw(std.Block24Item13* p0)
+    internal static unsafe void mrw(std.Block24Item13* self)
     {
     }
 
-    internal static unsafe void mye(std.NativeHolder01* p0)
+    internal static unsafe void mye(std.NativeHolder01* self)
     {
     }
 
-    internal static unsafe void myj(std.NativeHolder02* p0)
+    internal static unsafe void myj(std.NativeHolder02* self)
     {
     }
 
-    internal static unsafe void myo(std.NativeHolder03* p0)
+    internal static unsafe void myo(std.NativeHolder03* self)
     {
     }
 
-    internal static unsafe void myt(std.NativeHolder04* p0)
+    internal static unsafe void myt(std.NativeHolder04* self)
     {
     }
 
-    internal static unsafe void myy(std.NativeHolder05* p0)
+    internal static unsafe void myy(std.NativeHolder05* self)
     {
     }
 
-    internal static unsafe void mzd(std.NativeHolder06* p0)
+    internal static unsafe void mzd(std.NativeHolder06* self)
     {
     }
 
-    internal static unsafe void mzi(std.NativeHolder07* p0)
+    internal static unsafe void mzi(std.NativeHolder07* self)
     {
     }
 
-    internal static unsafe void mzn(std.NativeHolder08* p0)
+    internal static unsafe void mzn(std.NativeHolder08* self)
     {
     }
 
-    internal static unsafe void mzs(std.NativeHolder09* p0)
+    internal static unsafe void mzs(std.NativeHolder09* self)
     {
     }
 
-    internal static unsafe void mzx(std.NativeHolder10* p0)
+    internal static unsafe void mzx(std.NativeHolder10* self)
     {
     }
 
-    internal static unsafe void nac(std.NativeHolder11* p0)
+    internal static unsafe void nac(std.NativeHolder11* self)
     {
     }
 
-    internal static unsafe void nah(std.NativeHolder12* p0)
+    internal static unsafe void nah(std.NativeHolder12* self)
     {
     }
 
-    internal static unsafe void nam(std.NativeHolder13* p0)
+    internal static unsafe void nam(std.NativeHolder13* self)
     {
     }
 
-    internal static unsafe void nar(std.NativeHolder14* p0)
+    internal static unsafe void nar(std.NativeHolder14* self)
     {
     }
 
-    internal static unsafe void naw(std.NativeHolder15* p0)
+    internal static unsafe void naw(std.NativeHolder15* self)
     {
     }
 
-    internal static unsafe void nbb(std.NativeHolder16* p0)
+    internal static unsafe void nbb(std.NativeHolder16* self)
     {
     }
 
-    internal static unsafe void nbg(std.NativeHolder17* p0)
+    internal static unsafe void nbg(std.NativeHolder17* self)
     {
     }
 
-    internal static unsafe void nbj(std.NativeHolder18* p0)
+    internal static unsafe void nbj(std.NativeHolder18* self)
     {
     }
 
-    internal static unsafe void nbo(std.NativeHolder19* p0)
+    internal static unsafe void nbo(std.NativeHolder19* self)
     {
     }
 
-    internal static unsafe void nbt(std.NativeHolder20* p0)
+    internal static unsafe void nbt(std.NativeHolder20* self)
     {
     }
 
-    internal static unsafe void nby(std.NativeHolder21* p0)
+    internal static unsafe void nby(std.NativeHolder21* self)
     {
     }
 
-    internal static unsafe void ncd(std.NativeHolder22* p0)
+    internal static unsafe void ncd(std.NativeHolder22* self)
     {
     }
 
-    internal static unsafe void nci(std.NativeHolder23* p0)
+    internal static unsafe void nci(std.NativeHolder23* self)
     {
     }
 
-    internal static unsafe void ncn(std.NativeHolder24* p0)
+    internal static unsafe void ncn(std.NativeHolder24* self)
     {
     }
 
-    internal static unsafe void ncs(std.NativeHolder25* p0)
+    internal static unsafe void ncs(std.NativeHolder25* self)
     {
     }
 
-    internal static unsafe void ncx(std.NativeHolder26* p0)
+    internal static unsafe void ncx(std.NativeHolder26* self)
     {
     }
 
-    internal static unsafe void ndc(std.NativeHolder27* p0)
+    internal static unsafe void ndc(std.NativeHolder27* self)
     {
     }
 
-    internal static unsafe void ndh(std.NativeHolder28* p0)
+    internal static unsafe void ndh(std.NativeHolder28* self)
     {
     }
 
-    internal static unsafe void ndm(std.NativeHolder29* p0)
+    internal static unsafe void ndm(std.NativeHolder29* self)
     {
     }
 
-    internal static unsafe void ndr(std.NativeHolder30* p0)
+    internal static unsafe void ndr(std.NativeHolder30* self)
     {
     }
 
-    internal static unsafe void ndw(std.NativeHolder31* p0)
+    internal static unsafe void ndw(std.NativeHolder31* self)
     {
     }
 
-    internal static unsafe void neb(std.NativeHolder32* p0)
+    internal static unsafe void neb(std.NativeHolder32* self)
     {
     }
 
-    internal static unsafe void npe(std.Block16Layout78* p0, std.NativeAllocatorA* p1)
+    internal static unsafe void ReleaseBlock(std.Block16Layout78* p0, std.NativeAllocatorA* p1)
     {
     }
 
-    internal static unsafe void okb(std.NativeBlock16N18* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N18* self)
     {
     }
 
-    internal static unsafe void okc(std.NativeBlock16N04* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N04* self)
     {
     }
 
-    internal static unsafe void okd(std.NativeBlock16N07* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N07* self)
     {
     }
 
-    internal static unsafe void oke(std.StdBlock16_40* p0)
+    internal static unsafe void Destroy(std.StdBlock16_40* self)
     {
     }
 
-    internal static unsafe void okf(std.NativeBlock16N13* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N13* self)
     {
     }
 
-    internal static unsafe void okg(std.NativeBlock16N05* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N05* self)
     {
     }
 
-    internal static unsafe void okh(std.StdBlock16_43* p0)
+    internal static unsafe void Destroy(std.StdBlock16_43* self)
     {
     }
 
-    internal static unsafe void oki(std.NativeBlock16N03* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N03* self)
     {
     }
 
-    internal static unsafe void okj(std.StdBlock16_48* p0)
+    internal static unsafe void Destroy(std.StdBlock16_48* self)
     {
     }
 
-    internal static unsafe void okk(std.StdBlock16_49* p0)
+    internal static unsafe void Destroy(std.StdBlock16_49* self)
     {
     }
 
-    internal static unsafe void okl(std.NativeBlock16N01* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N01* self)
     {
     }
 
-    internal static unsafe void okm(std.StdBlock16_44* p0)
+    internal static unsafe void Destroy(std.StdBlock16_44* self)
     {
     }
 
-    internal static unsafe void okn(std.NativeBlock16N14* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N14* self)
     {
     }
 
-    internal static unsafe void oko(std.StdBlock16_45* p0)
+    internal static unsafe void Destroy(std.StdBlock16_45* self)
     {
     }
 
-    internal static unsafe void okp(std.StdBlock16_39* p0)
+    internal static unsafe void Destroy(std.StdBlock16_39* self)
     {
     }
 
-    internal static unsafe void okq(std.StdBlock16_51* p0)
+    internal static unsafe void Destroy(std.StdBlock16_51* self)
     {
     }
 
-    internal static unsafe void okr(std.NativeBlock16N06* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N06* self)
     {
     }
 
-    internal static unsafe void oks(std.StdBlock16_47* p0)
+    internal static unsafe void Destroy(std.StdBlock16_47* self)
     {
     }
 
-    internal static unsafe void okt(std.NativeBlock16N09* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N09* self)
     {
     }
 
-    internal static unsafe void oku(std.NativeBlock16N16* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N16* self)
     {
     }
 
-    internal static unsafe void okv(std.NativeBlock16N15* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N15* self)
     {
     }
 
-    internal static unsafe void okw(std.NativeBlock16N11* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N11* self)
     {
     }
 
-    internal static unsafe void okx(std.NativeBlock16N10* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N10* self)
     {
     }
 
-    internal static unsafe void oky(std.StdBlock16_42* p0)
+    internal static unsafe void Destroy(std.StdBlock16_42* self)
     {
     }
 
-    internal static unsafe void okz(std.NativeBlock16N17* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N17* self)
     {
     }
 
-    internal static unsafe void ola(std.StdBlock16_41* p0)
+    internal static unsafe void Destroy(std.StdBlock16_41* self)
     {
     }
 
-    internal static unsafe void olb(std.NativeBlock16N08* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N08* self)
     {
     }
 
-    internal static unsafe void olc(std.NativeBlock16N02* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N02* self)
     {
     }
 
-    internal static unsafe void old(std.StdBlock16_52* p0)
+    internal static unsafe void Destroy(std.StdBlock16_52* self)
     {
     }
 
-    internal static unsafe void ole(std.NativeBlock16N12* p0)
+    internal static unsafe void Destroy(std.NativeBlock16N12* self)
     {
     }
 
-    internal static unsafe void qeg(SignalState1* p0)
+    internal static unsafe void Destroy(SignalState1* self)
     {
     }
 
-    internal static unsafe void qeh(SignalState2* p0)
+    internal static unsafe void Destroy(SignalState2* self)
     {
     }
 
-    internal static unsafe void qei(SignalState3* p0)
+    internal static unsafe void Destroy(SignalState3* self)
     {
     }
 
-    internal static unsafe void qej(SignalState4* p0)
+    internal static unsafe void Destroy(SignalState4* self)
     {
     }
 
-    internal static unsafe void qek(SignalState5* p0)
+    internal static unsafe void Destroy(SignalState5* self)
     {
     }
 
-    internal static unsafe void qel(SignalState6* p0)
+    internal static unsafe void Destroy(SignalState6* self)
     {
     }
 
-    internal static unsafe void qem(SignalState7* p0)
+    internal static unsafe void Destroy(SignalState7* self)
     {
     }
 
-    internal static unsafe void qen(SignalState8* p0)
+    internal static unsafe void Destroy(SignalState8* self)
     {
     }
 
-    internal static unsafe void qeo(SignalState9* p0)
+    internal static unsafe void Destroy(SignalState9* self)
     {
     }
 
-    internal static unsafe void qep(SignalState10* p0)
+    internal static unsafe void Destroy(SignalState10* self)
     {
     }
 
-    internal static unsafe void qeq(SignalState11* p0)
+    internal static unsafe void Destroy(SignalState11* self)
     {
     }
 
-    internal static unsafe void qer(SignalState12* p0)
+    internal static unsafe void Destroy(SignalState12* self)
     {
     }
 
-    internal static unsafe void qes(SignalState13* p0)
+    internal static unsafe void Destroy(SignalState13* self)
     {
     }
 
-    internal static unsafe void qet(SignalState14* p0)
+    internal static unsafe void Destroy(SignalState14* self)
     {
     }
 
-    internal static unsafe void qeu(SignalState15* p0)
+    internal static unsafe void Destroy(SignalState15* self)
     {
     }
 
-    internal static unsafe void qev(SignalState16* p0)
+    internal static unsafe void Destroy(SignalState16* self)
     {
     }
 
-    internal static unsafe void qew(SignalState17* p0)
+    internal static unsafe void Destroy(SignalState17* self)
     {
     }
 
-    internal static unsafe void qex(SignalState18* p0)
+    internal static unsafe void Destroy(SignalState18* self)
     {
     }
 
-    internal static unsafe void qey(SignalState19* p0)
+    internal static unsafe void Destroy(SignalState19* self)
     {
     }
 
-    internal static unsafe void qez(SignalState20* p0)
+    internal static unsafe void Destroy(SignalState20* self)
     {
     }
 
-    internal static unsafe void qfa(SignalState21* p0)
+    internal static unsafe void Destroy(SignalState21* self)
     {
     }
 
-    internal static unsafe void qfb(SignalState22* p0)
+    internal static unsafe void Destroy(SignalState22* self)
     {
     }
 
-    internal static unsafe void qfc(SignalState23* p0)
+    internal static unsafe void Destroy(SignalState23* self)
     {
     }
 
-    internal static unsafe void qfd(SignalState24* p0)
+    internal static unsafe void Destroy(SignalState24* self)
     {
     }
 
-    internal static unsafe void qfe(SignalState25* p0)
+    internal static unsafe void Destroy(SignalState25* self)
     {
     }
 
-    internal static unsafe void qff(SignalState26* p0)
+    internal static unsafe void Destroy(SignalState26* self)
     {
     }
 
-    internal static unsafe void qfg(SignalState27* p0)
+    internal static unsafe void Destroy(SignalState27* self)
     {
     }
 
-    internal static unsafe void qfh(SignalState28* p0)
+    internal static unsafe void Destroy(SignalState28* self)
     {
     }
 
-    internal static unsafe void qfi(SignalState29* p0)
+    internal static unsafe void Destroy(SignalState29* self)
     {
     }
 
-    internal static unsafe void qfj(SignalState30* p0)
+    internal static unsafe void Destroy(SignalState30* self)
     {
     }
 
-    internal static unsafe void qfk(SignalState31* p0)
+    internal static unsafe void Destroy(SignalState31* self)
     {
     }
 
-    internal static unsafe void qfl(SignalState32* p0)
+    internal static unsafe void Destroy(SignalState32* self)
     {
     }
 
-    internal static unsafe void qkp(SignalRef1* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef1* self, uint flags)
     {
     }
 
-    internal static unsafe void qkq(SignalRef2* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef2* self, uint flags)
     {
     }
 
-    internal static unsafe void qkr(SignalRef3* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef3* self, uint flags)
     {
     }
 
-    internal static unsafe void qks(SignalRef4* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef4* self, uint flags)
     {
     }
 
-    internal static unsafe void qkt(SignalRef5* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef5* self, uint flags)
     {
     }
 
-    internal static unsafe void qku(SignalRef6* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef6* self, uint flags)
     {
     }
 
-    internal static unsafe void qkv(SignalRef7* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef7* self, uint flags)
     {
     }
 
-    internal static unsafe void qkw(SignalRef8* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef8* self, uint flags)
     {
     }
 
-    internal static unsafe void qkx(SignalRef9* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef9* self, uint flags)
     {
     }
 
-    internal static unsafe void qky(SignalRef10* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef10* self, uint flags)
     {
     }
 
-    internal static unsafe void qkz(SignalRef11* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef11* self, uint flags)
     {
     }
 
-    internal static unsafe void qla(SignalRef12* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef12* self, uint flags)
     {
     }
 
-    internal static unsafe void qlb(SignalRef13* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef13* self, uint flags)
     {
     }
 
-    internal static unsafe void qlc(SignalRef14* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef14* self, uint flags)
     {
     }
 
-    internal static unsafe void qld(SignalRef15* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef15* self, uint flags)
     {
     }
 
-    internal static unsafe void qle(SignalRef16* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef16* self, uint flags)
     {
     }
 
-    internal static unsafe void qlf(SignalRef17* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef17* self, uint flags)
     {
     }
 
-    internal static unsafe void qlg(SignalRef18* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef18* self, uint flags)
     {
     }
 
-    internal static unsafe void qlh(SignalRef19* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef19* self, uint flags)
     {
     }
 
-    internal static unsafe void qli(SignalRef20* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef20* self, uint flags)
     {
     }
 
-    internal static unsafe void qlj(SignalRef21* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef21* self, uint flags)
     {
     }
 
-    internal static unsafe void qlk(SignalRef22* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef22* self, uint flags)
     {
     }
 
-    internal static unsafe void qll(SignalRef23* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef23* self, uint flags)
     {
     }
 
-    internal static unsafe void qlm(SignalRef24* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef24* self, uint flags)
     {
     }
 
-    internal static unsafe void qln(SignalRef25* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef25* self, uint flags)
     {
     }
 
-    internal static unsafe void qlo(SignalRef26* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef26* self, uint flags)
     {
     }
 
-    internal static unsafe void qlp(SignalRef27* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef27* self, uint flags)
     {
     }
 
-    internal static unsafe void qlq(SignalRef28* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef28* self, uint flags)
     {
     }
 
-    internal static unsafe void qlr(SignalRef29* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef29* self, uint flags)
     {
     }
 
-    internal static unsafe void qls(SignalRef30* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef30* self, uint flags)
     {
     }
 
-    internal static unsafe void qlt(SignalRef31* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef31* self, uint flags)
     {
     }
 
-    internal static unsafe void qlu(SignalRef32* p0, uint p1)
+    internal static unsafe void Destroy(SignalRef32* self, uint flags)
     {
     }
 
-    internal static unsafe void quf(boost.cfq* p0)
+    internal static unsafe void Destroy(boost.cfq* self)
     {
     }
 
-    internal static unsafe void qvd(boost.Bind.BindBlock16_09* p0)
+    internal static unsafe void Destroy(boost.Bind.BindBlock16_09* self)
     {
     }
 
-    internal static unsafe void qvi(boost.Bind.AcquisitionBinder* p0, SydaLia.Acquisition* p1)
+    internal static unsafe void Invoke(boost.Bind.AcquisitionBinder* binder, SydaLia.Acquisition* value)
     {
     }
 
-    internal static unsafe void qvz(boost.cgc* p0)
+    internal static unsafe void Destroy(boost.cgc* self)
     {
     }
 
-    internal static unsafe void rdo(std.Block24Item24* p0)
+    internal static unsafe void Destroy(std.Block24Item24* self)
     {
     }
 
-    internal static unsafe void rdp(boost.cie* p0)
+    internal static unsafe void Destroy(boost.cie* self)
     {
     }
 
-    internal static unsafe void rdq(boost.bxj* p0)
+    internal static unsafe void Destroy(boost.bxj* self)
     {
     }
 
-    internal static unsafe void rdr(boost.bxk* p0)
+    internal static unsafe void Destroy(boost.bxk* self)
     {
     }
 
-    internal static unsafe void rds(boost.bxl* p0)
+    internal static unsafe void Destroy(boost.bxl* self)
     {
     }
 
-    internal static unsafe void rdt(boost.bxm* p0)
+    internal static unsafe void Destroy(boost.bxm* self)
     {
     }
 
-    internal static unsafe void rdu(boost.bxn* p0)
+    internal static unsafe void Destroy(boost.bxn* self)
     {
     }
 
-    internal static unsafe void rdv(boost.bxo* p0)
+    internal static unsafe void Destroy(boost.bxo* self)
     {
     }
 
-    internal static unsafe void rdw(boost.bxp* p0)
+    internal static unsafe void Destroy(boost.bxp* self)
     {
     }
 
-    internal static unsafe void rdx(boost.bxq* p0)
+    internal static unsafe void Destroy(boost.bxq* self)
     {
     }
 
-    internal static unsafe void rdy(boost.bxr* p0)
+    internal static unsafe void Destroy(boost.bxr* self)
     {
     }
 
-    internal static unsafe void rdz(boost.bxs* p0)
+    internal static unsafe void Destroy(boost.bxs* self)
     {
     }
 
-    internal static unsafe void rea(boost.bxt* p0)
+    internal static unsafe void Destroy(boost.bxt* self)
     {
     }
 
-    internal static unsafe void reb(boost.bxu* p0)
+    internal static unsafe void Destroy(boost.bxu* self)
     {
     }
 
-    internal static unsafe void rec(boost.bxv* p0)
+    internal static unsafe void Destroy(boost.bxv* self)
     {
     }
 
-    internal static unsafe void ree(boost.bxw* p0)
+    internal static unsafe void Destroy(boost.bxw* self)
     {
     }
 
-    internal static unsafe void reh(boost.bxx* p0)
+    internal static unsafe void Destroy(boost.bxx* self)
     {
     }
 
-    internal static unsafe void rei(boost.bxy* p0)
+    internal static unsafe void Destroy(boost.bxy* self)
     {
     }
 
-    internal static unsafe void rej(boost.cif* p0)
+    internal static unsafe void Destroy(boost.cif* self)
     {
     }
 
-    internal static unsafe void rek(boost.bxz* p0)
+    internal static unsafe void Destroy(boost.bxz* self)
     {
     }
 
-    internal static unsafe void rel(boost.bya* p0)
+    internal static unsafe void Destroy(boost.bya* self)
     {
     }
 
-    internal static unsafe void rem(boost.byb* p0)
+    internal static unsafe void Destroy(boost.byb* self)
     {
     }
 
-    internal static unsafe void ren(boost.byc* p0)
+    internal static unsafe void Destroy(boost.byc* self)
     {
     }
 
-    internal static unsafe void reo(boost.byd* p0)
+    internal static unsafe void Destroy(boost.byd* self)
     {
     }
 
-    internal static unsafe void rep(boost.bye* p0)
+    internal static unsafe void Destroy(boost.bye* self)
     {
     }
 
-    internal static unsafe void req(boost.byf* p0)
+    internal static unsafe void Destroy(boost.byf* self)
     {
     }
 
-    internal static unsafe void rer(boost.byg* p0)
+    internal static unsafe void Destroy(boost.byg* self)
     {
     }
 
-    internal static unsafe void res(boost.byh* p0)
+    internal static unsafe void Destroy(boost.byh* self)
     {
     }
 
-    internal static unsafe void ret(boost.byi* p0)
+    internal static unsafe void Destroy(boost.byi* self)
     {
     }
 
-    internal static unsafe void reu(boost.byj* p0)
+    internal static unsafe void Destroy(boost.byj* self)
     {
     }
 
-    internal static unsafe void rev(boost.byk* p0)
+    internal static unsafe void Destroy(boost.byk* self)
     {
     }
 
-    internal static unsafe void rew(boost.byl* p0)
+    internal static unsafe void Destroy(boost.byl* self)
     {
     }
 
-    internal static unsafe void rwh(boost.Bind.BindBlock16_16* p0, SydaLia.SpectralSettings* p1)
+    internal static unsafe void Invoke(boost.Bind.BindBlock16_16* binder, SydaLia.SpectralSettings* value)
     {
     }
 
-    internal static unsafe void rwi(boost.Bind.ScanSettingsBinder* p0, SydaLia.ScanSettings* p1)
+    internal static unsafe void Invoke(boost.Bind.ScanSettingsBinder* binder, SydaLia.ScanSettings* value)
     {
     }
 
-    internal static unsafe void rwk(boost.Bind.ScanOptionsBinder* p0, SydaLia.ScanOptions* p1)
+    internal static unsafe void Invoke(boost.Bind.ScanOptionsBinder* binder, SydaLia.ScanOptions* value)
     {
     }
 
-    internal static unsafe void rwp(boost.Bind.BindBlock16_17* p0, SydaLia.SpectralSettings* p1)
+    internal static unsafe void Invoke(boost.Bind.BindBlock16_17* binder, SydaLia.SpectralSettings* value)
     {
     }
 
-    internal static unsafe void rwz(std.Block16Layout77* p0, std.cjk* p1)
+    internal static unsafe void ReleaseBlock(std.Block16Layout77* p0, std.cjk* p1)
     {
     }
 
-    internal static unsafe void rxe(std.Block24Item19* p0)
+    internal static unsafe void Destroy(std.Block24Item19* self)
     {
     }
 
-    internal static unsafe void rxp(std.ckb* p0)
+    internal static unsafe void rxp(std.ckb* self)
     {
     }
 
-    internal static unsafe void rxp(ulong p0)
+    internal static unsafe void rxp(ulong address)
     {
     }
 
-    internal static unsafe void rxx(std.Block16Layout76* p0, std.OpaqueBlock40Allocator* p1)
+    internal static unsafe void ReleaseBlock(std.Block16Layout76* p0, std.OpaqueBlock40Allocator* p1)
     {
     }
 
-    internal static unsafe void rxy(std.Block16Layout75* p0, std.OpaqueBlock64Allocator* p1)
+    internal static unsafe void ReleaseBlock(std.Block16Layout75* p0, std.OpaqueBlock64Allocator* p1)
     {
     }
 
-    internal static unsafe void ryq(std.StdBlock16_36* p0)
+    internal static unsafe void Destroy(std.StdBlock16_36* self)
     {
     }
 
-    internal static unsafe void ryr(std.StdBlock16_35* p0)
+    internal static unsafe void Destroy(std.StdBlock16_35* self)
     {
     }
 
-    internal static unsafe void sah(std.Block24Item27* p0)
+    internal static unsafe void Destroy(std.Block24Item27* self)
     {
     }
 
-    internal static unsafe void sai(std.Block24Item28* p0)
+    internal static unsafe void Destroy(std.Block24Item28* self)
     {
     }
 
-    internal static unsafe void saj(std.Block24Item31* p0)
+    internal static unsafe void Destroy(std.Block24Item31* self)
     {
     }
 
-    internal static unsafe void scm(ulong p0, uint p1)
+    internal static unsafe void scm(ulong address, uint flags)
     {
     }
 
-    internal static unsafe void scn(boost.cmu* p0)
+    internal static unsafe void Destroy(boost.cmu* self)
     {
     }
 
-    internal static unsafe void sdk(boost.Bind.BindBlock16_05* p0)
+    internal static unsafe void Destroy(boost.Bind.BindBlock16_05* self)
     {
     }
 
-    internal static unsafe void sfr(SydaLia.EdsAcquisition* p0, uint p1)
+    internal static unsafe void Destroy(SydaLia.EdsAcquisition* self, uint flags)
     {
     }
 
-    internal static unsafe void sfs(SydaLia.Spectroscopy.GridSpectrum* p0)
+    internal static unsafe void Destroy(SydaLia.Spectroscopy.GridSpectrum* self)
     {
     }
 
-    internal static unsafe void sft(SydaLia.Spectroscopy.LineSpectrum* p0)
+    internal static unsafe void Destroy(SydaLia.Spectroscopy.LineSpectrum* self)
     {
     }
 
-    internal static unsafe void shh(std.Block24Item29* p0)
+    internal static unsafe void Destroy(std.Block24Item29* self)
     {
     }
 
-    internal static unsafe void sim(boost.Bind.BindBlock16_07* p0)
+    internal static unsafe void Destroy(boost.Bind.BindBlock16_07* self)
     {
     }
 
-    internal static unsafe void slt(std.Block24Item37* p0)
+    internal static unsafe void slt(std.Block24Item37* self)
     {
     }
 
-    internal static unsafe void slt(ulong p0)
+    internal static unsafe void slt(ulong address)
     {
     }
 
-    internal static unsafe void slu(ulong p0)
+    internal static unsafe void slu(ulong address)
     {
     }
 
-    internal static unsafe void stb(std.StdBlock16_38* p0)
+    internal static unsafe void Destroy(std.StdBlock16_38* self)
     {
     }
 
-    internal static unsafe void suq(std.Block24Item26* p0)
+    internal static unsafe void Destroy(std.Block24Item26* self)
     {
     }
 
-    internal static unsafe void swe(std.NativeBlock64N32* p0)
+    internal static unsafe void Destroy(std.NativeBlock64N32* self)
     {
     }
 
-    internal static unsafe void swg(std.Block24Item11* p0)
+    internal static unsafe void Destroy(std.Block24Item11* self)
     {
     }
 
-    internal static unsafe void sxt(std.Block16Layout79* p0, std.BlockView01* p1)
+    internal static unsafe void ReleaseBlock(std.Block16Layout79* p0, std.BlockView01* p1)
     {
     }
 
-    internal static unsafe void sza(std.Block24Item02* p0)
+    internal static unsafe void sza(std.Block24Item02* self)
     {
     }
 
-    internal static unsafe void sza(ulong p0)
+    internal static unsafe void sza(ulong address)
     {
     }
 
-    internal static unsafe void szc(std.NativeBlock64N33* p0)
+    internal static unsafe void Destroy(std.NativeBlock64N33* self)
     {
     }
 
-    internal static unsafe void sze(std.Block24Item07* p0)
+    internal static unsafe void Destroy(std.Block24Item07* self)
     {
     }
 
-    internal static unsafe void szf(std.Block24Item09* p0)
+    internal static unsafe void Destroy(std.Block24Item09* self)
     {
     }
 
-    internal static unsafe void szg(std.Block24Item04* p0)
+    internal static unsafe void Destroy(std.Block24Item04* self)
     {
     }
 
-    internal static unsafe void szi(std.Block24Item21* p0)
+    internal static unsafe void szi(std.Block24Item21* self)
     {
     }
 
-    internal static unsafe void szi(ulong p0)
+    internal static unsafe void szi(ulong address)
     {
     }
 
-    internal static unsafe void szj(ulong p0)
+    internal static unsafe void szj(ulong address)
     {
     }
 
-    internal static unsafe void szu(std.StdBlock16_37* p0)
+    internal static unsafe void Destroy(std.StdBlock16_37* self)
     {
     }
 
-    internal static unsafe void tbm(std.Block24Item03* p0)
+    internal static unsafe void Destroy(std.Block24Item03* self)
     {
     }
 
-    internal static unsafe void tbn(std.NativeBlock64N31* p0)
+    internal static unsafe void Destroy(std.NativeBlock64N31* self)
     {
     }
 
-    internal static unsafe void tbp(boost.BoundFunction01* p0)
+    internal static unsafe void Destroy(boost.BoundFunction01* self)
     {
     }
 
-    internal static unsafe void tbq(boost.BoundFunction02* p0)
+    internal static unsafe void Destroy(boost.BoundFunction02* self)
     {
     }
 
-    internal static unsafe void tey(boost.Bind.BindBlock16_01* p0)
+    internal static unsafe void Destroy(boost.Bind.BindBlock16_01* self)
     {
     }
 
-    internal static unsafe void thf(SydaLia.DatabarRenderer* p0)
+    internal static unsafe void Destroy(SydaLia.DatabarRenderer* self)
     {
     }
 
-    internal static unsafe void thw(std.NativeBlock64N30* p0)
+    internal static unsafe void Destroy(std.NativeBlock64N30* self)
     {
     }
 
-    internal static unsafe void tia(std.NativeBlock64N29* p0)
+    internal static unsafe void Destroy(std.NativeBlock64N29* self)
     {
     }
 
-    internal static unsafe void tic(std.Block24Item08* p0)
+    internal static unsafe void Destroy(std.Block24Item08* self)
     {
     }
 
-    internal static unsafe void tid(std.Block24Item10* p0)
+    internal static unsafe void Destroy(std.Block24Item10* self)
     {
     }
 
-    internal static unsafe void tjd(std.Block24Item14* p0)
+    internal static unsafe void Destroy(std.Block24Item14* self)
     {
     }
 
-    internal static unsafe void tre(long p0)
+    internal static unsafe void tre(long address)
     {
     }
 
-    internal static unsafe void uix(SydaLia.Spectroscopy.Oxide* p0, SydaLia.Spectroscopy.Element p1, int p2, int p3)
+    internal static unsafe void InitOxide(SydaLia.Spectroscopy.Oxide* self, SydaLia.Spectroscopy.Element element, int elementCount, int oxygenCount)
     {
     }
 
-    internal static unsafe void umk(SydaLia.App.Thresholds* p0, double p1, double p2)
+    internal static unsafe void InitThresholds(SydaLia.App.Thresholds* self, double lowFraction, double highFraction)
     {
     }
 
-    internal static unsafe void unb(SydaLia.App.Levels* p0, double p1, double p2)
+    internal static unsafe void InitLevels(SydaLia.App.Levels* self, double blackLevel, double whiteLevel)
     {
     }
 
@@ -969,15 +969,15 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void syy(SydaLia.App.ImageFieldResult* p0)
+    internal static unsafe void Destroy(SydaLia.App.ImageFieldResult* self)
     {
     }
 
-    internal static unsafe void uml(SydaLia.App.FilterImageFields* p0)
+    internal static unsafe void Destroy(SydaLia.App.FilterImageFields* self)
     {
     }
 
-    internal static unsafe void umu(SydaLia.App.AsbestDetectionScanner* p0)
+    internal static unsafe void Destroy(SydaLia.App.AsbestDetectionScanner* self)
     {
     }
 }

@@ -9,17 +9,16 @@ using System.Threading;
 
 internal partial class Module1
 {
-    internal static unsafe int tuf(SydaLia.ConstImageRef* image) { return image->Width; }
-    internal static unsafe int tug(SydaLia.ConstImageRef* image) { return image->Height; }
-    internal static unsafe SydaLia.PixelType tuh(SydaLia.ConstImageRef* image) { return image->Type; }
-    internal static unsafe int tui(SydaLia.ConstImageRef* image) { return image->StrideX; }
-    internal static unsafe int tuj(SydaLia.ConstImageRef* image) { return image->StrideY; }
-    internal static unsafe void* tuk(SydaLia.ConstImageRef* image) { return image->Data; }
-    internal static SydaLia.Net.PixelType kha(SydaLia.PixelType value) { return (SydaLia.Net.PixelType)value; }
-    internal static SydaLia.Net.PixelType kgw(SydaLia.PixelType value) { return (SydaLia.Net.PixelType)value; }
+    internal static unsafe int ConstImageRefWidth(SydaLia.ConstImageRef* image) { return image->Width; }
+    internal static unsafe int ConstImageRefHeight(SydaLia.ConstImageRef* image) { return image->Height; }
+    internal static unsafe SydaLia.PixelType ConstImageRefEncoding(SydaLia.ConstImageRef* image) { return image->Type; }
+    internal static unsafe int ConstImageRefStrideX(SydaLia.ConstImageRef* image) { return image->StrideX; }
+    internal static unsafe int ConstImageRefStrideY(SydaLia.ConstImageRef* image) { return image->StrideY; }
+    internal static unsafe void* ConstImageRefPtr(SydaLia.ConstImageRef* image) { return image->Data; }
+    internal static SydaLia.Net.PixelType ToManaged(SydaLia.PixelType value) { return (SydaLia.Net.PixelType)value; }
 
     // ImageRef(width, height, type, pixelSize, stride, data)
-    internal static unsafe SydaLia.ImageRef* ttu(SydaLia.ImageRef* self, int width, int height, SydaLia.PixelType type, int pixelSize, int stride, void* data)
+    internal static unsafe SydaLia.ImageRef* InitImageRef(SydaLia.ImageRef* self, int width, int height, SydaLia.PixelType type, int pixelSize, int stride, void* data)
     {
         self->Width = width;
         self->Height = height;
@@ -67,7 +66,7 @@ internal partial class Module1
             }
         }
         SydaLia.Image* image = (SydaLia.Image*)@new(40ul);
-        ttu(&image->Ref, width, height, type, pixelSize, width * pixelSize, buffer + 1);
+        InitImageRef(&image->Ref, width, height, type, pixelSize, width * pixelSize, buffer + 1);
         image->Buffer = buffer;
         return image;
     }
@@ -92,11 +91,10 @@ internal partial class Module1
     }
 
     // bytes per pixel
-    internal static int lol(System.Windows.Media.PixelFormat format) { return format.BitsPerPixel / 8; }
-    internal static SydaLia.PixelType lok(System.Windows.Media.PixelFormat format) { return ToPixelType(format); }
+    internal static int PixelSize(System.Windows.Media.PixelFormat format) { return format.BitsPerPixel / 8; }
 
     // Transformation(a11, a12, a13, a21, a22, a23)
-    internal static unsafe SydaLia.Transformation* tso(SydaLia.Transformation* self, double a11, double a12, double a13, double a21, double a22, double a23)
+    internal static unsafe SydaLia.Transformation* InitTransformation(SydaLia.Transformation* self, double a11, double a12, double a13, double a21, double a22, double a23)
     {
         self->A11 = a11;
         self->A12 = a12;
@@ -180,20 +178,20 @@ internal partial class Module1
         return it;
     }
 
-    internal static unsafe int ush(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->TileSize; }
-    internal static unsafe int usi(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->Overlap; }
-    internal static unsafe int usk(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->Width; }
-    internal static unsafe int usl(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->Height; }
-    internal static unsafe SydaLia.PixelType usn(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->Type; }
-    internal static unsafe double usq(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->BlackLevel; }
-    internal static unsafe void usq(SydaLia.Stitch.PyramidImage* pyramid, double value) { pyramid->BlackLevel = value; }
-    internal static unsafe double usr(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->WhiteLevel; }
-    internal static unsafe void usr(SydaLia.Stitch.PyramidImage* pyramid, double value) { pyramid->WhiteLevel = value; }
-    internal static unsafe bool uss(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->Interpolate; }
-    internal static unsafe void uss(SydaLia.Stitch.PyramidImage* pyramid, bool value) { pyramid->Interpolate = value; }
+    internal static unsafe int PyramidImageTileSize(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->TileSize; }
+    internal static unsafe int PyramidImageOverlap(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->Overlap; }
+    internal static unsafe int PyramidImageWidth(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->Width; }
+    internal static unsafe int PyramidImageHeight(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->Height; }
+    internal static unsafe SydaLia.PixelType PyramidImageEncoding(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->Type; }
+    internal static unsafe double PyramidImageBlackLevel(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->BlackLevel; }
+    internal static unsafe void PyramidImageBlackLevel(SydaLia.Stitch.PyramidImage* pyramid, double value) { pyramid->BlackLevel = value; }
+    internal static unsafe double PyramidImageWhiteLevel(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->WhiteLevel; }
+    internal static unsafe void PyramidImageWhiteLevel(SydaLia.Stitch.PyramidImage* pyramid, double value) { pyramid->WhiteLevel = value; }
+    internal static unsafe bool PyramidImageInterpolate(SydaLia.Stitch.PyramidImage* pyramid) { return pyramid->Interpolate; }
+    internal static unsafe void PyramidImageInterpolate(SydaLia.Stitch.PyramidImage* pyramid, bool value) { pyramid->Interpolate = value; }
 
     // ~std::function<void(double)>: the stand-in holds a GCHandle to an Action<double> in its first 8 bytes
-    internal static unsafe void lro(std.DoubleFunction* function)
+    internal static unsafe void DestroyDoubleFunction(std.DoubleFunction* function)
     {
         IntPtr value = new IntPtr(*(long*)function);
         if (value != IntPtr.Zero)
@@ -204,17 +202,15 @@ internal partial class Module1
     }
 
     // std::function<void(double)>::operator()
-    internal static unsafe void tns(std.DoubleFunction* function, double value)
+    internal static unsafe void InvokeDoubleFunction(std.DoubleFunction* function, double value)
     {
         GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)function);
         ((Action<double>)gCHandle.Target).Invoke(value);
     }
 
-    internal static double ssi(double value) { return value; }
-
     // std::list<ColorMapEntry> destructor and clear: the stand-in list never holds a node
-    internal static unsafe void lil(std.Block16Layout73* list, void* allocator) { }
-    internal static unsafe void lig(std.ColorMapList* list) { }
+    internal static unsafe void DestroyColorMapList(std.Block16Layout73* list, void* allocator) { }
+    internal static unsafe void ClearColorMapList(std.ColorMapList* list) { }
 
     // new SydaLia::MovieWriter(size, url, fps, quality): creates (truncates) the output file, kept in a GCHandle;
     // the library offers no way to add frames, so nothing more is written

@@ -209,7 +209,7 @@ internal partial class Module1
     }
 
     // ~vector<MultiStageAxisCapability>()
-    internal static unsafe void mhw(std.MultiStageAxisCapabilityVector* capabilities)
+    internal static unsafe void DestroyAxisCapabilities(std.MultiStageAxisCapabilityVector* capabilities)
     {
         delete(capabilities->First, (ulong)((byte*)capabilities->End - (byte*)capabilities->First));
         capabilities->First = capabilities->Last = capabilities->End = null;
@@ -238,7 +238,7 @@ internal partial class Module1
     }
 
     // ProjectionMatrix(a11, ..., a33)
-    internal static unsafe void kid(SydaLia.ProjectionMatrix* self, double a11, double a12, double a13, double a21, double a22, double a23, double a31, double a32, double a33)
+    internal static unsafe void InitProjectionMatrix(SydaLia.ProjectionMatrix* self, double a11, double a12, double a13, double a21, double a22, double a23, double a31, double a32, double a33)
     {
         self->A11 = a11;
         self->A12 = a12;
@@ -252,48 +252,48 @@ internal partial class Module1
     }
 
     // the bound thunks: call the handler of the Phenom whose gcroot the binder holds
-    internal static unsafe void rvq(boost.Bind.StemSegmentSelectionBinder* binder, SydaLia.StemSegmentSelection* value)
+    internal static unsafe void Invoke(boost.Bind.StemSegmentSelectionBinder* binder, SydaLia.StemSegmentSelection* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnStemSegmentSelectionChanged(value);
     }
 
-    internal static unsafe void rvr(boost.Bind.SemViewingModeExBinder* binder, SydaLia.SemViewingModeEx* value)
+    internal static unsafe void Invoke(boost.Bind.SemViewingModeExBinder* binder, SydaLia.SemViewingModeEx* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnSemViewingModeExChanged(value);
     }
 
-    internal static unsafe void rvw(boost.Bind.MultiStageCapabilitiesBinder* binder, std.MultiStageAxisCapabilityVector* value)
+    internal static unsafe void Invoke(boost.Bind.MultiStageCapabilitiesBinder* binder, std.MultiStageAxisCapabilityVector* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnMultiStageCapabilitiesChanged(value);
     }
 
-    internal static unsafe void rvx(boost.Bind.MultiStageActualsBinder* binder, SydaLia.MultiStageActuals* value)
+    internal static unsafe void Invoke(boost.Bind.MultiStageActualsBinder* binder, SydaLia.MultiStageActuals* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnMultiStageActualsChanged(value);
     }
 
-    internal static unsafe void rwd(boost.Bind.DetectorMixFactorsBinder* binder, SydaLia.DetectorMixFactors* value)
+    internal static unsafe void Invoke(boost.Bind.DetectorMixFactorsBinder* binder, SydaLia.DetectorMixFactors* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnSemDetectorMixFactorsChanged(value);
     }
 
-    internal static unsafe void rwe(boost.Bind.SemViewingModeBinder* binder, SydaLia.SemViewingMode* value)
+    internal static unsafe void Invoke(boost.Bind.SemViewingModeBinder* binder, SydaLia.SemViewingMode* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnSemViewingModeChanged(value);
     }
 
-    internal static unsafe void rwm(boost.Bind.StageStrokeBinder* binder, SydaLia.StageStroke* value)
+    internal static unsafe void Invoke(boost.Bind.StageStrokeBinder* binder, SydaLia.StageStroke* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnStageStrokeChanged(value);
     }
 
-    internal static unsafe void rwn(boost.Bind.StageModeAndPositionBinder* binder, SydaLia.StageModeAndPosition* value)
+    internal static unsafe void Invoke(boost.Bind.StageModeAndPositionBinder* binder, SydaLia.StageModeAndPosition* value)
     {
         GetPhenom((PhenomHandle*)((byte*)binder + 8)).OnStageModeAndPositionChanged(value);
     }
 
     // ~bind_t(): releases the gcroot the binder holds
-    internal static unsafe void rtb(boost.Bind.BindBlock16_11* binder)
+    internal static unsafe void Destroy(boost.Bind.BindBlock16_11* binder)
     {
         if (*(long*)((byte*)binder + 8) != 0L)
         {
@@ -302,10 +302,10 @@ internal partial class Module1
     }
 
     // connection::disconnect(), slot and binding node releases: the stand-in signal state holds nothing
-    internal static unsafe void ltp(boost.InlineBlock16_106* connection) { }
-    internal static unsafe void qrp(std.Block24Item32* slot) { }
-    internal static void qrp(ulong slot) { }
-    internal static unsafe void qrn(boost.bym* node) { }
+    internal static unsafe void Disconnect(boost.InlineBlock16_106* connection) { }
+    internal static unsafe void ReleaseSlot(std.Block24Item32* slot) { }
+    internal static void ReleaseSlot(ulong slot) { }
+    internal static unsafe void ReleaseBinding(boost.bym* node) { }
 }
 
 namespace SydaLia

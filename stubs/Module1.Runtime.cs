@@ -1,7 +1,8 @@
 // Stand-in for the C++ runtime functions that Module1 calls: operator new and the
 // aligned allocator (both on the process heap, freed by Module1.delete), the
 // length error that std containers throw, round() and the Win32 string
-// conversion. Also the static factors of the native library's translation units.
+// conversion. Also each translation unit's copy of the Gaussian FWHM-to-sigma factor,
+// 2 * sqrt(2 * ln 2).
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -18,13 +19,13 @@ internal partial class Module1
     }
 
     // allocation of a large (aligned) block; freed by delete like any other
-    internal static unsafe void* kfw(ulong size)
+    internal static unsafe void* AllocateAligned(ulong size)
     {
         return (void*)Marshal.AllocHGlobal((IntPtr)(long)size);
     }
 
     // std::_Xlength_error
-    internal static void ker()
+    internal static void ThrowLengthError()
     {
         throw new InvalidOperationException("length_error: the requested length is too long");
     }
@@ -52,12 +53,12 @@ internal partial class Module1
     }
 
     // std::forward
-    internal static int tol(int value)
+    internal static int Forward(int value)
     {
         return value;
     }
 
-    internal static double too(double value)
+    internal static double Forward(double value)
     {
         return value;
     }

@@ -104,7 +104,7 @@ namespace SydaLia
 			};
 			fixed (ProjectionMatrix* m = &StageCorrection)
 			{
-				Module1.kid(m, 1, 0, 0, 0, 1, 0, 0, 0, 1);
+				Module1.InitProjectionMatrix(m, 1, 0, 0, 0, 1, 0, 0, 0, 1);
 			}
 			NavCamSize.Width = 640;
 			NavCamSize.Height = 480;

@@ -838,17 +838,17 @@ public static class AcquisitionStateExt
 {
 	public static AcquisitionState FromXml(this AcquisitionState self, string xml)
 	{
-		return Module1.ldx(xml);
+		return Module1.AcquisitionStateFromXml(xml);
 	}
 
 	public static AcquisitionState FromXml(string xml)
 	{
-		return Module1.ldx(xml);
+		return Module1.AcquisitionStateFromXml(xml);
 	}
 
 	public static string ToXml(this AcquisitionState self)
 	{
-		return Module1.ldy(self);
+		return Module1.AcquisitionStateToXml(self);
 	}
 };
 
@@ -1376,7 +1376,7 @@ namespace SydaLia.Net
 			NativeColorMap* p = m_p;
 			if (p != null)
 			{
-				Module1.lil((std.Block16Layout73*)p, (std.NodeAllocator*)p);
+				Module1.DestroyColorMapList((std.Block16Layout73*)p, (std.NodeAllocator*)p);
 				Module1.delete((void*)p, 16ul);
 			}
 			m_p = null;
@@ -1400,7 +1400,7 @@ namespace SydaLia.Net
 
 		public unsafe void Clear()
 		{
-			Module1.lig((std.ColorMapList*)NativeColorMapHandle.op_MemberSelection(m_pImpl));
+			Module1.ClearColorMapList((std.ColorMapList*)NativeColorMapHandle.op_MemberSelection(m_pImpl));
 			GC.KeepAlive(this);
 		}
 

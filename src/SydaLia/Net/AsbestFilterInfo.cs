@@ -104,7 +104,7 @@ namespace SydaLia.Net
 		{
 			global::SydaLia.App.ImageFieldResult* result = m_p;
 			if (result != null) {
-				Module1.syy(result);
+				Module1.Destroy(result);
 				Module1.delete((void*)result, 136ul);
 			}
 			m_p = null;
@@ -257,7 +257,7 @@ namespace SydaLia.Net
 		{
 			global::SydaLia.App.AsbestDetectionScanner* scanner = m_p;
 			if (scanner != null) {
-				Module1.umu(scanner);
+				Module1.Destroy(scanner);
 				Module1.delete((void*)scanner, 8ul);
 			}
 			m_p = null;

@@ -55,7 +55,7 @@ namespace SydaLia.Net
 		{
 			global::SydaLia.App.FilterImageFields* fields = m_p;
 			if (fields != null) {
-				Module1.uml(fields);
+				Module1.Destroy(fields);
 				Module1.delete((void*)fields, 32ul);
 			}
 			m_p = null;

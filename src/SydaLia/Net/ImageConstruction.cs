@@ -46,7 +46,7 @@ namespace SydaLia.Net
 
         // ctor: a view that keeps parent, the owner of the pixels, alive
         internal unsafe ImageRefImpl(int width, int height, PixelType encoding, int strideX, int strideY, IntPtr data, ImageRef parent)
-            : this(Module1.ttu((SydaLia.ImageRef*)Module1.@new(32ul), width, height, Module1.ToPixelType(encoding), strideX, strideY, (void*)data), parent)
+            : this(Module1.InitImageRef((SydaLia.ImageRef*)Module1.@new(32ul), width, height, Module1.ToPixelType(encoding), strideX, strideY, (void*)data), parent)
         {
         }
 

@@ -149,7 +149,7 @@ namespace SydaLia.Net
             {
                 source = new FormatConvertedBitmap(source, PixelFormats.Bgra32, null, 0.0);
             }
-            var image = new Image(source.PixelWidth, source.PixelHeight, Module1.kha(Module1.ToPixelType(source.Format)), Image.NoFill);
+            var image = new Image(source.PixelWidth, source.PixelHeight, Module1.ToManaged(Module1.ToPixelType(source.Format)), Image.NoFill);
             source.CopyPixels(Int32Rect.Empty, image.Ptr, image.StrideY * image.Height, image.StrideY);
             return image;
         }

@@ -13,7 +13,7 @@ namespace SydaLia.Net
         {
             get
             {
-                int tileSize = Module1.ush(PyramidImageImpl.op_MemberSelection(m_pImpl));
+                int tileSize = Module1.PyramidImageTileSize(PyramidImageImpl.op_MemberSelection(m_pImpl));
                 GC.KeepAlive(this);
                 return tileSize;
             }
@@ -22,7 +22,7 @@ namespace SydaLia.Net
         {
             get
             {
-                int overlap = Module1.usi(PyramidImageImpl.op_MemberSelection(m_pImpl));
+                int overlap = Module1.PyramidImageOverlap(PyramidImageImpl.op_MemberSelection(m_pImpl));
                 GC.KeepAlive(this);
                 return overlap;
             }
@@ -31,7 +31,7 @@ namespace SydaLia.Net
         {
             get
             {
-                int width = Module1.usk(PyramidImageImpl.op_MemberSelection(m_pImpl));
+                int width = Module1.PyramidImageWidth(PyramidImageImpl.op_MemberSelection(m_pImpl));
                 GC.KeepAlive(this);
                 return width;
             }
@@ -40,7 +40,7 @@ namespace SydaLia.Net
         {
             get
             {
-                int height = Module1.usl(PyramidImageImpl.op_MemberSelection(m_pImpl));
+                int height = Module1.PyramidImageHeight(PyramidImageImpl.op_MemberSelection(m_pImpl));
                 GC.KeepAlive(this);
                 return height;
             }
@@ -49,7 +49,7 @@ namespace SydaLia.Net
         {
             get
             {
-                PixelType encoding = Module1.kgw(Module1.usn(PyramidImageImpl.op_MemberSelection(m_pImpl)));
+                PixelType encoding = Module1.ToManaged(Module1.PyramidImageEncoding(PyramidImageImpl.op_MemberSelection(m_pImpl)));
                 GC.KeepAlive(this);
                 return encoding;
             }
@@ -58,13 +58,13 @@ namespace SydaLia.Net
         {
             get
             {
-                double blackLevel = Module1.usq(PyramidImageImpl.op_MemberSelection(m_pImpl));
+                double blackLevel = Module1.PyramidImageBlackLevel(PyramidImageImpl.op_MemberSelection(m_pImpl));
                 GC.KeepAlive(this);
                 return blackLevel;
             }
             set
             {
-                Module1.usq(PyramidImageImpl.op_MemberSelection(m_pImpl), value);
+                Module1.PyramidImageBlackLevel(PyramidImageImpl.op_MemberSelection(m_pImpl), value);
                 GC.KeepAlive(this);
             }
         }
@@ -72,13 +72,13 @@ namespace SydaLia.Net
         {
             get
             {
-                double whiteLevel = Module1.usr(PyramidImageImpl.op_MemberSelection(m_pImpl));
+                double whiteLevel = Module1.PyramidImageWhiteLevel(PyramidImageImpl.op_MemberSelection(m_pImpl));
                 GC.KeepAlive(this);
                 return whiteLevel;
             }
             set
             {
-                Module1.usr(PyramidImageImpl.op_MemberSelection(m_pImpl), value);
+                Module1.PyramidImageWhiteLevel(PyramidImageImpl.op_MemberSelection(m_pImpl), value);
                 GC.KeepAlive(this);
             }
         }
@@ -87,14 +87,14 @@ namespace SydaLia.Net
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool interpolate = Module1.uss(PyramidImageImpl.op_MemberSelection(m_pImpl));
+                bool interpolate = Module1.PyramidImageInterpolate(PyramidImageImpl.op_MemberSelection(m_pImpl));
                 GC.KeepAlive(this);
                 return interpolate;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.uss(PyramidImageImpl.op_MemberSelection(m_pImpl), value);
+                Module1.PyramidImageInterpolate(PyramidImageImpl.op_MemberSelection(m_pImpl), value);
                 GC.KeepAlive(this);
             }
         }
@@ -155,7 +155,7 @@ namespace SydaLia.Net
             std.NativeBuffer* buffer = m_p;
             if (buffer != null)
             {
-                Module1.lro((std.DoubleFunction*)buffer);
+                Module1.DestroyDoubleFunction((std.DoubleFunction*)buffer);
                 Module1.delete((void*)buffer, 64ul);
             }
 
@@ -188,8 +188,8 @@ namespace SydaLia.Net
         private unsafe void ForwardsUnmanagedMethodPointer(double value)
         {
             std.NativeBuffer* function = DoubleFunctionHandle.op_PointerDereference(m_pAction);
-            double converted = Module1.ssi(value);
-            Module1.tns((std.DoubleFunction*)function, converted);
+            double converted = Module1.Forward(value);
+            Module1.InvokeDoubleFunction((std.DoubleFunction*)function, converted);
             GC.KeepAlive(this);
         }
         public void ResetState()

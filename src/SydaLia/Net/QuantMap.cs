@@ -45,7 +45,7 @@ namespace SydaLia.Net
 		{
 			global::SydaLia.Spectroscopy.QuantMap* quantMap = m_p;
 			if (quantMap != null) {
-				Module1.sup(quantMap, 1u);
+				Module1.DeleteQuantMap(quantMap, 1u);
 			}
 			m_p = null;
 		}

@@ -36,13 +36,13 @@ namespace SydaLia.Net.Edx
 		{
 			get{
 				double arg_retval = 
-					Module1.uij((*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView)))
+					Module1.LineSpectrumViewGetOffset((*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView)))
 				;
 				GC.KeepAlive(this);
 				return arg_retval;
 			}
 			set{
-				Module1.uik((*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView)), value);
+				Module1.LineSpectrumViewSetOffset((*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView)), value);
 				GC.KeepAlive(this);
 			}
 		}
@@ -51,13 +51,13 @@ namespace SydaLia.Net.Edx
 		{
 			get{
 				double arg_retval = 
-					Module1.uil((*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView)))
+					Module1.LineSpectrumViewGetDispersion((*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView)))
 				;
 				GC.KeepAlive(this);
 				return arg_retval;
 			}
 			set{
-				Module1.uim((*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView)), value);
+				Module1.LineSpectrumViewSetDispersion((*(EdxLineSpectrumView**)NativeSpectrumHandle.op_PointerDereference(m_pLineSpectrumView)), value);
 				GC.KeepAlive(this);
 			}
 		}
