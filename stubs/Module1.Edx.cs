@@ -1,5 +1,5 @@
 // Stand-in for the native EDX functions of the SydaLia C++ library (spectrum views,
-// quant maps, event acquisition, element and oxide conversion), the
+// quant maps, event acquisition, element conversion), the
 // AcquisitionState XML reader and writer, the roughness containers, the log sink,
 // and the shared_ptr release of the stand-in layout {T* object; long* useCount}.
 using System;
@@ -155,7 +155,7 @@ internal partial class Module1
 
     // The AcquisitionState XML is the DataContractSerializer's; only ColorLabel, which has
     // no parameterless constructor, goes through a surrogate (its colour and label).
-    static DataContractSerializer AcquisitionStateXml()
+    static DataContractSerializer AcquisitionStateSerializer()
     {
         return new DataContractSerializer(typeof(AcquisitionState),
             new Type[] { typeof(LengthAnnotation), typeof(TextAnnotation), typeof(AngleAnnotation), typeof(ArcAnnotation) },
@@ -166,7 +166,7 @@ internal partial class Module1
     {
         using (XmlReader reader = XmlReader.Create(new StringReader(xml)))
         {
-            return (AcquisitionState)AcquisitionStateXml().ReadObject(reader);
+            return (AcquisitionState)AcquisitionStateSerializer().ReadObject(reader);
         }
     }
 
@@ -175,7 +175,7 @@ internal partial class Module1
         StringWriter text = new StringWriter();
         using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { NewLineHandling = NewLineHandling.Entitize }))
         {
-            AcquisitionStateXml().WriteObject(writer, state);
+            AcquisitionStateSerializer().WriteObject(writer, state);
         }
         return text.ToString();
     }

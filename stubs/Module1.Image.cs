@@ -204,8 +204,8 @@ internal partial class Module1
     // std::function<void(double)>::operator()
     internal static unsafe void InvokeDoubleFunction(std.DoubleFunction* function, double value)
     {
-        GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)function);
-        ((Action<double>)gCHandle.Target).Invoke(value);
+        GCHandle handle = (GCHandle)new IntPtr(*(long*)function);
+        ((Action<double>)handle.Target).Invoke(value);
     }
 
     // std::list<ColorMapEntry> destructor and clear: the stand-in list never holds a node
@@ -283,9 +283,9 @@ namespace SydaLia
         // ~MovieWriter(): closes the output file
         internal static void DestroyMovieWriter(SydaLia.MovieWriter* writer)
         {
-            GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)writer);
-            ((FileStream)gCHandle.Target).Dispose();
-            gCHandle.Free();
+            GCHandle handle = (GCHandle)new IntPtr(*(long*)writer);
+            ((FileStream)handle.Target).Dispose();
+            handle.Free();
             *(long*)writer = 0L;
         }
     }

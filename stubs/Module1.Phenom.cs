@@ -199,7 +199,7 @@ internal partial class Module1
     internal static unsafe std.MultiStageAxisCapabilityVector ToNative(List<SydaLia.MultiStageAxisCapability> value)
     {
         std.MultiStageAxisCapabilityVector vector;
-        vector.First = (SydaLia.MultiStageAxisCapability*)@new((ulong)(24 * value.Count));
+        vector.First = (SydaLia.MultiStageAxisCapability*)@new((ulong)(sizeof(SydaLia.MultiStageAxisCapability) * value.Count));
         vector.Last = vector.End = vector.First + value.Count;
         for (int i = 0; i < value.Count; i++)
         {

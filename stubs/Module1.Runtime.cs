@@ -36,7 +36,7 @@ internal partial class Module1
         return Math.Round(value, MidpointRounding.AwayFromZero);
     }
 
-    // Win32 MultiByteToWideChar for the ANSI code pages: count (and write) the UTF-16 characters of a byte string
+    // Win32 MultiByteToWideChar: count (and write) the UTF-16 characters of a byte string, read as UTF-8 whatever the code page
     internal static unsafe int MultiByteToWideChar(uint codePage, uint flags, sbyte* str, int count, char* wide, int wideCount)
     {
         Encoding encoding = Encoding.UTF8;

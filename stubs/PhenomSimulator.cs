@@ -33,7 +33,7 @@ namespace SydaLia
 		internal PowerManagementStatus Power = PowerManagementStatus.PowerOk;
 		internal bool RequiresBakeout, OverruleAllowed;
 		internal double StandbyTimeout;
-		private readonly Stopwatch m_idle = Stopwatch.StartNew(), m_on = Stopwatch.StartNew();
+		private readonly Stopwatch m_idle = Stopwatch.StartNew(), m_onClock = Stopwatch.StartNew();
 		internal DoorStatus Door = DoorStatus.Closed;
 		internal bool IsExclusive;
 		internal string ExclusiveMessage = "";
@@ -50,7 +50,7 @@ namespace SydaLia
 		internal readonly double[] Axes = new double[6];
 		private bool m_jogging;
 		private double m_jogX, m_jogY, m_jogVx, m_jogVy;
-		private readonly Stopwatch m_jog = new Stopwatch();
+		private readonly Stopwatch m_jogClock = new Stopwatch();
 		internal double SampleRadius = 0.0125;
 		internal NativePoint2D MultiStageCenter, StageCenterCalibration, ImageDeviceCalibration;
 		internal ProjectionMatrix StageCorrection;
@@ -188,14 +188,6 @@ namespace SydaLia
 			return Math.Max(range.Min, Math.Min(range.Max, value));
 		}
 
-		private static NativePoint2D Point(double x, double y)
-		{
-			NativePoint2D point;
-			point.X = x;
-			point.Y = y;
-			return point;
-		}
-
 		private static PhenomException Fail(string message)
 		{
 			return new PhenomException(PhenomErrorCode.Fail, message);
@@ -228,18 +220,18 @@ namespace SydaLia
 
 		internal int TotalTimeOn
 		{
-			get { return (int)m_on.Elapsed.TotalSeconds; }
+			get { return (int)m_onClock.Elapsed.TotalSeconds; }
 		}
 
 		internal int SourceBurningHours
 		{
-			get { return (int)((m_on.Elapsed.TotalSeconds - m_sourceSince) / 3600.0); }
+			get { return (int)((m_onClock.Elapsed.TotalSeconds - m_sourceSince) / 3600.0); }
 		}
 
 		internal void CreateNewSourceStatistics(int sourceId)
 		{
 			SourceId = sourceId;
-			m_sourceSince = m_on.Elapsed.TotalSeconds;
+			m_sourceSince = m_onClock.Elapsed.TotalSeconds;
 		}
 
 		private void SetMode(InstrumentMode mode)
@@ -340,7 +332,7 @@ namespace SydaLia
 				throw Fail("The bakeout has not been confirmed");
 			}
 			SetMode(InstrumentMode.Initializing);
-			m_on.Start();
+			m_onClock.Start();
 			SetPower(PowerManagementStatus.PowerOk);
 			SetFlag(ref OverruleAllowed, false, (p, v) => p.OnOverruleSafeStartupTimeAllowedChanged(v));
 			SetMode(InstrumentMode.Operational);
@@ -365,7 +357,7 @@ namespace SydaLia
 			}
 			if (mode == InstrumentMode.Off)
 			{
-				m_on.Stop();
+				m_onClock.Stop();
 				SetPower(PowerManagementStatus.PowerDown);
 				SetFlag(ref RequiresBakeout, true, (p, v) => p.OnRequiresBakeoutConfirmationChanged(v));
 			}
@@ -673,7 +665,7 @@ namespace SydaLia
 			m_jogVx = vx * scale;
 			m_jogVy = vy * scale;
 			m_jogging = true;
-			m_jog.Restart();
+			m_jogClock.Restart();
 			RaiseStage();
 		}
 
@@ -681,7 +673,7 @@ namespace SydaLia
 		{
 			if (m_jogging)
 			{
-				double t = m_jog.Elapsed.TotalSeconds;
+				double t = m_jogClock.Elapsed.TotalSeconds;
 				SetXY(m_jogX + m_jogVx * t, m_jogY + m_jogVy * t);
 			}
 		}
@@ -742,7 +734,7 @@ namespace SydaLia
 				List<MultiStageAxisCapability> axes = Capabilities;
 				MultiStageActuals actuals;
 				actuals.IsMoving = m_jogging;
-				actuals.First = (MultiStageAxisPosition*)Module1.@new((ulong)(16 * axes.Count));
+				actuals.First = (MultiStageAxisPosition*)Module1.@new((ulong)(sizeof(MultiStageAxisPosition) * axes.Count));
 				actuals.Last = actuals.End = actuals.First + axes.Count;
 				for (int i = 0; i < axes.Count; i++)
 				{
@@ -805,14 +797,14 @@ namespace SydaLia
 			}
 			StageStroke stroke = Stroke;
 			NativeRangeD navCamWd = NavCamWdRange, navCamHfw = NavCamHfwRange;
-			int allowed = AllowedVcr.Count, holder = HolderType;
+			int allowedCount = AllowedVcr.Count, previousType = HolderType;
 			HolderType = type;
 			HolderId = id;
 			if (Change(ref HolderStatus, SampleHolderStatus.Present))
 			{
 				Receiver?.OnSampleHolderStatusChanged(HolderStatus);
 			}
-			if (holder == type)
+			if (previousType == type)
 			{
 				return;
 			}
@@ -842,7 +834,7 @@ namespace SydaLia
 					Module1.Destroy(&capabilities);
 				}
 			}
-			if (AllowedVcr.Count != allowed)
+			if (AllowedVcr.Count != allowedCount)
 			{
 				Receiver?.OnSemAllowedVacuumChargeReductionChanged();
 				if (!AllowedVcr.Contains(TargetVcr))
@@ -871,7 +863,7 @@ namespace SydaLia
 			}
 		}
 
-		private Net.SampleHolderCapability Register(int id)
+		private Net.SampleHolderCapability FindRegister(int id)
 		{
 			foreach (Net.SampleHolderCapability register in Registers)
 			{
@@ -885,7 +877,7 @@ namespace SydaLia
 
 		internal string GetRegister(int id)
 		{
-			if (!Register(id).Readable)
+			if (!FindRegister(id).Readable)
 			{
 				throw Fail("Register " + id + " cannot be read");
 			}
@@ -894,7 +886,7 @@ namespace SydaLia
 
 		internal void SetRegister(int id, string value)
 		{
-			if (!Register(id).Writable)
+			if (!FindRegister(id).Writable)
 			{
 				throw Fail("Register " + id + " cannot be written");
 			}
@@ -903,11 +895,11 @@ namespace SydaLia
 
 		internal void CallOperation(int id)
 		{
-			if (!Register(id).Callable)
+			if (!FindRegister(id).Callable)
 			{
 				throw Fail("Register " + id + " is no operation");
 			}
-			Receiver?.OnSampleHolderEvent(m_on.Elapsed.TotalSeconds, 0, id, SampleHolderEventType.Info, "Operation " + id + " done");
+			Receiver?.OnSampleHolderEvent(m_onClock.Elapsed.TotalSeconds, 0, id, SampleHolderEventType.Info, "Operation " + id + " done");
 		}
 
 		internal List<VacuumChargeReduction> AllowedVcr
@@ -987,7 +979,7 @@ namespace SydaLia
 
 		internal void SetImageShift(NativePoint2D shift)
 		{
-			Set(ref ImageShift, Point(Clip(shift.X, ImageShiftRange), Clip(shift.Y, ImageShiftRange)), (p, v) => p.OnSemImageShiftChanged(&v));
+			Set(ref ImageShift, Module1.ToNative(Clip(shift.X, ImageShiftRange), Clip(shift.Y, ImageShiftRange)), (p, v) => p.OnSemImageShiftChanged(&v));
 		}
 
 		internal void SetHfw(double hfw)
@@ -1102,7 +1094,7 @@ namespace SydaLia
 		{
 			RequireSemLive();
 			SetFlag(ref AutoStigmating, true, (p, v) => p.OnSemAutoStigmatingChanged(v));
-			Set(ref Stigmate, Point(0, 0), (p, v) => p.OnSemStigmateChanged(&v));
+			Set(ref Stigmate, Module1.ToNative(0, 0), (p, v) => p.OnSemStigmateChanged(&v));
 			SetFlag(ref AutoStigmating, false, (p, v) => p.OnSemAutoStigmatingChanged(v));
 		}
 
@@ -1110,7 +1102,7 @@ namespace SydaLia
 		{
 			RequireSemLive();
 			SetFlag(ref AutoSourceTilting, true, (p, v) => p.OnSemAutoSourceTiltInProgressChanged(v));
-			Set(ref SourceTilt, Point(0, 0), (p, v) => p.OnSemSourceTiltChanged(&v));
+			Set(ref SourceTilt, Module1.ToNative(0, 0), (p, v) => p.OnSemSourceTiltChanged(&v));
 			SetFlag(ref AutoSourceTilting, false, (p, v) => p.OnSemAutoSourceTiltInProgressChanged(v));
 		}
 
@@ -1149,7 +1141,7 @@ namespace SydaLia
 		// The SED does not work in low vacuum (high charge reduction).
 		internal void EnableSed()
 		{
-			if (SedState == SedState.Enabled || m_sed == SedState.Enabling)
+			if (m_sed == SedState.Enabled || m_sed == SedState.Enabling)
 			{
 				return;
 			}
@@ -1191,46 +1183,46 @@ namespace SydaLia
 
 		// ---- images -------------------------------------------------------------------------------
 
-		internal bool IsSupported(ScanParamsEx p)
+		internal bool IsSupported(ScanParamsEx scan)
 		{
-			return p.Size.Width > 0 && p.Size.Width <= 4096 && p.Size.Height > 0 && p.Size.Height <= 4096 && p.FrameCount > 0 &&
-				p.Interlace > 0 && p.DwellTime > 0 && p.Scale > 0;
+			return scan.Size.Width > 0 && scan.Size.Width <= 4096 && scan.Size.Height > 0 && scan.Size.Height <= 4096 && scan.FrameCount > 0 &&
+				scan.Interlace > 0 && scan.DwellTime > 0 && scan.Scale > 0;
 		}
 
-		internal double TimeEstimate(ScanParamsEx p, bool live)
+		internal double TimeEstimate(ScanParamsEx scan, bool live)
 		{
-			return p.FrameCount * p.Size.Height * (p.Size.Width * p.DwellTime + 100e-6) + (live ? 0.25 : 0.05);
+			return scan.FrameCount * scan.Size.Height * (scan.Size.Width * scan.DwellTime + 100e-6) + (live ? 0.25 : 0.05);
 		}
 
-		internal Image* AcquireSem(ScanParamsEx p, Net.AcquisitionState state)
+		internal Image* AcquireSem(ScanParamsEx scan, Net.AcquisitionState state)
 		{
 			RequireSemLive();
-			if (!IsSupported(p))
+			if (!IsSupported(scan))
 			{
-				throw Fail("Unsupported scan: " + p.Size + ", " + p.FrameCount + " frames");
+				throw Fail("Unsupported scan: " + scan.Size + ", " + scan.FrameCount + " frames");
 			}
-			if (p.Detector == DetectorMode.Sed && SedState != SedState.Enabled)
+			if (scan.Detector == DetectorMode.Sed && SedState != SedState.Enabled)
 			{
 				throw Fail("The SED is not enabled");
 			}
 			SetOpMode(OperationalMode.AcquireSemImage);
-			Image* image = RenderSem(p, state);
+			Image* image = RenderSem(scan, state);
 			SetOpMode(OperationalMode.LiveSem);
 			return image;
 		}
 
-		internal void BeginSemAcquisition(ScanParamsEx p)
+		internal void BeginSemAcquisition(ScanParamsEx scan)
 		{
 			RequireSemLive();
 			if (m_pending.HasValue)
 			{
 				throw new PhenomException(PhenomErrorCode.Busy, "The previous acquisition has not been collected");
 			}
-			if (!IsSupported(p))
+			if (!IsSupported(scan))
 			{
-				throw Fail("Unsupported scan: " + p.Size + ", " + p.FrameCount + " frames");
+				throw Fail("Unsupported scan: " + scan.Size + ", " + scan.FrameCount + " frames");
 			}
-			m_pending = p;
+			m_pending = scan;
 		}
 
 		internal Image* SemGetAcquisition(Net.AcquisitionState state)
@@ -1239,9 +1231,9 @@ namespace SydaLia
 			{
 				throw Fail("No acquisition has been begun");
 			}
-			ScanParamsEx p = m_pending.Value;
+			ScanParamsEx scan = m_pending.Value;
 			m_pending = null;
-			return AcquireSem(p, state);
+			return AcquireSem(scan, state);
 		}
 
 		internal void AbortAcquisition()
@@ -1335,45 +1327,45 @@ namespace SydaLia
 			}
 		}
 
-		private void FillState(Net.AcquisitionState s, AcquisitionType type, double width, double height, Size size)
+		private void FillState(Net.AcquisitionState state, AcquisitionType type, double width, double height, Size size)
 		{
-			s.AcquisitionType = type;
-			s.InstrumentType = "Phenom";
-			s.InstrumentEdition = "ProX";
-			s.InstrumentID = InstrumentID;
-			s.SoftwareVersion = "1.0.0-sim";
-			s.DatabarFields = (uint)DatabarFields;
-			s.DatabarLabel = DatabarLabel;
-			s.DisplayWidth = width;
-			s.PixelSize = new SizeD(width / size.Width, height / size.Height);
-			s.Time = DateTime.Now;
-			s.CurrentUser = CurrentUser;
-			s.Position = new PointD(Axes[0], Axes[1]);
-			s.SampleHolderType = HolderType;
-			s.SampleHolderID = HolderId;
-			s.MultiStage = new Dictionary<MultiStageAxisId, double>();
+			state.AcquisitionType = type;
+			state.InstrumentType = "Phenom";
+			state.InstrumentEdition = "ProX";
+			state.InstrumentID = InstrumentID;
+			state.SoftwareVersion = "1.0.0-sim";
+			state.DatabarFields = (uint)DatabarFields;
+			state.DatabarLabel = DatabarLabel;
+			state.DisplayWidth = width;
+			state.PixelSize = new SizeD(width / size.Width, height / size.Height);
+			state.Time = DateTime.Now;
+			state.CurrentUser = CurrentUser;
+			state.Position = new PointD(Axes[0], Axes[1]);
+			state.SampleHolderType = HolderType;
+			state.SampleHolderID = HolderId;
+			state.MultiStage = new Dictionary<MultiStageAxisId, double>();
 			foreach (MultiStageAxisCapability axis in Capabilities)
 			{
-				s.MultiStage[(MultiStageAxisId)axis.Id] = Axes[axis.Id];
+				state.MultiStage[(MultiStageAxisId)axis.Id] = Axes[axis.Id];
 			}
-			s.SampleRadius = SampleRadius;
-			s.SampleHeight = SampleHeight;
+			state.SampleRadius = SampleRadius;
+			state.SampleHeight = SampleHeight;
 		}
 
-		private Image* RenderSem(ScanParamsEx p, Net.AcquisitionState state)
+		private Image* RenderSem(ScanParamsEx scan, Net.AcquisitionState state)
 		{
-			int w = p.Size.Width, h = p.Size.Height, frame = ++m_frame;
-			double fw = Hfw * HfwCalibration * p.Scale, fh = fw * h / w * VfwCalibrationRatio;
+			int w = scan.Size.Width, h = scan.Size.Height, frame = ++m_frame;
+			double fw = Hfw * HfwCalibration * scan.Scale, fh = fw * h / w * VfwCalibrationRatio;
 			double cos = Math.Cos(Rotation), sin = Math.Sin(Rotation);
-			double x0 = Axes[0] + ImageShift.X + ImageDeviceCalibration.X + p.Center.X * fw;
-			double y0 = Axes[1] + ImageShift.Y + ImageDeviceCalibration.Y - p.Center.Y * fh;
+			double x0 = Axes[0] + ImageShift.X + ImageDeviceCalibration.X + scan.Center.X * fw;
+			double y0 = Axes[1] + ImageShift.Y + ImageDeviceCalibration.Y - scan.Center.Y * fh;
 			double defocus = (SemWd - (FocusHeight - SampleHeight)) / (0.5 * Hfw);
 			double sharp = 1.0 / (1.0 + defocus * defocus + 4 * (Stigmate.X * Stigmate.X + Stigmate.Y * Stigmate.Y));
-			bool sed = p.Detector == DetectorMode.Sed, mix = p.Detector == DetectorMode.Mix;
+			bool sed = scan.Detector == DetectorMode.Sed, mix = scan.Detector == DetectorMode.Mix;
 			double sedShare = sed ? 1.0 : mix && m_sed == SedState.Enabled ? Mix.Sed : 0.0, bsdShare = sed ? 0.0 : mix ? Mix.Bsd : 1.0;
-			DetectorSegment[] segments = Segments(p.Detector);
+			DetectorSegment[] segments = Segments(scan.Detector);
 			double signal = BeamCurrent / 1e-9;
-			double noise = 0.15 / Math.Sqrt(Math.Max(1e-6, p.FrameCount * p.DwellTime / 200e-9 * signal));
+			double noise = 0.15 / Math.Sqrt(Math.Max(1e-6, scan.FrameCount * scan.DwellTime / 200e-9 * signal));
 			Image* image = Module1.CreateNativeImage(w, h, PixelType.Gray8, false);
 			for (int j = 0; j < h; j++)
 			{
@@ -1400,10 +1392,10 @@ namespace SydaLia
 					row[i] = (byte)(255 * Math.Pow(Math.Max(0, Math.Min(1, value)), 1 / Gamma) + 0.5);
 				}
 			}
-			FillState(state, AcquisitionType.Sem, fw, fh, p.Size);
-			state.Integrations = p.FrameCount;
-			state.Dwelltime = p.DwellTime;
-			state.Detector = p.Detector;
+			FillState(state, AcquisitionType.Sem, fw, fh, scan.Size);
+			state.Integrations = scan.FrameCount;
+			state.Dwelltime = scan.DwellTime;
+			state.Detector = scan.Detector;
 			state.Segments = segments;
 			DetectorMixFactors mixFactors = Mix;
 			NativePoint2D stigmate = Stigmate, sourceTilt = SourceTilt;
@@ -1417,9 +1409,9 @@ namespace SydaLia
 			state.Stigmator = Module1.ToManaged(&stigmate);
 			state.SourceTilt = Module1.ToManaged(&sourceTilt);
 			state.BeamShift = Module1.ToManaged(ImageShift);
-			state.ScanCenter = p.Center;
-			state.ScanScale = p.Scale;
-			state.Interlace = p.Interlace;
+			state.ScanCenter = scan.Center;
+			state.ScanScale = scan.Scale;
+			state.Interlace = scan.Interlace;
 			state.AppliedContrast = Contrast;
 			state.AppliedBrightness = Brightness;
 			state.AppliedGamma = Gamma;

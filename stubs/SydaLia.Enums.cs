@@ -1,6 +1,6 @@
-// Stand-in for the native enums of the SydaLia C++ library. Each one mirrors the
-// managed enum of the same meaning member for member, so that Module1.ToManaged
-// and ToNative are casts.
+// Stand-in for the native enums of the SydaLia C++ library. Each one that has a managed
+// twin mirrors it member for member (PixelType adds Bgrx32 at the end), so that
+// Module1.ToManaged and ToNative are casts.
 namespace SydaLia
 {
     public enum PixelType

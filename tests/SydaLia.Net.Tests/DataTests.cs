@@ -1,4 +1,3 @@
-using SydaLia.Net;
 using Xunit;
 using Color = SydaLia.Net.Color;
 

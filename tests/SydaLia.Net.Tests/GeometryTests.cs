@@ -1,4 +1,3 @@
-using SydaLia.Net;
 using Xunit;
 using Point = SydaLia.Point;
 

@@ -28,7 +28,7 @@ namespace SydaLia.Net.Tests
         }
 
         [Fact]
-        public void SessionReportsTheInstrumentAndItsSettings()
+        public void ConnectionReportsTheInstrumentAndItsSettings()
         {
             using (Phenom phenom = new Phenom("10.0.0.7"))
             {
