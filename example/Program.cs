@@ -6,7 +6,7 @@ using SydaLia.Net.Edx;
 
 namespace Example
 {
-    // Runs a few jobs on the simulated Phenom: an event, a setting, a stage move, a SEM image saved
+    // Shows the library at work on the simulated Phenom: an event, a setting, a stage move, a SEM image saved
     // as PNG (first argument, default sem.png) and an X-ray spectrum.
     internal static class Program
     {
