@@ -3,8 +3,7 @@ using System;
 namespace SydaLia
 {
     /// <summary>
-    /// Integer pixel position. Declared in namespace SydaLia so that the alias of
-    /// System.Windows.Point in AsbestFilterInfo.cs keeps its meaning there.
+    /// Integer pixel position.
     /// </summary>
     public struct Point
     {

@@ -21,7 +21,7 @@ namespace SydaLia.Net
             }
             else
             {
-                *(long*)it += 16L;
+                *(long*)it += sizeof(std.SharedMeasurement);
             }
             bool result = *(ulong*)it < *(ulong*)UniqueNativeBuffer.op_PointerDereference(m_containerEnd);
             GC.KeepAlive(this);

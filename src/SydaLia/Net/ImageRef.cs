@@ -576,9 +576,8 @@ namespace SydaLia.Net
             get
             {
                 var __ret = (System.IntPtr)(NativeMethods.ImageRefPtr(this.m_pImageRef));
-                var ___ret = __ret;
                 GC.KeepAlive(this);
-                return ___ret;
+                return __ret;
             }
         }
 
