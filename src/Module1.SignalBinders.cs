@@ -342,7 +342,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe Block8Item05* BindDv([In] Block8Item05* self, _Exact_args_t exactArgs, SydaLia.SpectralSettings* _This_arg)
+    internal static unsafe Block8Item05* BindSpectralSettings([In] Block8Item05* self, _Exact_args_t exactArgs, SydaLia.SpectralSettings* _This_arg)
     {
         *(long*)self = (long)_This_arg;
         return self;
@@ -372,7 +372,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe Block8Item06* BindFb([In] Block8Item06* self, _Exact_args_t exactArgs, SydaLia.ScanSettings* _This_arg)
+    internal static unsafe Block8Item06* BindScanSettings([In] Block8Item06* self, _Exact_args_t exactArgs, SydaLia.ScanSettings* _This_arg)
     {
         *(long*)self = (long)_This_arg;
         return self;
@@ -402,7 +402,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe Block8Item08* BindFe([In] Block8Item08* self, _Exact_args_t exactArgs, SydaLia.ScanOptions* _This_arg)
+    internal static unsafe Block8Item08* BindScanOptions([In] Block8Item08* self, _Exact_args_t exactArgs, SydaLia.ScanOptions* _This_arg)
     {
         *(long*)self = (long)_This_arg;
         return self;
@@ -438,7 +438,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe Block8Item29* BindAdh([In] Block8Item29* self, _Exact_args_t exactArgs, MultiStageAxisCapabilityVector* _This_arg)
+    internal static unsafe Block8Item29* BindMultiStageCapabilities([In] Block8Item29* self, _Exact_args_t exactArgs, MultiStageAxisCapabilityVector* _This_arg)
     {
         *(long*)self = (long)_This_arg;
         return self;

@@ -159,27 +159,27 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DestroyCfmBinder(boost.Bind.Handle8Slot04* a)
+    internal static unsafe void Destroy(boost.Bind.Handle8Slot04* a)
     {
         FreeImageSourceHandle((ImageSourceHandle*)(void*)a);
     }
 
-    internal static unsafe void DestroyCfnBinder(boost.Bind.Handle8Slot09* a)
+    internal static unsafe void Destroy(boost.Bind.Handle8Slot09* a)
     {
         FreeImageSourceHandle((ImageSourceHandle*)(void*)a);
     }
 
-    internal static unsafe void DestroyCfoBuffer(boost.cfo* a)
+    internal static unsafe void Destroy(boost.cfo* a)
     {
         Destroy((boost.cfq*)(void*)a);
     }
 
-    internal static unsafe void DestroyCfpBinder(boost.Bind.cfp* a)
+    internal static unsafe void Destroy(boost.Bind.cfp* a)
     {
         FreeImageSourceHandle((ImageSourceHandle*)(void*)a);
     }
 
-    internal static unsafe void ReleaseCfgBuffer(std.cfg* a)
+    internal static unsafe void DestroyAcquisitionSource(std.cfg* a)
     {
         SydaLia.AcquisitionSource* ptr;
         ulong num = (ulong)(*(long*)(void*)a);
@@ -223,11 +223,11 @@ internal partial class Module1
         Destroy(a);
     }
 
-    internal static unsafe void VisitCfjBinder(boost.Bind.BindBlock16_09* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.BindBlock16_09* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitCfkBinder(boost.Bind.AcquisitionBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.AcquisitionBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
@@ -249,7 +249,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DestroyCfzBinder(boost.cfz* a)
+    internal static unsafe void Destroy(boost.cfz* a)
     {
         Destroy((boost.cgc*)(void*)a);
     }
@@ -317,7 +317,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void InvokeCfxBinder(function_buffer* function_obj_ptr, int a0, std.StdString* a1, std.StdString* a2)
+    internal static unsafe void InvokeLogFilterBinder(function_buffer* function_obj_ptr, int a0, std.StdString* a1, std.StdString* a2)
     {
         Invoke((SydaLia.Net.ai.__l2.LogFilterBinder*)(void*)function_obj_ptr, a0, a1, a2);
     }
@@ -331,177 +331,177 @@ internal partial class Module1
         hok = Math.Sqrt(Math.Log(2.0) * 2.0) * 2.0;
     }
 
-    internal static unsafe void DestroyChxBinder(boost.Bind.Handle8Slot10* a)
+    internal static unsafe void Destroy(boost.Bind.Handle8Slot10* a)
     {
         FreePhenomHandle((PhenomHandle*)(void*)a);
     }
 
-    internal static unsafe void DestroyBweNode(boost.bwe* a)
+    internal static unsafe void Destroy(boost.bwe* a)
     {
         Destroy((boost.byl*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwfNode(boost.bwf* a)
+    internal static unsafe void Destroy(boost.bwf* a)
     {
         Destroy((boost.byk*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwgNode(boost.bwg* a)
+    internal static unsafe void Destroy(boost.bwg* a)
     {
         Destroy((boost.byj*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwhNode(boost.bwh* a)
+    internal static unsafe void Destroy(boost.bwh* a)
     {
         Destroy((boost.byi*)(void*)a);
     }
 
-    internal static unsafe void DestroyChyBinder(boost.Bind.Handle8Slot12* a)
+    internal static unsafe void Destroy(boost.Bind.Handle8Slot12* a)
     {
         FreePhenomHandle((PhenomHandle*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwiNode(boost.bwi* a)
+    internal static unsafe void Destroy(boost.bwi* a)
     {
         Destroy((boost.byh*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwjNode(boost.bwj* a)
+    internal static unsafe void Destroy(boost.bwj* a)
     {
         Destroy((boost.byg*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwkNode(boost.bwk* a)
+    internal static unsafe void Destroy(boost.bwk* a)
     {
         Destroy((boost.byf*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwlNode(boost.bwl* a)
+    internal static unsafe void Destroy(boost.bwl* a)
     {
         Destroy((boost.bye*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwmNode(boost.bwm* a)
+    internal static unsafe void Destroy(boost.bwm* a)
     {
         Destroy((boost.byd*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwtNode(boost.bwt* a)
+    internal static unsafe void Destroy(boost.bwt* a)
     {
         Destroy((boost.bxw*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwuNode(boost.bwu* a)
+    internal static unsafe void Destroy(boost.bwu* a)
     {
         Destroy((boost.bxv*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwnNode(boost.bwn* a)
+    internal static unsafe void Destroy(boost.bwn* a)
     {
         Destroy((boost.byc*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwoNode(boost.bwo* a)
+    internal static unsafe void Destroy(boost.bwo* a)
     {
         Destroy((boost.byb*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwsNode(boost.bws* a)
+    internal static unsafe void Destroy(boost.bws* a)
     {
         Destroy((boost.bxx*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwpNode(boost.bwp* a)
+    internal static unsafe void Destroy(boost.bwp* a)
     {
         Destroy((boost.bya*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwqNode(boost.bwq* a)
+    internal static unsafe void Destroy(boost.bwq* a)
     {
         Destroy((boost.bxz*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwrNode(boost.bwr* a)
+    internal static unsafe void Destroy(boost.bwr* a)
     {
         Destroy((boost.bxy*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwvNode(boost.bwv* a)
+    internal static unsafe void Destroy(boost.bwv* a)
     {
         Destroy((boost.bxu*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwwNode(boost.bww* a)
+    internal static unsafe void Destroy(boost.bww* a)
     {
         Destroy((boost.bxt*)(void*)a);
     }
 
-    internal static unsafe void DestroyChzBinder(boost.Bind.Handle8Slot05* a)
+    internal static unsafe void Destroy(boost.Bind.Handle8Slot05* a)
     {
         FreePhenomHandle((PhenomHandle*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwxNode(boost.bwx* a)
+    internal static unsafe void Destroy(boost.bwx* a)
     {
         Destroy((boost.bxs*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwyNode(boost.bwy* a)
+    internal static unsafe void Destroy(boost.bwy* a)
     {
         Destroy((boost.bxr*)(void*)a);
     }
 
-    internal static unsafe void DestroyBwzNode(boost.bwz* a)
+    internal static unsafe void Destroy(boost.bwz* a)
     {
         Destroy((boost.bxq*)(void*)a);
     }
 
-    internal static unsafe void DestroyBxaNode(boost.bxa* a)
+    internal static unsafe void Destroy(boost.bxa* a)
     {
         Destroy((boost.bxp*)(void*)a);
     }
 
-    internal static unsafe void DestroyBxbNode(boost.bxb* a)
+    internal static unsafe void Destroy(boost.bxb* a)
     {
         Destroy((boost.bxo*)(void*)a);
     }
 
-    internal static unsafe void DestroyBxcNode(boost.bxc* a)
+    internal static unsafe void Destroy(boost.bxc* a)
     {
         Destroy((boost.bxn*)(void*)a);
     }
 
-    internal static unsafe void DestroyBxdNode(boost.bxd* a)
+    internal static unsafe void Destroy(boost.bxd* a)
     {
         Destroy((boost.bxm*)(void*)a);
     }
 
-    internal static unsafe void DestroyBxeNode(boost.bxe* a)
+    internal static unsafe void Destroy(boost.bxe* a)
     {
         Destroy((boost.bxl*)(void*)a);
     }
 
-    internal static unsafe void DestroyBxfNode(boost.bxf* a)
+    internal static unsafe void Destroy(boost.bxf* a)
     {
         Destroy((boost.bxk*)(void*)a);
     }
 
-    internal static unsafe void DestroyBxgNode(boost.bxg* a)
+    internal static unsafe void Destroy(boost.bxg* a)
     {
         Destroy((boost.bxj*)(void*)a);
     }
 
-    internal static unsafe void DestroyCiaNode(boost.cia* a)
+    internal static unsafe void Destroy(boost.cia* a)
     {
         Destroy((boost.cif*)(void*)a);
     }
 
-    internal static unsafe void DestroyCibNode(boost.cib* a)
+    internal static unsafe void Destroy(boost.cib* a)
     {
         Destroy((boost.cie*)(void*)a);
     }
 
-    internal static unsafe void DestroyCidBinder(boost.Bind.NativeBindBlock* a)
+    internal static unsafe void Destroy(boost.Bind.NativeBindBlock* a)
     {
         FreePhenomHandle((PhenomHandle*)(void*)a);
     }
@@ -697,7 +697,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void ReleaseCijBuffer(std.cij* a)
+    internal static unsafe void Destroy(std.cij* a)
     {
         ulong num = (ulong)(*(long*)(void*)a);
         if (num != 0L)
@@ -707,7 +707,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe boost.Bind.Handle8Slot15* AssignCicBinder(boost.Bind.Handle8Slot15* a, boost.Bind.Handle8Slot15* A_0)
+    internal static unsafe boost.Bind.Handle8Slot15* AssignPhenomHandle(boost.Bind.Handle8Slot15* a, boost.Bind.Handle8Slot15* A_0)
     {
         AssignPhenomHandle((PhenomHandle*)(void*)a, (PhenomHandle*)(void*)A_0);
         return a;
@@ -736,135 +736,135 @@ internal partial class Module1
         return (SydaLia.Scanning.ScanLine*)ptr;
     }
 
-    internal static unsafe void VisitCgqBinder(boost.Bind.Buffer16Slot10* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot10* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitCgrBinder(boost.Bind.Buffer16Slot13* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot13* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitCgsBinder(boost.Bind.BindBlock16_13* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.BindBlock16_13* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitCgtBinder(boost.Bind.Buffer16Slot19* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot19* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitCguBinder(boost.Bind.Buffer16Slot11* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot11* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitCgvBinder(boost.Bind.BindBlock16_17* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.BindBlock16_17* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitCgwBinder(boost.Bind.Buffer16Slot09* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot09* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitCgxBinder(boost.Bind.StageModeAndPositionBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.StageModeAndPositionBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitCgyBinder(boost.Bind.StageStrokeBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.StageStrokeBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitCgzBinder(boost.Bind.Buffer16Slot12* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot12* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChaBinder(boost.Bind.ScanOptionsBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.ScanOptionsBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChbBinder(boost.Bind.Buffer16Slot07* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot07* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChcBinder(boost.Bind.ScanSettingsBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.ScanSettingsBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChdBinder(boost.Bind.BindBlock16_16* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.BindBlock16_16* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitCheBinder(boost.Bind.Buffer16Slot05* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot05* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChfBinder(boost.Bind.Buffer16Slot20* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot20* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChgBinder(boost.Bind.SemViewingModeBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.SemViewingModeBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChhBinder(boost.Bind.DetectorMixFactorsBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.DetectorMixFactorsBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChiBinder(boost.Bind.Buffer16Slot15* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot15* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChjBinder(boost.Bind.Buffer16Slot22* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot22* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChkBinder(boost.Bind.BindBlock16_11* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.BindBlock16_11* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChlBinder(boost.Bind.Buffer16Slot21* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot21* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChmBinder(boost.Bind.Buffer16Slot17* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot17* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChnBinder(boost.Bind.Buffer16Slot16* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot16* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChoBinder(boost.Bind.MultiStageActualsBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.MultiStageActualsBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChpBinder(boost.Bind.MultiStageCapabilitiesBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.MultiStageCapabilitiesBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChqBinder(boost.Bind.BindBlock16_14* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.BindBlock16_14* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChrBinder(boost.Bind.Buffer16Slot14* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot14* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChsBinder(boost.Bind.Buffer16Slot08* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot08* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChtBinder(boost.Bind.Buffer16Slot06* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot06* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChuBinder(boost.Bind.Buffer16Slot18* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.Buffer16Slot18* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChvBinder(boost.Bind.SemViewingModeExBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.SemViewingModeExBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitChwBinder(boost.Bind.StemSegmentSelectionBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.StemSegmentSelectionBinder* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
@@ -878,7 +878,7 @@ internal partial class Module1
         Invoke((boost.Bind.SemViewingModeExBinder*)(void*)function_obj_ptr, a0);
     }
 
-    internal static unsafe void InvokeAdhBinder(function_buffer* function_obj_ptr, std.MultiStageAxisCapabilityVector* a0)
+    internal static unsafe void InvokeMultiStageCapabilities(function_buffer* function_obj_ptr, std.MultiStageAxisCapabilityVector* a0)
     {
         Invoke((boost.Bind.MultiStageCapabilitiesBinder*)(void*)function_obj_ptr, a0);
     }
@@ -908,12 +908,12 @@ internal partial class Module1
         Invoke((boost.Bind.BindBlock16_16*)(void*)function_obj_ptr, a0);
     }
 
-    internal static unsafe void InvokeScanSettingsChc(function_buffer* function_obj_ptr, ScanSettings* a0)
+    internal static unsafe void InvokeScanSettings(function_buffer* function_obj_ptr, ScanSettings* a0)
     {
         Invoke((boost.Bind.ScanSettingsBinder*)(void*)function_obj_ptr, a0);
     }
 
-    internal static unsafe void InvokeScanOptionsCha(function_buffer* function_obj_ptr, ScanOptions* a0)
+    internal static unsafe void InvokeScanOptions(function_buffer* function_obj_ptr, ScanOptions* a0)
     {
         Invoke((boost.Bind.ScanOptionsBinder*)(void*)function_obj_ptr, a0);
     }
@@ -933,7 +933,7 @@ internal partial class Module1
         Invoke((boost.Bind.BindBlock16_17*)(void*)function_obj_ptr, a0);
     }
 
-    internal static unsafe void ReleaseCjeBuffer(std.NativePairBlock* a)
+    internal static unsafe void Destroy(std.NativePairBlock* a)
     {
         ReleaseBlock((std.Block16Layout77*)(void*)a, (std.cjk*)(void*)a);
     }
@@ -948,17 +948,17 @@ internal partial class Module1
         hyw = Math.Sqrt(Math.Log(2.0) * 2.0) * 2.0;
     }
 
-    internal static unsafe void ReleaseCjxBuffer(std.cjx* a)
+    internal static unsafe void Destroy(std.cjx* a)
     {
         ReleaseBlock((std.Block16Layout75*)(void*)a, (std.OpaqueBlock64Allocator*)(void*)a);
     }
 
-    internal static unsafe void ReleaseCjyBuffer(std.cjy* a)
+    internal static unsafe void Destroy(std.cjy* a)
     {
         ReleaseBlock((std.Block16Layout76*)(void*)a, (std.OpaqueBlock40Allocator*)(void*)a);
     }
 
-    internal static unsafe void ReleaseCkbBuffer(std.ckb* a)
+    internal static unsafe void Destroy(std.ckb* a)
     {
         rxp(a);
     }
@@ -977,7 +977,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.OpaqueBlock40_01* AllocateCksArray(std.OpaqueBlock40Allocator* a, ulong _Count)
+    internal static unsafe std.OpaqueBlock40_01* AllocateBlocks40(std.OpaqueBlock40Allocator* a, ulong _Count)
     {
         if (_Count > 461168601842738790L)
         {
@@ -1000,7 +1000,7 @@ internal partial class Module1
         return (std.OpaqueBlock40_01*)ptr;
     }
 
-    internal static unsafe std.OpaqueBlock64_01* AllocateCktArray(std.OpaqueBlock64Allocator* a, ulong _Count)
+    internal static unsafe std.OpaqueBlock64_01* AllocateBlocks64(std.OpaqueBlock64Allocator* a, ulong _Count)
     {
         if (_Count > 288230376151711743L)
         {
@@ -1023,22 +1023,22 @@ internal partial class Module1
         return (std.OpaqueBlock64_01*)ptr;
     }
 
-    internal static unsafe void DestroyCkyBuffer(std.Block16Layout04* a)
+    internal static unsafe void Destroy(std.Block16Layout04* a)
     {
         Destroy((std.StdBlock16_36*)(void*)a);
     }
 
-    internal static unsafe void DestroyClaBuffer(std.Block16Layout03* a)
+    internal static unsafe void Destroy(std.Block16Layout03* a)
     {
         Destroy((std.StdBlock16_35*)(void*)a);
     }
 
-    internal static unsafe void DestroyClcBuffer(std.Block16Layout40* a)
+    internal static unsafe void Destroy(std.Block16Layout40* a)
     {
         Destroy((std.StdBlock16_36*)(void*)a);
     }
 
-    internal static unsafe void DestroyCldBuffer(std.Block16Layout39* a)
+    internal static unsafe void Destroy(std.Block16Layout39* a)
     {
         Destroy((std.StdBlock16_35*)(void*)a);
     }
@@ -1082,7 +1082,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void ReleaseClwBuffer(std.clw* a)
+    internal static unsafe void Destroy(std.clw* a)
     {
         ulong num = (ulong)(*(long*)(void*)a);
         if (num != 0L)
@@ -1146,27 +1146,27 @@ internal partial class Module1
         iaz = Math.Sqrt(Math.Log(2.0) * 2.0) * 2.0;
     }
 
-    internal static unsafe void DestroyCmoBinder(boost.Bind.Handle8Slot07* a)
+    internal static unsafe void Destroy(boost.Bind.Handle8Slot07* a)
     {
         FreeEdsJobAnalyzerHandle((EdsJobAnalyzerHandle*)(void*)a);
     }
 
-    internal static unsafe void DestroyCmpBuffer(boost.cmp* a)
+    internal static unsafe void Destroy(boost.cmp* a)
     {
         Destroy((boost.cmu*)(void*)a);
     }
 
-    internal static unsafe void DestroyCmqBinder(boost.Bind.Handle8Slot02* a)
+    internal static unsafe void Destroy(boost.Bind.Handle8Slot02* a)
     {
         FreeEdsJobAnalyzerHandle((EdsJobAnalyzerHandle*)(void*)a);
     }
 
-    internal static unsafe void DestroyCmrBinder(boost.Bind.cmr* a)
+    internal static unsafe void Destroy(boost.Bind.cmr* a)
     {
         FreeEdsJobAnalyzerHandle((EdsJobAnalyzerHandle*)(void*)a);
     }
 
-    internal static unsafe void ReleaseCmsBuffer(std.Block8Item32* a)
+    internal static unsafe void Destroy(std.Block8Item32* a)
     {
         ulong num = (ulong)(*(long*)(void*)a);
         if (num != 0L)
@@ -1224,11 +1224,11 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe void VisitCmlBinder(boost.Bind.BindBlock16_06* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.BindBlock16_06* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 
-    internal static unsafe void VisitCmnBinder(boost.Bind.BindBlock16_05* a, boost.signals2.detail.tracked_objects_visitor* v)
+    internal static unsafe void Visit(boost.Bind.BindBlock16_05* a, boost.signals2.detail.tracked_objects_visitor* v)
     {
     }
 

@@ -23,17 +23,17 @@ internal partial class Module1
 		Module1.ihb = System.Math.Sqrt(System.Math.Log(2.0) * 2.0) * 2.0;
 	}
 
-	internal unsafe static void FreeCnyHandle(boost.Bind.Handle8Slot03* self)
+	internal unsafe static void Destroy(boost.Bind.Handle8Slot03* self)
 	{
 		Module1.FreeGcHandle((NativeSlot*)self);
 	}
 
-	internal unsafe static void FreeCnzHandle(boost.Bind.Handle8Slot08* self)
+	internal unsafe static void Destroy(boost.Bind.Handle8Slot08* self)
 	{
 		Module1.FreeGcHandle((NativeSlot*)self);
 	}
 
-	internal unsafe static void FreeCoaHandle(boost.Bind.BoundSlot* self)
+	internal unsafe static void Destroy(boost.Bind.BoundSlot* self)
 	{
 		Module1.FreeGcHandle((NativeSlot*)self);
 	}
@@ -73,11 +73,11 @@ internal partial class Module1
 		return slot;
 	}
 
-	internal unsafe static void VisitTrackedObjectsCnw(boost.Bind.BindBlock16_07* self, boost.signals2.detail.tracked_objects_visitor* visitor)
+	internal unsafe static void Visit(boost.Bind.BindBlock16_07* self, boost.signals2.detail.tracked_objects_visitor* visitor)
 	{
 	}
 
-	internal unsafe static void VisitTrackedObjectsCnx(boost.Bind.BindBlock16_08* self, boost.signals2.detail.tracked_objects_visitor* visitor)
+	internal unsafe static void Visit(boost.Bind.BindBlock16_08* self, boost.signals2.detail.tracked_objects_visitor* visitor)
 	{
 	}
 
@@ -191,7 +191,7 @@ internal partial class Module1
 		return p;
 	}
 
-	internal unsafe static void ReleaseCpyBlock(std.NativeBlock16N40* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc)
+	internal unsafe static void DeallocateBlock(std.NativeBlock16N40* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc)
 	{
 		if (_Dealloc)
 		{
@@ -199,7 +199,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseCpzBlock(std.NativeBlock16N36* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc)
+	internal unsafe static void DeallocateBlock(std.NativeBlock16N36* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc)
 	{
 		if (_Dealloc)
 		{
@@ -211,7 +211,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void ReleaseCqaBlock(std.NativeBlock16N35* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc)
+	internal unsafe static void DeallocateBlock(std.NativeBlock16N35* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc)
 	{
 		if (_Dealloc)
 		{
@@ -223,7 +223,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void ReleaseCqbStorage(std.StorageBlock01* self)
+	internal unsafe static void Destroy(std.StorageBlock01* self)
 	{
 		ulong storage = (ulong)(*(long*)self);
 		if (storage != 0uL)
@@ -232,7 +232,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseCqcStorage(std.StorageBlock02* self)
+	internal unsafe static void Destroy(std.StorageBlock02* self)
 	{
 		ulong storage = (ulong)(*(long*)self);
 		if (storage != 0uL)
@@ -241,7 +241,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static std.SharedEdxImage* AllocateCplArray(std.BlockAllocator01* allocator, ulong _Count)
+	internal unsafe static std.SharedEdxImage* AllocateSharedEdxImages(std.BlockAllocator01* allocator, ulong _Count)
 	{
 		if (_Count > 1152921504606846975uL)
 		{
@@ -267,7 +267,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static std.Block16Item05* AllocateCpmArray(std.BlockAllocator02* allocator, ulong _Count)
+	internal unsafe static std.Block16Item05* AllocateBlocks16(std.BlockAllocator02* allocator, ulong _Count)
 	{
 		if (_Count > 1152921504606846975uL)
 		{
@@ -445,7 +445,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void DestroyCrr(std.Block16Layout42* self)
+	internal unsafe static void Destroy(std.Block16Layout42* self)
 	{
 		Module1.Destroy((std.StdBlock16_38*)self);
 	}
@@ -460,7 +460,7 @@ internal partial class Module1
 		Module1.Destroy(self);
 	}
 
-	internal unsafe static void ReleaseCscStorage(std.Block8Item44* self)
+	internal unsafe static void DestroyQuantMap(std.Block8Item44* self)
 	{
 		ulong storage = (ulong)(*(long*)self);
 		if (storage != 0uL)
@@ -504,7 +504,7 @@ internal partial class Module1
 		Module1.jhj = System.Math.Sqrt(System.Math.Log(2.0) * 2.0) * 2.0;
 	}
 
-	internal unsafe static void DestroyCsi(std.NativeBlock* self)
+	internal unsafe static void Destroy(std.NativeBlock* self)
 	{
 		Module1.Destroy((std.NativeBlock64N32*)self);
 	}
@@ -545,7 +545,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void ReleaseCsuBlock(std.NativeBlock16N43* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc)
+	internal unsafe static void DeallocateBlock(std.NativeBlock16N43* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc)
 	{
 		if (_Dealloc)
 		{
@@ -606,7 +606,7 @@ internal partial class Module1
 		Module1.jkt = System.Math.Sqrt(System.Math.Log(2.0) * 2.0) * 2.0;
 	}
 
-	internal unsafe static void DestroyCta(std.FixedBlock16Slot02* self)
+	internal unsafe static void Destroy(std.FixedBlock16Slot02* self)
 	{
 		Module1.ReleaseBlock((std.Block16Layout79*)self, (std.BlockView01*)self);
 	}
@@ -648,7 +648,7 @@ internal partial class Module1
 		Module1.jmf = System.Math.Sqrt(System.Math.Log(2.0) * 2.0) * 2.0;
 	}
 
-	internal unsafe static void DestroyCtz(std.NativeBlockWrapper01* self)
+	internal unsafe static void Destroy(std.NativeBlockWrapper01* self)
 	{
 		Module1.Destroy((std.NativeBlock64N33*)self);
 	}
@@ -669,7 +669,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static void DestroyCue(std.Block24Item02* self)
+	internal unsafe static void Destroy(std.Block24Item02* self)
 	{
 		Module1.sza(self);
 	}
@@ -694,7 +694,7 @@ internal partial class Module1
 		Module1.Destroy(self);
 	}
 
-	internal unsafe static void DestroyCuk(std.Block24Item21* self)
+	internal unsafe static void Destroy(std.Block24Item21* self)
 	{
 		Module1.szi(self);
 	}
@@ -717,7 +717,7 @@ internal partial class Module1
 		return p;
 	}
 
-	internal unsafe static std.OpaqueBlock80_01* AllocateCjkArray(std.BlockAllocator04* allocator, ulong _Count)
+	internal unsafe static std.OpaqueBlock80_01* AllocateBlocks80(std.BlockAllocator04* allocator, ulong _Count)
 	{
 		if (_Count > 230584300921369395uL)
 		{
@@ -743,12 +743,12 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void DestroyCuv(std.Block16Layout41* self)
+	internal unsafe static void Destroy(std.Block16Layout41* self)
 	{
 		Module1.Destroy((std.StdBlock16_37*)self);
 	}
 
-	internal unsafe static void ReleaseCuxBlock(std.NativeBlock16N37* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc)
+	internal unsafe static void DeallocateBlock(std.NativeBlock16N37* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc)
 	{
 		if (_Dealloc)
 		{
@@ -760,7 +760,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void DestroyCva(std.NativeBlockWrapper02* self)
+	internal unsafe static void Destroy(std.NativeBlockWrapper02* self)
 	{
 		Module1.Destroy((std.NativeBlock64N31*)self);
 	}
@@ -770,32 +770,32 @@ internal partial class Module1
 		Module1.jnr = System.Math.Sqrt(System.Math.Log(2.0) * 2.0) * 2.0;
 	}
 
-	internal unsafe static void FreeCvoHandle(boost.Bind.Handle8Slot06* self)
+	internal unsafe static void Destroy(boost.Bind.Handle8Slot06* self)
 	{
 		Module1.FreeScannerHandle((ScannerHandleSlot*)self);
 	}
 
-	internal unsafe static void DestroyCvp(boost.BoundWrapper01* self)
+	internal unsafe static void Destroy(boost.BoundWrapper01* self)
 	{
 		Module1.Destroy((boost.BoundFunction02*)self);
 	}
 
-	internal unsafe static void FreeCvqHandle(boost.Bind.Handle8Slot11* self)
+	internal unsafe static void Destroy(boost.Bind.Handle8Slot11* self)
 	{
 		Module1.FreeScannerHandle((ScannerHandleSlot*)self);
 	}
 
-	internal unsafe static void DestroyCvr(boost.BoundWrapper02* self)
+	internal unsafe static void Destroy(boost.BoundWrapper02* self)
 	{
 		Module1.Destroy((boost.BoundFunction01*)self);
 	}
 
-	internal unsafe static void FreeCvsHandle(boost.Bind.Handle8Slot01* self)
+	internal unsafe static void Destroy(boost.Bind.Handle8Slot01* self)
 	{
 		Module1.FreeScannerHandle((ScannerHandleSlot*)self);
 	}
 
-	internal unsafe static void FreeCvuHandle(boost.Bind.ScannerSlot* self)
+	internal unsafe static void Destroy(boost.Bind.ScannerSlot* self)
 	{
 		Module1.FreeScannerHandle((ScannerHandleSlot*)self);
 	}
@@ -855,7 +855,7 @@ internal partial class Module1
 		Module1.Destroy(self);
 	}
 
-	internal unsafe static void DestroyCwc(std.StorageBlock03* self)
+	internal unsafe static void Destroy(std.StorageBlock03* self)
 	{
 		ulong storage = (ulong)(*(long*)self);
 		if (storage != 0uL)
@@ -864,7 +864,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void DestroyCwd(std.StorageBlock04* self)
+	internal unsafe static void Destroy(std.StorageBlock04* self)
 	{
 		ulong storage = (ulong)(*(long*)self);
 		if (storage != 0uL)
@@ -874,13 +874,13 @@ internal partial class Module1
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static boost.Bind.Handle8Slot14* AssignCvtHandle(boost.Bind.Handle8Slot14* self, boost.Bind.Handle8Slot14* source)
+	internal unsafe static boost.Bind.Handle8Slot14* AssignScannerHandle(boost.Bind.Handle8Slot14* self, boost.Bind.Handle8Slot14* source)
 	{
 		Module1.CopyScannerHandle((ScannerHandleSlot*)self, (ScannerHandleSlot*)source);
 		return self;
 	}
 
-	internal unsafe static SydaLia.App.AsbestFiberData* AllocateCunArray(std.FiberDataAllocator* allocator, ulong _Count)
+	internal unsafe static SydaLia.App.AsbestFiberData* AllocateAsbestFiberData(std.FiberDataAllocator* allocator, ulong _Count)
 	{
 		if (_Count > 256204778801521550uL)
 		{
@@ -975,7 +975,7 @@ internal partial class Module1
 		return (System.Action<double, int, int, int>)gcHandle.Target;
 	}
 
-	internal unsafe static void ForwardCvvMeasurement(SydaLia.Net.MeasurementReceiver* self, double percentValue, int xValue, int widthValue, int heightValue)
+	internal unsafe static void ForwardMeasurement(SydaLia.Net.MeasurementReceiver* self, double percentValue, int xValue, int widthValue, int heightValue)
 	{
 		long target = *(long*)self;
 		int height = Module1.Forward(heightValue);
@@ -985,19 +985,19 @@ internal partial class Module1
 		Module1.InvokeMeasurementCallback((SydaLia.Net.MeasurementCallbackHandle*)target, percent, x, width, height);
 	}
 
-	internal unsafe static void VisitTrackedObjectsCvi(boost.Bind.BindBlock16_04* self, boost.signals2.detail.tracked_objects_visitor* visitor)
+	internal unsafe static void Visit(boost.Bind.BindBlock16_04* self, boost.signals2.detail.tracked_objects_visitor* visitor)
 	{
 	}
 
-	internal unsafe static void VisitTrackedObjectsCvj(boost.Bind.BindBlock16_02* self, boost.signals2.detail.tracked_objects_visitor* visitor)
+	internal unsafe static void Visit(boost.Bind.BindBlock16_02* self, boost.signals2.detail.tracked_objects_visitor* visitor)
 	{
 	}
 
-	internal unsafe static void VisitTrackedObjectsCvl(boost.Bind.BindBlock16_03* self, boost.signals2.detail.tracked_objects_visitor* visitor)
+	internal unsafe static void Visit(boost.Bind.BindBlock16_03* self, boost.signals2.detail.tracked_objects_visitor* visitor)
 	{
 	}
 
-	internal unsafe static void VisitTrackedObjectsCvn(boost.Bind.BindBlock16_01* self, boost.signals2.detail.tracked_objects_visitor* visitor)
+	internal unsafe static void Visit(boost.Bind.BindBlock16_01* self, boost.signals2.detail.tracked_objects_visitor* visitor)
 	{
 	}
 
@@ -1016,7 +1016,7 @@ internal partial class Module1
 		Module1.Destroy((boost.Bind.BindBlock16_01*)function_obj_ptr);
 	}
 
-	internal unsafe static void DestroyCwo(std.StorageBlock05* self)
+	internal unsafe static void Destroy(std.StorageBlock05* self)
 	{
 		ulong storage = (ulong)(*(long*)self);
 		if (storage != 0uL)
@@ -1051,7 +1051,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void DestroyCwu(std.Block8Item35* self)
+	internal unsafe static void DestroyDatabarRenderer(std.Block8Item35* self)
 	{
 		SydaLia.DatabarRenderer* ptr;
 		ulong storage = (ulong)(*(long*)self);
@@ -1071,12 +1071,12 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void DestroyCwy(std.NativeBlockWrapper03* self)
+	internal unsafe static void Destroy(std.NativeBlockWrapper03* self)
 	{
 		Module1.Destroy((std.NativeBlock64N29*)self);
 	}
 
-	internal unsafe static void DestroyCxa(std.NativeBlockWrapper04* self)
+	internal unsafe static void Destroy(std.NativeBlockWrapper04* self)
 	{
 		Module1.Destroy((std.NativeBlock64N30*)self);
 	}
@@ -1135,7 +1135,7 @@ internal partial class Module1
 		return (System.Action<SydaLia.Net.FiberMeasurementData>)gcHandle.Target;
 	}
 
-	internal unsafe static void ReleaseCxnBlock(std.NativeBlock16N42* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc)
+	internal unsafe static void DeallocateBlock(std.NativeBlock16N42* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc)
 	{
 		if (_Dealloc)
 		{
@@ -1143,7 +1143,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseCxoBlock(std.NativeBlock16N41* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc)
+	internal unsafe static void DeallocateBlock(std.NativeBlock16N41* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Dealloc)
 	{
 		if (_Dealloc)
 		{

@@ -827,7 +827,7 @@ namespace SydaLia
 				std.MultiStageAxisCapabilityVector capabilities = Module1.ToNative(Capabilities);
 				try
 				{
-					Module1.InvokeAdhBinder(Phenom.Slot(m_native), &capabilities);
+					Module1.InvokeMultiStageCapabilities(Phenom.Slot(m_native), &capabilities);
 				}
 				finally
 				{
